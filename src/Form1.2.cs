@@ -1,0 +1,1058 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Media;
+using System.Windows.Forms;
+
+namespace _3DPartsDraw
+{
+    public partial class Form1 : Form
+    {
+        private double straightChkX;
+        private double straightChkY;
+
+        private PointF pointFxxyy;
+        private PointF pointFXY;
+        private PointF pointFx0y0;
+        private PointF pointFStart;
+        private PointF pointFLine;
+        private Point pointSize;
+
+        private int cursorX;
+        private int cursorY;
+
+        private Bitmap partsBitmap;
+
+        private string drawStr;
+
+        private TreeView treeView1;
+
+        private PictureBox undoPicture;
+        private PictureBox drawPicture;
+
+        private NumericUpDown nejiNagasaNumericUpDown;
+
+        private NumericUpDown nagasa1NumericUpDown;
+        private NumericUpDown heikinNumericUpDown;
+        private NumericUpDown zentyouNumericUpDown;
+        private NumericUpDown nagasa2NumericUpDown;
+        private NumericUpDown yuukouNumericUpDown;
+        private NumericUpDown sosenNumericUpDown;
+        private NumericUpDown nagasa3NumericUpDown;
+        private NumericUpDown naikeiNumericUpDown;
+        private NumericUpDown gaikeiNumericUpDown;
+        private NumericUpDown gaikei2NumericUpDown;
+        private NumericUpDown hanotakasanumericUpDown;
+        private NumericUpDown nejireNumericUpDown;
+        private NumericUpDown hanonagasaNumericUpDown;
+        private NumericUpDown ensuiNumericUpDown;
+        private NumericUpDown nagasa4NumericUpDown;
+        private NumericUpDown anakeiNumericUpDown;
+        private NumericUpDown atusa4NumericUpDown;
+        private NumericUpDown tyoukakuNumericUpDown;
+        private NumericUpDown makisuNumericUpDown;
+        private NumericUpDown pitchNumericUpDown;
+        private NumericUpDown hakazuNumericUpDown;
+        private Label partsNameText;
+        private NumericUpDown hutosaNumericUpDown;
+        private NumericUpDown anakei2NumericUpDown;
+        private NumericUpDown hutosa2NumericUpDown;
+        private NumericUpDown naikei2NumericUpDown;
+
+        private NumericUpDown rotaryNumeric;
+        public TextBox textBox;
+        private NumericUpDown arcEndNumeric;
+        private NumericUpDown arcStartNumeric;
+        private Label editLabel;
+        private ToolStripLabel pointToolStripLabel;
+
+        private readonly Color guidColor;
+
+        private Pen linePen;
+
+        private readonly Pen cursorPen;
+
+        private double rotary;
+
+        private double d;
+
+        private double l;
+
+        private double s;
+
+        private double sl;
+
+        private double dl;
+
+        private double dt;
+
+        private double lt;
+
+        private double kn;
+
+        private double dn;
+
+        private double th;
+
+        private double dh;
+
+        private double kh;
+
+        private double ke;
+
+        private double kst;
+
+        private double ken;
+
+        private float lineSize;
+
+        private bool lineFlag;
+
+        private bool frameFlag;
+
+        private bool picSelectFlag;
+
+        private bool partsFlag;
+
+        private bool pasteFlag;
+
+        private bool smoothOff;
+
+        private bool lrFlag;
+
+        private bool udFlag;
+
+        private bool sticks;
+
+        private void DrawPicture_MouseMove(object sender, MouseEventArgs e)//マウスを動かした時
+        {
+            var bx = 25.020002365112305;
+            var cx = 4.351739883422852;
+            float xxx, yyy;
+            var cx2 = cx;
+            var bx2 = Math.Sqrt(bx - cx2 * cx2);
+
+            string aa;
+            try
+            {
+                aa = treeView1.SelectedNode.Text;
+            }
+            catch (NullReferenceException)
+            { aa = "ボルト"; }
+
+            pointSize.X = drawPicture.Size.Width;
+            pointSize.Y = drawPicture.Size.Height;
+
+            var myPen10 = new Pen(Color.Tomato, lineSize);
+            myPen10.DashStyle = DashStyle.Solid;
+
+            cursorX = e.X;
+            cursorY = e.Y;
+
+            xxx = cursorX * 0.25f;
+            yyy = cursorY * 0.25f;
+
+            // Grid snap works on a 4-pixel pitch: the pixel is scaled by 0.25, rounded to a whole
+            // grid unit, then scaled back. A fraction under 0.3 rounds down and one over 0.3
+            // rounds up, so 13 (3.25) becomes 12 and 15 (3.75) becomes 16.
+            if (sticks == true)
+            {
+                if (xxx - (int)xxx < 0.3f)
+                {
+                    cursorX = (int)((int)xxx / 0.25f);
+                }
+
+                if (xxx - (int)xxx > 0.3f)
+                {
+                    cursorX = (int)((int)(xxx + 1f) / 0.25f);
+                }
+
+                if (yyy - (int)yyy < 0.3f)
+                {
+                    cursorY = (int)((int)yyy / 0.25f);
+                }
+
+                if (yyy - (int)yyy > 0.3f)
+                {
+                    cursorY = (int)((int)(yyy + 1f) / 0.25f);
+                }
+            }
+            ResetData();
+
+            // Converts the rotation angle from degrees to radians with about π/180, and the minus
+            // sign turns it the other way, so 90 gives about -1.5705.
+            rotary = (double)rotaryNumeric.Value * -0.01744999922811985;
+
+            // The line pen colour is saved here and put back after the switch, since this method
+            // changes it for the crosshair, the guides and the preview.
+            var svp = linePen.Color;
+            linePen.Color = Color.Tomato;
+
+            pointFx0y0.X = cursorX;
+            pointFx0y0.Y = cursorY;
+            pointFStart = pointFx0y0;
+
+            pointFxxyy.X = pointFx0y0.X;
+            // Mirrors Y against the canvas height so the part routines can work with Y pointing up
+            // while the cursor uses screen coordinates with Y pointing down.
+            pointFxxyy.Y = pointSize.Y - pointFx0y0.Y;
+
+            pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
+
+            // Each move starts from a fresh copy of the undo image, so the previous preview never
+            // builds up. Only this copy is drawn on, and it becomes the shown background further
+            // down.
+            var bCanvas2 = new Bitmap(undoPicture.BackgroundImage);
+            bCanvas2.SetResolution(100, 100);
+            var g2 = Graphics.FromImage(bCanvas2);
+            // One page unit is 0.25 mm at 100 dpi, which ties drawing sizes to the quarter-unit
+            // grid used for snapping and for the readout.
+            g2.PageUnit = GraphicsUnit.Millimeter;
+            g2.PageScale = 0.25f;
+            // Smoothing stays off while the crosshair and guide lines are drawn, and is turned
+            // back on before the preview of the selected item.
+            smoothOff = true;
+            g2.DrawLine(cursorPen, 0, (float)cursorY, bCanvas2.Width, (float)cursorY);
+            g2.DrawLine(cursorPen, (float)cursorX, 0, (float)cursorX, bCanvas2.Height);
+
+            linePen.Color = guidColor;
+
+            // The same offset is drawn four times with the signs of X and Y flipped, which gives a
+            // guide that is symmetric in all four quadrants around the cursor. Each DrawPixel sets
+            // the start point and the DrawLine after it extends the point by the same offset
+            // again.
+            pointFXY.X = (float)cx2;
+            pointFXY.Y = (float)bx2;
+            DrawPixel(g2);
+
+            pointFXY.X += (float)cx2;
+            pointFXY.Y += (float)bx2;
+            DrawLine(g2);
+
+            pointFXY.X = (float)cx2;
+            pointFXY.Y = -(float)bx2;
+            DrawPixel(g2);
+
+            pointFXY.X += (float)cx2;
+            pointFXY.Y -= (float)bx2;
+            DrawLine(g2);
+
+            pointFXY.X = -(float)cx2;
+            pointFXY.Y = -(float)bx2;
+            DrawPixel(g2);
+
+            pointFXY.X -= (float)cx2;
+            pointFXY.Y -= (float)bx2;
+            DrawLine(g2);
+
+            pointFXY.X = -(float)cx2;
+            pointFXY.Y = (float)bx2;
+            DrawPixel(g2);
+
+            pointFXY.X -= (float)cx2;
+            pointFXY.Y += (float)bx2;
+            DrawLine(g2);
+
+            // The guide drawing may have moved the origin fields, so they are reset to the cursor
+            // before any part is drawn.
+            pointFx0y0.X = cursorX;
+            pointFx0y0.Y = cursorY;
+            pointFStart = pointFx0y0;
+
+            pointFxxyy.X = pointFx0y0.X;
+            pointFxxyy.Y = pointSize.Y - pointFx0y0.Y;
+
+            pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
+
+            linePen.Color = Color.Tomato;
+
+            smoothOff = false;
+
+            if (lineFlag == true)
+            {
+                straightChkX = Math.Abs(pointFLine.X) - Math.Abs(cursorX);
+                straightChkY = Math.Abs(pointFLine.Y) - Math.Abs(cursorY);
+
+                // A purely horizontal or vertical line is drawn with no antialiasing or pixel
+                // offset so it stays one crisp run of pixels.
+                if (straightChkX == 0 || straightChkY == 0)
+                {
+                    g2.SmoothingMode = SmoothingMode.None;
+                    g2.PixelOffsetMode = PixelOffsetMode.None;
+                }
+
+                g2.DrawLine(myPen10, pointFLine.X, pointFLine.Y, (float)cursorX, (float)cursorY);
+            }
+
+            if (frameFlag == true)
+            {
+                g2.SmoothingMode = SmoothingMode.None;
+                g2.PixelOffsetMode = PixelOffsetMode.None;
+
+                // The corner and size are ordered by hand, because GDI+ draws nothing for a
+                // rectangle with a negative width or height. The four branches cover the cursor
+                // being up-left, down-left, up-right or down-right of the anchor point.
+                if (cursorX < pointFLine.X && cursorY < pointFLine.Y)
+                {
+                    g2.DrawRectangle(myPen10, (float)cursorX, (float)cursorY, Math.Abs(cursorX - pointFLine.X), Math.Abs(cursorY - pointFLine.Y));
+                }
+                else if (cursorX < pointFLine.X)
+                {
+                    g2.DrawRectangle(myPen10, (float)cursorX, pointFLine.Y, pointFLine.X - cursorX, cursorY - pointFLine.Y);
+                }
+                else if (cursorY < pointFLine.Y)
+                {
+                    g2.DrawRectangle(myPen10, pointFLine.X, (float)cursorY, cursorX - pointFLine.X, pointFLine.Y - cursorY);
+                }
+                else
+                {
+                    g2.DrawRectangle(myPen10, pointFLine.X, pointFLine.Y, cursorX - pointFLine.X, cursorY - pointFLine.Y);
+                }
+            }
+
+            if (picSelectFlag == true)
+            {
+                // A selection frame uses the same four corner cases as the drawn frame, but it is
+                // shown black and dashed so it can be told apart from a drawn frame.
+                myPen10.Color = Color.Black;
+                myPen10.DashStyle = DashStyle.Dash;
+
+                if (cursorX < pointFLine.X && cursorY < pointFLine.Y)
+                {
+                    g2.DrawRectangle(myPen10, (float)cursorX, (float)cursorY, Math.Abs(cursorX - pointFLine.X), Math.Abs(cursorY - pointFLine.Y));
+                }
+                else if (cursorX < pointFLine.X)
+                {
+                    g2.DrawRectangle(myPen10, (float)cursorX, pointFLine.Y, pointFLine.X - cursorX, cursorY - pointFLine.Y);
+                }
+                else if (cursorY < pointFLine.Y)
+                {
+                    g2.DrawRectangle(myPen10, pointFLine.X, (float)cursorY, cursorX - pointFLine.X, pointFLine.Y - cursorY);
+                }
+                else
+                {
+                    g2.DrawRectangle(myPen10, pointFLine.X, pointFLine.Y, cursorX - pointFLine.X, cursorY - pointFLine.Y);
+                }
+            }
+
+            if (partsFlag == true)
+            {
+                // Clearing the tree selection means the switch below draws no part shape over a
+                // pasted image while it is being placed.
+                treeView1.SelectedNode = null;
+
+                partsBitmap.SetResolution(100, 100);
+                // The offset by half the bitmap size centres the pasted image on the cursor
+                // instead of hanging it from its top-left corner.
+                g2.TranslateTransform(-partsBitmap.Width / 2f, -partsBitmap.Height / 2f);
+                if (lrFlag == false && udFlag == false)
+                {
+                    g2.DrawImage(partsBitmap, (float)cursorX, (float)cursorY);
+                }
+
+                if (lrFlag == true)
+                {
+                    // A negative width draws the image mirrored left to right about the cursor
+                    // point, and a negative height does the same top to bottom. If both flags are
+                    // set, both mirrored copies are drawn.
+                    g2.DrawImage(partsBitmap, (float)cursorX, (float)cursorY, -partsBitmap.Width, partsBitmap.Height);
+                }
+
+                if (udFlag == true)
+                {
+                    g2.DrawImage(partsBitmap, (float)cursorX, (float)cursorY, partsBitmap.Width, -partsBitmap.Height);
+                }
+
+                editLabel.Visible = true;
+                partsNameText.Visible = false;
+
+                // Previewing the image at the cursor marks it as ready to paste, and the edit
+                // label replaces the part name.
+                pasteFlag = true;
+            }
+
+            string aaa;
+            string bbb;
+
+            // Each case loads the shared fields from the controls for that item before calling its
+            // drawer. The same field, such as l, stands for different measures in different
+            // shapes, so every case has to set all the fields its drawer reads.
+            switch (aa)
+            {
+                case "ボルト(表)":
+                    // BoltDSelect and the other *Dselect calls come before the drawer because they
+                    // set up the size fields the drawer reads.
+                    BoltDSelect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    s = (double)nejiNagasaNumericUpDown.Value;
+                    BoltFront(g2);
+                    break;
+
+                case "ボルト(裏)":
+                    BoltDSelect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    s = (double)nejiNagasaNumericUpDown.Value;
+                    BoltRear(g2);
+                    break;
+
+                case "十字穴付ボルト(表)":
+                    BoltDSelect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    s = (double)nejiNagasaNumericUpDown.Value;
+                    PlusHoleBoltFront(g2);
+                    break;
+
+                case "六角穴付ボルト(表)":
+                    BoltDSelect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    s = (double)nejiNagasaNumericUpDown.Value;
+                    HoleBoltFront(g2);
+                    break;
+
+                case "六角穴付ボルト(裏)":
+                    BoltDSelect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    s = (double)nejiNagasaNumericUpDown.Value;
+                    HoleBoltRear(g2);
+                    break;
+
+                case "アイボルト(表)":
+                    IboltDSelect();
+                    IBoltFront(g2);
+                    break;
+
+                case "アイボルト(裏)":
+                    IboltDSelect();
+                    IBoltRear(g2);
+                    break;
+
+                case "ちょうボルト(表)":
+                    TnutDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    TyouBoltFront(g2);
+                    break;
+
+                case "ちょうボルト(裏)":
+                    TnutDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    TyouBoltRear(g2);
+                    break;
+
+                case "スタッドボルト":
+                    StudDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    Stud(g2);
+                    break;
+
+                case "ナット(表)":
+                    BoltDSelect();
+                    NutFront(g2);
+                    break;
+
+                case "ナット(裏)":
+                    BoltDSelect();
+                    NutRear(g2);
+                    break;
+
+                case "ロックナット３種":
+                    BoltDSelect();
+                    RockNut3(g2);
+                    break;
+
+                case "ロックナット２種":
+                    BoltDSelect();
+                    RockNut2(g2);
+                    break;
+
+                case "袋ナット(表)":
+                    FnutDselect();
+                    FukuroNutFront(g2);
+                    break;
+
+                case "袋ナット(裏)":
+                    FnutDselect();
+                    FukuroNutRear(g2);
+                    break;
+
+                case "ちょうナット(表)":
+                    TnutDselect();
+                    TyouNutFront(g2);
+                    break;
+
+                case "ちょうナット(裏)":
+                    TnutDselect();
+                    TyouNutRear(g2);
+                    break;
+
+                case "溝付ナット(表)":
+                    MnutDselect();
+                    DrainNutFront(g2);
+                    break;
+
+                case "溝付ナット(裏)":
+                    MnutDselect();
+                    DrainNutRear(g2);
+                    break;
+
+                case "＋さら小ネジ(表)":
+                    KonejiDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    PlusSaraScrewFront(g2);
+                    break;
+
+                case "＋さら小ネジ(裏)":
+                    KonejiDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    PlusSaraScrewRear(g2);
+                    break;
+
+                case "－さら小ネジ(表)":
+                    KonejiDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    MinusSaraScrewFront(g2);
+                    break;
+
+                case "－さら小ネジ(裏)":
+                    KonejiDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    MinusSaraScrewRear(g2);
+                    break;
+
+                case "＋丸さら小ネジ(表)":
+                    KonejiDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    PlusMaruScrewFront(g2);
+                    break;
+
+                case "＋丸さら小ネジ(裏)":
+                    KonejiDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    PlusMaruScrewRear(g2);
+                    break;
+
+                case "－丸さら小ネジ(表)":
+                    KonejiDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    MinusMaruScrewFront(g2);
+                    break;
+
+                case "－丸さら小ネジ(裏)":
+                    KonejiDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    MinusMaruScrewRear(g2);
+                    break;
+
+                case "＋なべ小ネジ(表)":
+                    KonejiDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    PlusNabeScrewFront(g2);
+                    break;
+
+                case "＋なべ小ネジ(裏)":
+                    KonejiDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    PlusNabeScrewRear(g2);
+                    break;
+
+                case "－なべ小ネジ(表)":
+                    KonejiDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    MinusNabeScrewFront(g2);
+                    break;
+
+                case "－なべ小ネジ(裏)":
+                    KonejiDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    MinusNabeScrewRear(g2);
+                    break;
+
+                case "－平小ネジ(表)":
+                    KonejiDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    MinusHiraScrewFront(g2);
+                    break;
+
+                case "－平小ネジ(裏)":
+                    KonejiDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    MinusHiraScrewRear(g2);
+                    break;
+
+                case "－丸平小ネジ(表)":
+                    KonejiDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    MinusMaruHiraFront(g2);
+                    break;
+
+                case "－丸平小ネジ(裏)":
+                    KonejiDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    MinusMaruHiraRear(g2);
+                    break;
+
+                case "六角穴付止めネジ(表)":
+                    RokakuDSelect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    Hole6StopScrewFront(g2);
+                    break;
+
+                case "六角穴付止めネジ(裏)":
+                    RokakuDSelect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    Hole6StopScrewRear(g2);
+                    break;
+
+                case "－止めネジ(表)":
+                    RokakuDSelect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    MinusStopScrewFront(g2);
+                    break;
+
+                case "－止めネジ(裏)":
+                    RokakuDSelect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    MinusStopScrewRear(g2);
+                    break;
+
+                case "割りピン":
+                    WariDselect();
+                    l = (double)nagasa1NumericUpDown.Value;
+                    WariPin(g2);
+                    break;
+                case "Oリング":
+                    dl = (double)naikei2NumericUpDown.Value;
+                    l = (double)hutosa2NumericUpDown.Value;
+                    OLing(g2);
+                    break;
+
+                case "平座金":
+                    BoltDSelect();
+                    Washer(g2);
+                    break;
+
+                case "ばね座金":
+                    BoltDSelect();
+                    SpringWasher(g2);
+                    break;
+
+                case "爪付座金":
+                    BoltDSelect();
+                    TumeWasher(g2);
+                    break;
+
+                case "歯付座金(内歯形)":
+                    TnutDselect();
+                    CogInWasher(g2);
+                    break;
+
+                case "歯付座金(外歯形)":
+                    TnutDselect();
+                    CogOutWasher(g2);
+                    break;
+
+                case "E形止め輪":
+                    EtomeDselect();
+                    EstopRing(g2);
+                    break;
+
+                case "軸用止め輪":
+                    JikuDselect();
+                    SpindleStopRing(g2);
+                    break;
+
+                case "穴用止め輪":
+                    AnaDselect();
+                    HallStopRing(g2);
+                    break;
+
+                case "圧縮コイルばね":
+                    dl = (double)heikinNumericUpDown.Value;
+                    l = (double)sosenNumericUpDown.Value;
+                    s = (double)yuukouNumericUpDown.Value;
+                    sl = (double)nagasa2NumericUpDown.Value;
+                    CompressSpring(g2);
+                    break;
+
+                case "引張りコイルばね":
+                    dl = (double)heikinNumericUpDown.Value;
+                    l = (double)sosenNumericUpDown.Value;
+                    s = (double)zentyouNumericUpDown.Value;
+                    PullSpring(g2);
+                    break;
+
+                case "多角柱":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    l = (double)naikeiNumericUpDown.Value;
+                    s = (double)nagasa3NumericUpDown.Value;
+                    Timber(g2);
+                    break;
+
+                case "多角錐":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    l = (double)naikeiNumericUpDown.Value;
+                    s = (double)nagasa3NumericUpDown.Value;
+                    Corn(g2);
+                    break;
+
+                case "カラー・円柱":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    s = (double)naikeiNumericUpDown.Value;
+                    l = (double)nagasa3NumericUpDown.Value;
+                    Collar(g2);
+                    break;
+
+                case "段付シャフト":
+                    l = (double)gaikeiNumericUpDown.Value;
+                    dl = (double)naikeiNumericUpDown.Value;
+                    s = (double)nagasa3NumericUpDown.Value;
+                    sl = (double)hutosaNumericUpDown.Value;
+
+                    // If the small diameter is not smaller than the large one, nothing is drawn on
+                    // this move. The control is corrected instead, and the shaft is drawn on the
+                    // next move once the values are valid.
+                    if (l > dl)
+                    {
+                        MessageBox.Show("小径が大径よりも大きいです。", "注意メッセージ");
+                        dl = l + 1;
+                        naikeiNumericUpDown.Value = (decimal)dl;
+                        break;
+                    }
+
+                    // If the large-diameter part is longer than the whole length, the total length
+                    // is raised to that length plus one, and the shaft is drawn on the next move.
+                    if (sl > s)
+                    {
+                        MessageBox.Show("大径部長さが全長よりも長いです。", "注意メッセージ");
+                        s = sl + 1;
+                        nagasa3NumericUpDown.Value = (decimal)s;
+                        break;
+                    }
+
+                    Shaft(g2);
+                    break;
+
+                case "球・真円":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    Circle(g2);
+                    break;
+
+                case "半球(表)":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    FrontHemisphere(g2);
+                    break;
+
+                case "半球(裏)":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    RearHemisphere(g2);
+                    break;
+
+                case "角穴":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    l = (double)naikeiNumericUpDown.Value;
+                    s = (double)nagasa3NumericUpDown.Value;
+                    AngleHole(g2);
+                    break;
+
+                case "角丸直方体":
+                    sl = (double)gaikeiNumericUpDown.Value;
+                    dl = (double)naikeiNumericUpDown.Value;
+                    l = (double)nagasa3NumericUpDown.Value;
+                    s = (double)hutosaNumericUpDown.Value;
+                    RondConerPanelF(g2);
+                    break;
+
+                case "直方体":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    l = (double)naikeiNumericUpDown.Value;
+                    s = (double)nagasa3NumericUpDown.Value;
+                    PanelFront(g2);
+                    break;
+
+                case "台形・四角錐":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    l = (double)naikeiNumericUpDown.Value;
+                    s = (double)nagasa3NumericUpDown.Value;
+                    dt = (double)arcStartNumeric.Value;
+                    lt = (double)arcEndNumeric.Value;
+                    Trapezoid(g2);
+                    break;
+
+                case "円錐(輪切)":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    l = (double)naikeiNumericUpDown.Value;
+                    s = (double)nagasa3NumericUpDown.Value;
+                    CutCorn(g2);
+                    break;
+
+                case "スロープ(左)":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    l = (double)naikeiNumericUpDown.Value;
+                    s = (double)nagasa3NumericUpDown.Value;
+                    PrizmLeft(g2);
+                    break;
+
+                case "スロープ(右)":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    l = (double)naikeiNumericUpDown.Value;
+                    s = (double)nagasa3NumericUpDown.Value;
+                    PrizmRight(g2);
+                    break;
+
+                case "長穴":
+                    l = (double)nagasa1NumericUpDown.Value;
+                    s = (double)nejiNagasaNumericUpDown.Value;
+                    dl = (double)anakei2NumericUpDown.Value;
+                    LongHole(g2);
+                    break;
+
+                case "丸穴":
+                    dl = (double)nagasa1NumericUpDown.Value;
+                    l = (double)nejiNagasaNumericUpDown.Value;
+                    Hole(g2);
+                    break;
+
+                case "タップ":
+                    BoltDSelect();
+                    Tap(g2);
+                    break;
+
+                case "プロット":
+                    dl = (double)nagasa1NumericUpDown.Value;
+                    Plot(g2);
+                    break;
+
+                case "斜歯(平)歯車":
+                    ModuleDselect();
+                    l = (double)hakazuNumericUpDown.Value;
+                    s = (double)atusa4NumericUpDown.Value;
+                    kn = (double)nejireNumericUpDown.Value;
+                    dn = (double)anakeiNumericUpDown.Value;
+                    FlatGear(g2);
+                    break;
+
+                case "かさ歯車":
+                    ModuleDselect();
+                    l = (double)hakazuNumericUpDown.Value;
+                    s = (double)ensuiNumericUpDown.Value;
+                    sl = (double)hanonagasaNumericUpDown.Value;
+                    kn = (double)nejireNumericUpDown.Value;
+                    dn = (double)anakeiNumericUpDown.Value;
+                    th = (double)hanotakasanumericUpDown.Value;
+                    dh = (double)atusa4NumericUpDown.Value;
+                    ShadeGear(g2);
+                    break;
+
+                case "ウォームホイール":
+                    ModuleDselect();
+                    l = (double)hakazuNumericUpDown.Value;
+                    s = (double)atusa4NumericUpDown.Value;
+                    sl = (double)pitchNumericUpDown.Value;
+                    kn = (double)makisuNumericUpDown.Value;
+                    dn = (double)anakeiNumericUpDown.Value;
+                    th = (double)tyoukakuNumericUpDown.Value;
+                    WarmWheel(g2);
+                    break;
+
+                case "ウォームギヤ":
+                    ModuleDselect();
+                    l = (double)nagasa4NumericUpDown.Value;
+                    s = (double)pitchNumericUpDown.Value;
+                    kn = (double)makisuNumericUpDown.Value;
+                    dn = (double)anakeiNumericUpDown.Value;
+                    Warm(g2);
+                    break;
+
+                case "ラチェットホイール":
+                    dl = (double)gaikei2NumericUpDown.Value;
+                    l = (double)hakazuNumericUpDown.Value;
+                    s = (double)atusa4NumericUpDown.Value;
+                    dn = (double)anakeiNumericUpDown.Value;
+                    Ratchet(g2);
+                    break;
+
+                case "スプロケットホイール":
+                    dl = (double)pitchNumericUpDown.Value;
+                    l = (double)hakazuNumericUpDown.Value;
+                    dn = (double)anakeiNumericUpDown.Value;
+                    Sprocket(g2);
+                    break;
+
+                case "ラジアル玉軸受":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    l = (double)naikeiNumericUpDown.Value;
+                    s = (double)nagasa3NumericUpDown.Value;
+                    RadialBearing(g2);
+                    break;
+
+                case "スラスト玉軸受":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    l = (double)naikeiNumericUpDown.Value;
+                    s = (double)nagasa3NumericUpDown.Value;
+                    Thrustball(g2);
+                    break;
+
+                case "ラジアルころ軸受":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    l = (double)naikeiNumericUpDown.Value;
+                    s = (double)nagasa3NumericUpDown.Value;
+                    RadialRoller(g2);
+                    break;
+
+                case "円錐ころ軸受(表)":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    l = (double)naikeiNumericUpDown.Value;
+                    s = (double)nagasa3NumericUpDown.Value;
+                    ThrustRollerO(g2);
+                    break;
+
+                case "円錐ころ軸受(裏)":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    l = (double)naikeiNumericUpDown.Value;
+                    s = (double)nagasa3NumericUpDown.Value;
+                    ThrustRollerU(g2);
+                    break;
+
+                case "針状ころ軸受":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    l = (double)naikeiNumericUpDown.Value;
+                    s = (double)nagasa3NumericUpDown.Value;
+                    NeedleBearing(g2);
+                    break;
+
+                case "文字":
+                    drawStr = textBox.Text;
+                    DrawText(g2);
+                    break;
+
+                case "立体記入寸法":
+                    drawStr = textBox.Text;
+                    Measure(g2);
+                    break;
+
+                case "直線(値指定)":
+                    dl = (double)nagasa1NumericUpDown.Value;
+                    LineSet(g2);
+                    break;
+
+                case "曲線":
+                    // The curve resets its origin from the cursor again so the centre follows the
+                    // snapped cursor, whatever the earlier drawing left in these fields.
+                    pointFx0y0.X = cursorX;
+                    pointFx0y0.Y = cursorY;
+                    pointFStart = pointFx0y0;
+
+                    pointFxxyy.X = pointFx0y0.X;
+                    pointFxxyy.Y = pointSize.Y - pointFx0y0.Y;
+
+                    pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
+
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    kst = (double)arcStartNumeric.Value;
+                    ken = (double)arcEndNumeric.Value;
+                    // An arc whose start equals its end would have no sweep, so the end is moved
+                    // forward by one degree.
+                    if (kst == ken)
+                    {
+                        ken = ken + 1;
+                    }
+
+                    // An end past 360 degrees pulls both angles back by one degree, which keeps
+                    // the sweep the same. The corrected values are written back so the controls
+                    // match what is drawn.
+                    if (ken > 360)
+                    {
+                        kst = kst - 1; ken = ken - 1;
+                    }
+
+                    arcStartNumeric.Value = (decimal)kst;
+                    arcEndNumeric.Value = (decimal)ken;
+
+                    kh = kst * 0.01744999922811985;
+                    ke = ken * 0.01744999922811985;
+                    rotary = (double)rotaryNumeric.Value * -0.01744999922811985;
+
+                    var hgt = (float)dl;
+                    En(g2, hgt);
+                    break;
+
+                case "表　罫線":
+                    dl = (double)gaikeiNumericUpDown.Value;
+                    l = (double)naikeiNumericUpDown.Value;
+                    s = (double)nagasa3NumericUpDown.Value;
+                    sl = (double)hutosaNumericUpDown.Value;
+
+                    // The table is clamped to at most 200 by 290, and the inner sizes cannot
+                    // exceed the outer ones. The clamped values are written back to the controls.
+                    if (dl > 210)
+                    {
+                        dl = 200;
+                        gaikeiNumericUpDown.Value = (decimal)dl;
+                    }
+
+                    if (l > 297)
+                    {
+                        l = 290;
+                        naikeiNumericUpDown.Value = (decimal)l;
+                    }
+
+                    if (s >= l)
+                    {
+                        s = l;
+                        nagasa3NumericUpDown.Value = (decimal)s;
+                    }
+
+                    if (sl >= dl)
+                    {
+                        sl = dl;
+                        hutosaNumericUpDown.Value = (decimal)sl;
+                    }
+                    Table(g2);
+                    break;
+
+                case "寸法矢印":
+                    ArrowSet(g2);
+                    break;
+            }
+
+            // The pen colour is restored before the bitmap is shown, so later drawing with this
+            // pen keeps the user's colour.
+            linePen.Color = svp;
+
+            // The finished preview is shown as the background of the drawing picture, and the
+            // Graphics is released once drawing is done.
+            drawPicture.BackgroundImage = bCanvas2;
+            g2.Dispose();
+
+            // The readout repeats the same rounding on the cursor after it has been snapped, so
+            // the label shows whole grid units when snapping is on and quarter units when it is
+            // off.
+            xxx = cursorX * 0.25f;
+            yyy = cursorY * 0.25f;
+            if (sticks == true)
+            {
+                if (xxx - (int)xxx < 0.3f)
+                {
+                    xxx = (int)xxx;
+                }
+
+                if (xxx - (int)xxx > 0.3f)
+                {
+                    xxx = (int)xxx + 1;
+                }
+
+                if (yyy - (int)yyy < 0.3f)
+                {
+                    yyy = (int)yyy;
+                }
+
+                if (yyy - (int)yyy > 0.3f)
+                {
+                    yyy = (int)yyy + 1;
+                }
+            }
+            aaa = xxx.ToString();
+            bbb = yyy.ToString();
+            pointToolStripLabel.Text = "X=" + aaa + ":" + "Y=" + bbb;
+        }
+    }
+}

@@ -1,0 +1,1209 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+using System.Drawing.Imaging;  //PixelFormat
+using System.Printing;
+using System.Runtime.InteropServices; //StructLayout
+using System.Threading;   //Thread
+
+namespace _3DPartsDraw
+{
+	///<summary>
+	///3DPartsDraw
+	///</summary>
+	public partial class Form1 : Form
+	{
+		///<summary>
+		///マイナスねじHR図形のための関数
+		///</summary>
+		public void MinusHiraScrewFront(Graphics partsGr)
+		{
+			float[] dd = new float[] {
+				10,   0.6f,  0.24f,
+				20,   0.6f,  0.48f,
+				20,  -0.8f, -0.36f,
+				20,  -0.8f, -0.68f,
+				20,  -0.6f, -0.8f,
+				20,  -0.6f, -0.46f,
+				20,   0.8f,  0.36f,
+				10,  -0.8f, -0.68f,
+				20,  -0.6f, -0.58f
+			};
+			
+			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.64f * d);
+			DrawData(partsGr, dd);
+			
+			pointFXY.X = (float)(-1 * d);
+			pointFXY.Y = 0;
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(-0.64f * d);
+			DrawLine(partsGr);
+			pointFXY.X = (float)(d);
+			DrawPixel(partsGr);
+			pointFXY.Y = 0;
+			DrawLine(partsGr);
+			
+			float Arc1 = (float)d;
+			kh = 0.917f;
+			ke = 3.78f;
+			En(partsGr, Arc1);   //円弧(D/2のR)
+
+			kh = 4.07f;
+			ke = 6.93f;
+			En(partsGr, Arc1);   //円弧(D/2のR)
+			
+			pointFxxyy.Y = pointFx0y0.Y;
+			// ks is set only after the head arcs, so those arcs use whatever ks the previous
+			// drawing left. From here on the depth ellipse uses 0.58.
+			ks = 0.58f;
+			
+			Arc1 = (float)(d);
+			kh = 3;
+			ke = 6.4f;
+			En(partsGr, Arc1);   //奥行き楕円（D/2のR）
+			
+			// s is a field read by FrontScrew, so it must be set before that call. For d = 4, l =
+			// 10 it is 8.
+			s = l - 0.5 * d;   //図形の捩じ込む長さ
+			
+			FrontScrew(partsGr);
+			
+			pointFXY.X = (float)(-0.5 * d);
+			pointFXY.Y = (float)(-0.5 * d);
+			DrawPixel(partsGr);
+			// Lengths along the axis are scaled by 0.82. For d = 4, l = 10 the shank edge ends at
+			// (0.8 - 10) * 0.82 = -7.544.
+			pointFXY.Y = (float)(0.2f * d - l) * 0.82f;
+			DrawLine(partsGr);
+			
+			pointFXY.X = (float)(0.5 * d);
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(-0.5 * d);
+			DrawLine(partsGr);
+			
+			float Yg =(float)l;
+			GuideLine(partsGr, Yg);
+		}
+		
+		///<summary>
+		///トルクコントロールの「スタッド」図形のための関数
+		///</summary>
+		public void Stud(Graphics partsGr)
+		{
+			float Arc1 = (float)(0.43f * d);
+
+			s = l;
+			pointFxxyy.Y = pointFx0y0.Y;
+			kh = 0;
+			ke=  2 * Math.PI;
+			
+			En(partsGr, Arc1);   //円弧(0.43DのR)
+			
+			Arc1 = (float)(0.5 * d);
+			kh = 2.6f;
+			ke = 6.8f;
+			pointFxxyy.Y = (float)(pointFx0y0.X - 0.15f * d * 0.82f);
+			
+			En(partsGr, Arc1);   //奥行き楕円(0.5DのR)
+			
+			// Because s was set to l above, l - s is zero here, so for any positive d this branch
+			// always runs and s becomes l - 0.5d.
+			if(l - s < d * 0.5)
+			{
+				s =l - d * 0.5;
+			}
+			kh = Math.PI;
+			ke=  2 * Math.PI;
+			float Yg = (float)(pointFx0y0.Y - (l - s) * 0.82f);
+			float Y3 = (float)(0.2f * d * 0.82f);
+			pointFxxyy.Y = (float)(pointFx0y0.Y - (l - 0.35f *d) * 0.82f);
+			// Y3 must be positive, so d must be above zero; with d = 0 the step is zero and the
+			// loop never ends. For d = 10, l = 40 it walks from base Y minus 29.93 to base Y minus
+			// 0.82 in 1.64 steps, about 18 ellipses. If l is under 0.45d, none are drawn.
+			for (; pointFxxyy.Y <=Yg + Y3 * 2; pointFxxyy.Y += Y3)
+			{
+				En(partsGr, Arc1);   //並行に書く楕円のループ
+			}
+			
+			// This restores the base Y, which the loop left moved.
+			pointFxxyy.Y = pointFx0y0.Y;
+
+			pointFXY.X = (float)(-0.5 * d);
+			pointFXY.Y = (float)(-0.15f * d * 0.82f);
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(0.35f * d - l) * 0.82f;
+			DrawLine(partsGr);
+			
+			pointFXY.X = (float)(0.5 * d);
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(-0.15f * d * 0.82f);
+			DrawLine(partsGr);
+			
+			GuideLine(partsGr, (float)l);
+		}
+		
+		///<summary>
+		///マイナスねじHRの"背面"図形のための関数です.
+		///</summary>
+		public void MinusHiraScrewRear(Graphics partsGr)
+		{
+			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.64f * d);
+			
+			pointFXY.X = (float)(-d);
+			pointFXY.Y = 0;
+			DrawPixel(partsGr);
+			// This evaluates to 0.64d, the offset given to pointFxxyy.Y above; keep the two in
+			// step.
+			pointFXY.Y = pointFx0y0.Y - pointFxxyy.Y;
+			DrawLine(partsGr);
+			
+			pointFXY.X = (float)(d);
+			DrawPixel(partsGr);
+			pointFXY.Y = 0;
+			DrawLine(partsGr);
+			
+			pointFXY.X = (float)(-0.8f * d);
+			pointFXY.Y = (float)(-0.36f * d);
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(-0.16f * d);
+			DrawLine(partsGr);
+			pointFXY.X = (float)(-0.6f * d);
+			pointFXY.Y = (float)(-0.28f * d);
+			DrawLine(partsGr);
+			pointFXY.Y = (float)(-0.48f * d);
+			DrawLine(partsGr);
+			
+			float Arc1 = (float)d;
+			kh = Math.PI;
+			ke = 3.79f;
+			En(partsGr, Arc1);   //円弧(Dのr)
+			
+			kh = 4.07f;
+			ke = 6.28f;
+			En(partsGr, Arc1);   //円弧(Dのr)
+			
+			pointFxxyy.Y = pointFx0y0.Y;
+			
+			ks = 0.58f;
+			
+			Arc1 = (float)(d);   //奥行きを表現する為の楕円
+			kh = 2.09f;
+			ke = 7.33f;
+			En(partsGr, Arc1);   //円弧(DのR)
+			
+			// s is read by RearScrew. For d = 4, l = 10 it is 9.6.
+			s = l - 0.1f * d;   //ねじ込む深さ
+
+			pointFxxyy.Y = pointFx0y0.Y;
+			
+			RearScrew(partsGr);
+			
+			// Rear views pass -l where the front views pass l.
+			float Yg = -(float)l;
+			GuideLine(partsGr, Yg);
+		}
+		
+		///<summary>
+		///マイナスまる平ねじ
+		///マイナスまる平の"正面"図形のための関数です.
+		/// 
+		///  !!! NOTE !!!
+		///   マイナスまる平ねじは
+		///     頭部がまる平、ビットの溝形状および
+		///     ビットの溝深さがマイナスねじとは異なります。
+		///</summary>
+		public void MinusMaruHiraFront(Graphics partsGr)
+		{
+			float[] dd = new float[] {
+				10,  0.6f,  0.36f,
+				20,  0.6f,  0.46f,
+				20,  0.38f,  0.46f,
+				20,  0.14f,  0.4f,
+				20,  -0.14f, 0.24f,
+				20,  -0.4f,  0.08f,
+				20,  -0.6f, -0.12f,
+				20,  -0.8f, -0.36f,
+				20,  -0.8f, -0.5f,
+				20,  -0.6f, -0.58f,
+				20,  -0.6f, -0.48f,
+				20,  -0.5f, -0.32f,
+				20,  -0.3f, -0.1f,
+				20,  0.0f,   0.14f,
+				20,   0.26f,  0.28f,
+				20,   0.44f,   0.34f,
+				20,   0.6f,    0.36f,
+				20,  0.8f,     0.36f
+			};
+			
+			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.45f * d);
+			DrawData(partsGr, dd);
+			
+			pointFXY.X = (float)(-d);
+			pointFXY.Y = 0;
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(-0.45f * d);
+			DrawLine(partsGr);
+			pointFXY.X = (float)(d);
+			DrawPixel(partsGr);
+			pointFXY.Y = 0;
+			DrawLine(partsGr);
+			
+			float Arc1 = (float)d;
+			kh = 0.917f;
+			ke = 3.78f;
+			En(partsGr, Arc1);   //円弧(D/2のR)
+			
+			kh = 4.07f;
+			ke = 6.93f;
+			En(partsGr, Arc1);   //円弧(D/2のR)
+			
+			pointFxxyy.Y = pointFx0y0.Y;
+			// As in MinusHiraScrewFront, the arcs above use the ks left by earlier drawing.
+			ks = 0.58f;
+			
+			Arc1 = (float)(d);
+			kh = 3;
+			ke = 6.4f;
+			En(partsGr, Arc1);   //円弧(D/2のR）
+
+			s = l - 0.5 * d;  //ねじ込む長さ
+			FrontScrew(partsGr);   // ベースラインより"捩じ込んだ込んだ"深さを描くための関数です。
+			
+			pointFXY.X = (float)(-0.5 * d);
+			pointFXY.Y = (float)(-0.5 * d);
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(0.2f * d - l) * 0.82f;
+			DrawLine(partsGr);
+			
+			pointFXY.X = (float)(0.5 * d);
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(-0.5 * d);
+			DrawLine(partsGr);
+			
+			//全ての作図位置にセンターラインを描く操作です。
+			float Yg =(float)l;
+			GuideLine(partsGr, Yg);
+		}
+		
+		///<summary>
+		///MinusMaruHiraRearが"背面"図を表現するためのメソッドです。
+		///</summary>
+		public void MinusMaruHiraRear(Graphics partsGr)
+		{
+			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.45f * d);
+			// The pan-head rear view is reused unchanged, so edits to MinusHiraScrewRear alter
+			// both rear views.
+			MinusHiraScrewRear(partsGr);
+		}
+		
+		///<summary>
+		///6角穴止ネジの"正面"図形のための関数です。
+		///</summary>
+		public void Hole6StopScrewFront(Graphics partsGr)
+		{
+			float[] dd = new float[]
+			{
+				10,  -0.15f,   -0.15f,
+				20,  -0.15f,  0.15f,
+				20,   -0.3f,      0,
+				20,  -0.15f,  -0.15f,
+				20,   0.15f,  -0.15f,
+				20,    0.3f,   0,
+				20,   0.15f,    0.15f,
+				20,  -0.15f,    0.15f,
+				10,   0.15f,   -0.15f,
+				20,   0.15f,    0.15f
+			};
+			DrawData(partsGr, dd);
+			
+			float Arc1 = (float)(0.43f * d);
+			kh = 0;
+			ke = (float)(2 * Math.PI);
+			En(partsGr, Arc1);   //円弧(0.43DのR)
+			
+			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.04f * d);
+			Arc1 = (float)(0.5 * d);
+			En(partsGr, Arc1);   //円弧(0.5DのR)
+			
+			float Yg = (float)(pointFx0y0.Y - (l - 0.3f * d) * 0.82f);
+			float Y3 = (float)(-0.163f * d);
+			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.2f * d);
+			// Y3 is negative, so the loop walks down, and d must be above zero or it never ends.
+			// For d = 10, l = 20 it starts at base Y minus 2, draws 8 ellipses 1.63 apart and
+			// stops before base Y minus 13.94.
+			for (; pointFxxyy.Y >= Yg; pointFxxyy.Y += Y3)
+			{
+				kh = (float)Math.PI;
+				ke = (float)(2 * Math.PI);
+				En(partsGr, Arc1);   //円弧(0.5DのR)
+			}
+			//凸部と頭部をつなぐ膨らみを描く
+			pointFxxyy.Y = (float)(pointFx0y0.Y - (l - 0.3f * d) * 0.82f);
+			
+			// This call takes kh and ke from the loop above (π to 2π). If the loop body never ran,
+			// they are still 0 and 2π from before the loop.
+			En(partsGr, Arc1);   //指定側弧(0.5DのR)
+			pointFxxyy.Y = (float)(pointFx0y0.Y - l * 0.82f);
+			
+			Arc1 = (float)(0.2f * d);
+			kh = 3.84f;
+			ke = 5.58f;
+			En(partsGr, Arc1);   //円弧(0.2DのR)
+			
+			pointFXY.X = (float)(-0.16f * d);
+			pointFXY.Y = (float)(-0.07f * d);
+			DrawPixel(partsGr);
+			pointFXY.X = (float)(-0.38f * d);
+			pointFXY.Y = (float)(0.07f * d);
+			DrawLine(partsGr);
+			// Negating X mirrors the first stroke's end, so the second stroke is the mirror image
+			// of the first about the axis.
+			pointFXY.X = -1 * pointFXY.X;
+			DrawPixel(partsGr);
+			pointFXY.X = (float)(0.16f * d);
+			pointFXY.Y = (float)(-0.07f * d);
+			DrawLine(partsGr);
+			
+			pointFxxyy.Y = pointFx0y0.Y;
+			
+			pointFXY.X = (float)(-0.5 * d);
+			pointFXY.Y = (float)(-0.04f * d);
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(0.3f * d - l) * 0.82f;
+			DrawLine(partsGr);
+			
+			pointFXY.X = (float)(0.5 * d);
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(-0.04f * d);
+			DrawLine(partsGr);
+			
+			float Yg1 = (float)l;
+			GuideLine(partsGr, Yg1);
+		}
+		
+		///<summary>
+		///6角穴止ネジの"背面"図形のみのためのメソッド。
+		///</summary>
+		public void Hole6StopScrewRear(Graphics partsGr)
+		{
+			// Rear offsets take the opposite sign of the front view's; here it is +(l - 0.3d) *
+			// 0.82.
+			pointFxxyy.Y = (float)(pointFx0y0.Y + (l - 0.3f * d) * 0.82f);
+			
+			float Arc1 = (float) (0.5 * d);
+			kh = 2.44f;
+			ke = 6.98f;
+			En(partsGr, Arc1);   //ねじ込む長さの底の楕円
+			
+			pointFxxyy.Y = (float)(pointFx0y0.Y + l * 0.82f);
+			Arc1 = (float)(0.2f * d);
+			
+			kh = 0;
+			ke = 6.28f;
+			En(partsGr, Arc1);   //六角穴止ネジの背面図
+			
+			float 
+				Yg = (float)(pointFx0y0.Y + (l-0.3f * d)* 0.82f),
+				Y3 = (float)(0.163f * d);
+			
+			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.04f *d);
+			// The loop walks up in 0.163d steps and only reassigns kh, so ke stays 6.28 from
+			// above. d must be positive or it never ends. For d = 10, l = 20 it draws 9 ellipses,
+			// from base Y plus 0.4 to base Y plus 13.44.
+			for (; pointFxxyy.Y <= Yg;pointFxxyy.Y += Y3)
+			{
+				Arc1 = (float)(0.5 * d);
+				kh = Math.PI;
+				En(partsGr, Arc1);   //ネジ込みの長さの底の楕円
+				
+			}
+			pointFxxyy.Y = (float)(pointFx0y0.Y + l *0.82f);
+			
+			pointFXY.X = (float)(-0.16f * d);
+			pointFXY.Y = (float)(0.08f * d);
+			DrawPixel(partsGr);
+			pointFXY.X = (float)(-0.4f * d);
+			pointFXY.Y = (float)(-0.07f * d);
+			DrawLine(partsGr);
+			pointFXY.X = -1 * pointFXY.X;
+			DrawPixel(partsGr);
+			pointFXY.X = (float)(0.16f * d);
+			pointFXY.Y = (float)(0.08f * d);
+			DrawLine(partsGr);
+			
+			pointFxxyy.Y = pointFx0y0.Y;
+			
+			pointFXY.X = (float)(-0.5 *d);
+			pointFXY.Y = (float)(0.04f * d);
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(l - 0.3f * d) * 0.82f;
+			DrawLine(partsGr);
+			pointFXY.X = -1 * pointFXY.X;
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(0.04f * d);
+			DrawLine(partsGr);
+			
+			float Yg1 = (float)(-1 * l);
+			GuideLine(partsGr, Yg1);
+		}
+		
+		///<summary>
+		///マイナス止めネジの"正面"図形のための関数です。
+		///</summary>
+		public void MinusStopScrewFront(Graphics partsGr)
+		{
+			float[] dd = new float[]
+			{
+				10,   -0.26f,  -0.45f,
+				20,   -0.26f,  -0.28f,
+				20,   -0.2f,   -0.2f,
+				20,    0.38f,   0.15f,
+				20,    0.23f,   0.22f,
+				20,   -0.36f, -0.12f,
+				20,   -0.4f,  -0.2f,
+				20,   -0.4f,  -0.38f,
+				20,   -0.26f,-0.3f
+			};
+			DrawData(partsGr, dd);
+			
+			float Arc1 = (float)(0.43f * d);
+			kh = 4.19f;
+			ke = 10.02f;
+			En(partsGr, Arc1);   //円弧(0.43DのR)
+
+			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.04f * d);
+			Arc1 = (float)(0.5 * d);
+			En(partsGr, Arc1);   //円弧(0.5DのR)
+			
+			float Yg = (float)(pointFx0y0.Y - (l-0.3f * d)* 0.82f );
+			
+			float Y3 = (float)(-0.163f * d);
+			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.2f * d);
+			// This is the same downward walk as the hex-socket front view; d must be positive or
+			// the loop never ends.
+			for (; pointFxxyy.Y >= Yg; pointFxxyy.Y += Y3)
+			{
+				kh = (float)Math.PI;
+				ke = (float)(2 * Math.PI);
+				En(partsGr, Arc1);   //円弧(0.5DのR)
+			}
+			pointFxxyy.Y = (float)(pointFx0y0.Y - (l-0.3f * d)* 0.82f );
+			
+			// As in the hex-socket front view, kh and ke come from the loop. They stay 4.19 and
+			// 10.02 when the loop draws nothing.
+			En(partsGr, Arc1);   //円弧(0.5DのR)
+			
+			pointFxxyy.Y = (float)(pointFx0y0.Y - l * 0.82f);
+			Arc1 = (float)(0.2f * d);
+			kh = 3.84f;
+			ke = 5.58f;
+			En(partsGr, Arc1);   //円弧(0.2DのR)
+			
+			pointFXY.X = (float)(-0.16f * d);
+			pointFXY.Y = (float)(-0.07f * d);
+			DrawPixel(partsGr);
+			pointFXY.X = (float)(-0.38f * d);
+			pointFXY.Y = (float)(0.07f * d);
+			DrawLine(partsGr);
+			pointFXY.X = -1 * pointFXY.X;
+			DrawPixel(partsGr);
+			pointFXY.X = (float)(0.16f * d);
+			pointFXY.Y = (float)(-0.07f * d);
+			DrawLine(partsGr);
+			
+			pointFxxyy.Y = pointFx0y0.Y;
+			
+			pointFXY.X = (float)(-0.5 * d);
+			pointFXY.Y = (float)(-0.04f * d);
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(0.3f * d - l) * 0.82f;
+			DrawLine(partsGr);
+			
+			pointFXY.X = (float)(0.5 * d);
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(-0.04f * d);
+			DrawLine(partsGr);
+			
+			float Yg1 = (float)l;
+			GuideLine(partsGr, Yg1);
+		}
+		
+		///<summary>
+		///マイナス止めネジの"背面"図形のための関数です。
+		///</summary>
+		public void MinusStopScrewRear(Graphics partsGr)
+		{
+			pointFXY.X = (float)(-0.26f * d);
+			pointFXY.Y = (float)(-0.19f * d);
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(-0.03f * d);
+			DrawLine(partsGr);
+			
+			pointFXY.X = (float)(-0.4f * d);
+			pointFXY.Y = (float)(0.04f * d);
+			DrawLine(partsGr);
+			pointFXY.Y = (float)(-0.12f * d);
+			DrawLine(partsGr);
+			
+			// The slot strokes are drawn first and the rest comes from Hole6StopScrewRear, so
+			// edits there alter both rear views.
+			Hole6StopScrewRear(partsGr);
+		}
+		
+		///<summary>
+		///割りピンの図形のための関数
+		///</summary>
+		public void WariPin(Graphics partsGr)
+		{
+			float[] dd = new float[]
+			{
+				10,   0.6f,  -0.8f,
+				20,   0.5f,  -0.95f,
+				10,   -0.02f,-0.5f,
+				20,   -0.35f,-0.7f,
+				20,   -0.4f, -0.8f,
+				20,   -0.45f,-0.6f,
+				20,   -0.55f,-0.4f,
+				20,   -0.6f, -0.35f,
+				10,   -0.66f,-0.5f,
+				20,   -0.5f, -0.7f
+			};
+			
+			// kt is a field read by the following En calls. It is put back to 0 below, so the last
+			// arc and later drawings see 0.
+			kt = 2.09f;
+			
+			float Arc1 = (float)d;
+			ks = 0.82f;
+			kh = -3;
+			ke = 1.7f;
+			En(partsGr, Arc1);   //割りピン半分
+			
+			ks = 0.58f;
+			pointFxxyy.X = (float)(pointFx0y0.X - 0.35f * d);
+			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.2f * d);
+			
+			Arc1 = (float)(0.5 * d);
+			kh = -3.75;
+			ke = 1.7f;
+			
+			En(partsGr, Arc1);   //割りピン半分
+			
+			kt = 0;
+			// This restores X after the shift to -0.35d, so the rest of this drawing is centred on
+			// the base X again.
+			pointFxxyy.X = pointFx0y0.X;
+			pointFxxyy.Y = (float)(pointFx0y0.Y - (l - d) * 0.82f);
+			
+			Arc1 = (float)(0.5 * d);
+			kh = 3.7f;
+			ke = 2 * Math.PI;
+			En(partsGr, Arc1);   //割りピン半分
+			pointFxxyy.Y = pointFx0y0.Y;
+			
+			DrawData(partsGr, dd);   //割りピン形状
+			
+			pointFXY.X = (float)(0.5 * d);
+			pointFXY.Y = (float)(-0.95f * d);
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(l * -0.82f + 0.3f * d);
+			DrawLine(partsGr);
+			
+			pointFXY.X = (float)(-0.4f * d);
+			// This step is relative to the previous Y. For d = 2, l = 20 it goes from -15.8 to
+			// -16.8, and the step further down returns to -16.4 (-0.82l).
+			pointFXY.Y = (float)(pointFXY.Y - 0.5 * d);
+			DrawLine(partsGr);
+			pointFXY.Y = (float)(-0.8f * d);
+			DrawLine(partsGr);
+			pointFXY.Y = (float)(l * -0.82f - 0.2f * d);
+			DrawPixel(partsGr);
+			
+			pointFXY.X = (float)(-0.5 * d);
+			pointFXY.Y = (float)(pointFXY.Y + 0.2f * d);
+			DrawLine(partsGr);
+			pointFXY.Y = (float)(-0.7f * d);
+			DrawLine(partsGr);
+			
+			float Yg = (float)l;
+			GuideLine(partsGr, Yg);
+		}
+		
+		///<summary>
+		///Oリングの図形のための関数
+		///</summary>
+		public void OLing(Graphics partsGr)
+		{
+			// XArc averages dl and l, and YArc is half of l. For dl = 20, l = 4, XArc is 12 and
+			// YArc is 2. The second call repeats the ring with -YArc.
+			float XArc = (float)((dl + l)) * 0.5f;
+			float YArc = (float)(l) * 0.5f;
+			kh = 0;
+			ke = (float)(2 * Math.PI);
+			ks = 0.577f;
+			
+			Enkan(partsGr, XArc, YArc);   //円弧(D/2のR)
+			
+			YArc = -1 * YArc;
+			Enkan(partsGr, XArc, YArc);   //円弧(D/2のR)
+			
+			float Yg = (float)l;
+			GuideLine(partsGr, Yg);
+			
+			GuideLine(partsGr, -1 * (float)l);
+		}
+		
+		///<summary>
+		///座金の図形のための関数
+		///</summary>
+		public void Washer(Graphics partsGr)
+		{
+			float 
+				Arc1 = 0,
+				R1 = 0,
+				Arc2 = 0;
+			
+			sRadio.Visible = true;
+			mRadio.Visible = true;
+			lRadio.Visible = true;
+			// d is compared for exact equality, so only sizes equal to these constants use the
+			// table. Any other d hides the three size buttons and uses the proportional default.
+			// If none of the three buttons is checked, all three values stay 0.
+			switch (d) {
+				#region 座金セット1
+				case 1.6:
+					if (sRadio.Checked) {
+						Arc1 = 1.75f;
+						R1 = 0.85f;
+						Arc2 = 0.3f;
+					}
+					
+					if (mRadio.Checked) {
+						Arc1 = 2.0f;
+						R1 = 0.85f;
+						Arc2 = 0.3f;
+					}
+					
+					// There is no large size for 1.6, 2 or 2.5. The selection is moved to medium
+					// and the medium values are used.
+					if (lRadio.Checked) {
+						mRadio.Checked = true;
+						lRadio.Checked = false;
+						Arc1 = 2.0f;
+						R1 = 0.85f;
+						Arc2 = 0.3f;
+					}
+					break;
+				#endregion
+				#region 座金セット2
+				case 2:
+					if (sRadio.Checked) {
+						Arc1 = 2.25f;
+						R1 = 1.1f;
+						Arc2 = 0.3f;
+					}
+					
+					if (mRadio.Checked) {
+						Arc1 = 2.5f;
+						R1 = 1.1f;
+						Arc2 = 0.3f;
+					}
+					
+					if (lRadio.Checked) {
+						mRadio.Checked = true;
+						lRadio.Checked = false;
+						Arc1 = 2.5f;
+						R1 = 1.1f;
+						Arc2 = 0.3f;
+					}
+					break;
+				#endregion
+				#region 座金セット2.5
+				case 2.5:
+					if (sRadio.Checked) {
+						Arc1 = 2.5f;
+						R1 = 1.35f;
+						Arc2 = 0.5f;
+					}
+					
+					if (mRadio.Checked) {
+						Arc1 = 3.0f;
+						R1 = 1.35f;
+						Arc2 = 0.5f;
+					}
+					
+					if (lRadio.Checked) {
+						mRadio.Checked = true;
+						lRadio.Checked = false;
+						Arc1 = 3.0f;
+						R1 = 1.35f;
+						Arc2 = 0.5f;
+					}
+					break;
+				#endregion
+				#region 座金セット3
+				case 3:
+					if (sRadio.Checked) {
+						Arc1 = 3;
+						R1 = 1.6f;
+						Arc2 = 0.5f;
+					}
+					
+					if (mRadio.Checked) {
+						Arc1 = 3.5f;
+						R1 = 1.6f;
+						Arc2 = 0.5f;
+					}
+					if (lRadio.Checked) {
+						Arc1 = 4.5f;
+						R1 = 1.6f;
+						Arc2 = 0.8f;
+					}
+					break;
+				#endregion
+				#region 座金セット4
+				case 4:
+					if (sRadio.Checked) {
+						Arc1 = 3.5f;
+						R1 = 2.15f;
+						Arc2 = 0.5f;
+					}
+					
+					if (mRadio.Checked) {
+						Arc1 = 4.5f;
+						R1 = 2.15f;
+						Arc2 = 0.8f;
+					}
+					
+					if (lRadio.Checked) {
+						Arc1 = 6f;
+						R1 = 2.15f;
+						Arc2 = 1f;
+					}
+					break;
+				#endregion
+				#region 座金セット5
+				case 5:
+					if (sRadio.Checked) {
+						Arc1 = 4.5f;
+						R1 = 2.65f;
+						Arc2 = 1f;
+					}
+					
+					if (mRadio.Checked) {
+						Arc1 = 5.0f;
+						R1 = 2.65f;
+						Arc2 = 1f;
+					}
+					
+					if (lRadio.Checked) {
+						Arc1 = 7.5f;
+						R1 = 2.65f;
+						Arc2 = 1f;
+					}
+					break;
+				#endregion
+				#region 座金セット6
+				case 6:
+					if (sRadio.Checked) {
+						Arc1 = 5.5f;
+						R1 = 3.2f;
+						Arc2 = 1.6f;
+					}
+					
+					if (mRadio.Checked) {
+						Arc1 = 6;
+						R1 = 3.2f;
+						Arc2 = 1.6f;
+					}
+					
+					if (lRadio.Checked) {
+						Arc1 = 9;
+						R1 = 3.2f;
+						Arc2 = 1.6f;
+					}
+					break;
+				#endregion
+				#region 座金セット8
+				case 8:
+					if (sRadio.Checked) {
+						Arc1 = 7.5f;
+						R1 = 4.2f;
+						Arc2 = 1.6f;
+					}
+					
+					if (mRadio.Checked) {
+						Arc1 = 8;
+						R1 = 4.2f;
+						Arc2 = 1.6f;
+					}
+					
+					if (lRadio.Checked) {
+						Arc1 = 12f;
+						R1 = 4.2f;
+						Arc2 = 2f;
+					}
+					break;
+				#endregion
+				#region 座金セット10
+				case 10:
+					if (sRadio.Checked) {
+						Arc1 = 9;
+						R1 = 5.25f;
+						Arc2 = 1.6f;
+					}
+					
+					if (mRadio.Checked) {
+						Arc1 = 10.5f;
+						R1 = 5.25f;
+						Arc2 = 2f;
+					}
+					
+					if (lRadio.Checked) {
+						Arc1 = 15f;
+						R1 = 5.25f;
+						Arc2 = 2.5f;
+					}
+					break;
+				#endregion
+				#region 座金セット12
+				case 12:
+					if (sRadio.Checked) {
+						Arc1 = 10;
+						R1 = 6.5f;
+						Arc2 = 2f;
+					}
+					
+					if (mRadio.Checked) {
+						Arc1 = 12f;
+						R1 = 6.5f;
+						Arc2 = 2.5f;
+					}
+					
+					if (lRadio.Checked) {
+						Arc1 = 18.5f;
+						R1 = 6.5f;
+						Arc2 = 2.5f;
+					}
+					break;
+				#endregion
+				#region 座金セット16
+				case 16:
+					if (sRadio.Checked) {
+						Arc1 = 14f;
+						R1 = 8.5f;
+						Arc2 = 2.5f;
+					}
+					
+					if (mRadio.Checked) {
+						Arc1 = 15f;
+						R1 = 8.5f;
+						Arc2 = 3f;
+					}
+					
+					if (lRadio.Checked) {
+						Arc1 = 25f;
+						R1 = 8.5f;
+						Arc2 = 3f;
+					}
+					break;
+				#endregion
+				#region 座金セット20
+				case 20:
+					if (sRadio.Checked) {
+						Arc1 = 17f;
+						R1 = 10.5f;
+						Arc2 = 3f;
+					}
+					
+					if (mRadio.Checked) {
+						Arc1 = 18.5f;
+						R1 = 10.5f;
+						Arc2 = 3f;
+					}
+					
+					if (lRadio.Checked) {
+						Arc1 = 30f;
+						R1 = 10.5f;
+						Arc2 = 4f;
+					}
+					break;
+				#endregion
+				#region 座金セット24
+				case 24:
+					if (sRadio.Checked) {
+						Arc1 = 19.5f;
+						R1 = 12.5f;
+						Arc2 = 4f;
+					}
+					
+					if (mRadio.Checked) {
+						Arc1 = 22f;
+						R1 = 12.5f;
+						Arc2 = 4f;
+					}
+					
+					if (lRadio.Checked) {
+						Arc1 = 36f;
+						R1 = 12.5f;
+						Arc2 = 5f;
+					}
+					break;
+				#endregion
+				#region 座金セット30
+				case 30:
+					if (sRadio.Checked) {
+						Arc1 = 25f;
+						R1 = 15.5f;
+						Arc2 = 4f;
+					}
+					
+					if (mRadio.Checked) {
+						Arc1 = 28f;
+						R1 = 15.5f;
+						Arc2 = 4f;
+					}
+					
+					if (lRadio.Checked) {
+						Arc1 = 46f;
+						R1 = 16.5f;
+						Arc2 = 6f;
+					}
+					break;
+				#endregion
+				#region 座金セット36
+				case 36:
+					if (sRadio.Checked) {
+						Arc1 = 30f;
+						R1 = 18.5f;
+						Arc2 = 5f;
+					}
+					
+					if (mRadio.Checked) {
+						Arc1 = 33f;
+						R1 = 18.5f;
+						Arc2 = 5f;
+					}
+					
+					if (lRadio.Checked) {
+						Arc1 = 55f;
+						R1 = 19.5f;
+						Arc2 = 8f;
+					}
+					break;
+				#endregion
+				#region 座金セット
+				default:
+					sRadio.Visible = false;
+					mRadio.Visible = false;
+					lRadio.Visible = false;
+					
+					Arc1 = (float)(1.05f * d);
+					R1 = (float)(0.55f * d);
+					// Dividing by 0.82 cancels the 0.82 applied below, so the face offset is
+					// exactly 0.14d. For d = 7: Arc1 is 7.35, R1 is 3.85 and the offset is 0.98.
+					Arc2 = (float)(0.14f * d) / 0.82f;
+					break;
+				#endregion
+			}
+
+			float Arc = Arc1;
+			kh = 3.1f;
+			ke = 6.3f;
+			En(partsGr, Arc);   //円弧(1.05DのR)
+			
+			kh = 0f;
+			// Arc2 is scaled by 0.82 like other lengths along the axis. For d = 10 medium, Arc2 =
+			// 2 gives an offset of 1.64. ke is still 6.3 from above.
+			pointFxxyy.Y = (float)(pointFx0y0.Y + Arc2 * 0.82f);
+			En(partsGr, Arc);		//円弧(1.05DのR)
+			
+			Arc = R1;
+			En(partsGr, Arc);		//円弧(0.55DのR)
+			
+			kh = 0.2f;
+			ke = 2.9f;
+			pointFxxyy.Y = pointFx0y0.Y;
+			En(partsGr, Arc);	//セット座金の形
+
+			float Yg = (float)d;
+			GuideLine(partsGr, Yg);
+			
+			Yg = -1 * (float)d;
+			GuideLine(partsGr, Yg);
+		}
+		
+		///<summary>
+		///SpringWasherの処理手順
+		///</summary>
+		public void SpringWasher(Graphics partsGr)
+		{
+			float Arc = (float)(0.9f * d);
+			kh = 3.05f;
+			ke = 6.37f;
+			En(partsGr, Arc);   //小座金リングの筒型外周寸法
+			
+			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.2f * d);
+			En(partsGr, Arc);   //小座金リングの筒型外周寸法（Ｔ面側の右側外周線）
+			
+			Arc = (float)(0.55f * d);
+			En(partsGr, Arc);   //小座金リングの筒型内側（Ｔ面側の内径線）
+
+			kh = 0;
+			ke = 1.39f;
+			// The three arcs above use the ks left by earlier drawing. 0.45 applies to the next
+			// two arcs until ks is set to 0.68 further down.
+			ks = 0.45f;
+			En(partsGr, Arc);   //小座金リングの筒型明き寸法
+			
+			Arc = (float)(0.9f * d);
+			ke = 1.46f;
+			En(partsGr, Arc);   //小座金リングの筒型の厚さ
+			
+			pointFXY.Y = (float)(0.05f * d);
+			DrawLine(partsGr);   //小座金の座とＴ面側ねじ山端の線
+			
+			Arc = (float)(0.55f * d);
+			pointFxxyy.Y = pointFx0y0.Y;
+			kh = 0.35f;
+			ke = 1.4f;
+			En(partsGr, Arc);   //小座金リングの筒型内側（Ｔ面側の内径線）
+			
+			ks = 0.68f;
+			kh = 1.75;
+			ke = 2.9f;
+			En(partsGr, Arc);   //ねじ面側ねじ山端の線
+			
+			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.2f * d);
+			ke = (float)Math.PI;
+			En(partsGr, Arc);   //小座金リングの筒型外周寸法（Ｔ面側の右側外周線）
+			
+			Arc = (float)(0.9f * d);
+			kh = 1.68f;
+			En(partsGr, Arc);   //小座金の座
+			
+			pointFxxyy.Y = pointFx0y0.Y;
+			pointFXY.X = (float)(-0.1f * d);
+			pointFXY.Y = (float)(0.81f * d);
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(0.38f * d);
+			DrawLine(partsGr);
+			
+			float Yg = (float)d;
+			GuideLine(partsGr, Yg);
+			
+			Yg = -1 * (float)d;
+			GuideLine(partsGr, Yg);
+		}
+		
+		///<summary>
+		///TumeWasher爪付き座金の図形のための関数
+		///</summary>
+		public void TumeWasher(Graphics partsGr)
+		{
+			float[] dd = new float[]
+			{
+				10,  -0.18f,  -0.2f,
+				20,  -0.18f,  -0.27f,
+				10,  -0.26f,  -0.26f,
+				20,  -0.18f,  -0.2f,
+				20,  -0.36f,  -0.1f,
+				20,  -0.44f,  -0.15f
+			};
+			
+			DrawData(partsGr, dd);
+			
+			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.14f * d);
+			
+			float Arc = (float)(0.52f * d);  //小座金リングの筒型（左側の座の内径線）
+			kh = 0.2f;
+			ke = 2.9f;
+			En(partsGr, Arc);   //小座金リングの筒型外周寸法（Ｔ面側の右側外周線）
+			
+			Arc = (float)(d);      //小座金リングの筒型内側（Ｔ面側の内側径線）
+			kh = 3.1f;
+			ke = 6.32f;
+			En(partsGr, Arc);   //小座金リングの筒型内側（Ｔ面側の内側径線）
+			
+			pointFxxyy.Y = pointFx0y0.Y;
+			kh = 0;
+			En(partsGr, Arc);   //小座金リングの筒型内側（Ｔ面側の右側内径線）
+			
+			Arc = (float)(0.52f * d);
+			kh = 4.17f;
+			ke = 10;
+			
+			En(partsGr, Arc);   //小座金リングの筒型外周寸法（左側の座の内径線）
+			
+			float Yg = (float)(d);  //中心線描画用
+			GuideLine(partsGr, Yg);
+			
+			Yg = (float)(-1 * d);   //中心線描画用
+			GuideLine(partsGr, Yg);
+		}
+		
+		///<summary>
+		///r1とr2は、内径と外形または外形と内径。
+		///ts、nは内部では変更されない。
+		///</summary>
+		public void CalcIn(Graphics partsGr, float r1, float r2, float k, float ts, int n)
+		{
+			// n must be nonzero. These are float divisions, so n = 0 gives infinite angles and NaN
+			// coordinates rather than an exception. For n = 6 the five points sit at k plus 0.523,
+			// 0.453, 0.785, 1.118 and 1.047 rad. The last point lies on r1 one n-th of a turn
+			// (6.28/n) past k. Y is scaled by 0.58, the value this file gives ks for depth
+			// ellipses.
+			pointFXY.X = (float)(r1 * Math.Cos(k + 3.14f/n));
+			pointFXY.Y = (float)(r1 * Math.Sin(k + 3.14f/n) * 0.58f);
+			
+			DrawLine(partsGr);
+			
+			if(calcFlag)
+			{
+				// When calcFlag is set, Y is moved by ts for one DrawLine and then restored, so
+				// the next point is taken from the unshifted position.
+				pointFXY.Y = pointFXY.Y + ts;
+				DrawLine(partsGr);
+				pointFXY.Y = pointFXY.Y - ts;
+				DrawPixel(partsGr);
+			}
+			
+			pointFXY.X = (float)(r2 * Math.Cos(k + 2.72f/n));
+			pointFXY.Y = (float)(r2 * Math.Sin(k + 2.72f/n) * 0.58f);
+			
+			DrawLine(partsGr);
+			
+			if(calcFlag)
+			{
+				pointFXY.Y = pointFXY.Y + ts;
+				DrawLine(partsGr);
+				pointFXY.Y = pointFXY.Y - ts;
+				DrawPixel(partsGr);
+			}
+			
+			pointFXY.X = (float)(r2 * Math.Cos(k + 4.71f/n));
+			pointFXY.Y = (float)(r2 * Math.Sin(k + 4.71f/n) * 0.58f);
+			DrawLine(partsGr);
+			
+			pointFXY.X = (float)(r2 * Math.Cos(k + 6.71f/n));
+			pointFXY.Y = (float)(r2 * Math.Sin(k + 6.71f/n) * 0.58f);
+			
+			DrawLine(partsGr);
+			
+			if(calcFlag)
+			{
+				pointFXY.Y = pointFXY.Y + ts;
+				DrawLine(partsGr);
+				pointFXY.Y = pointFXY.Y - ts;
+				DrawPixel(partsGr);
+			}
+			
+			// The outline closes on r1 again, matching the radius of the first point.
+			pointFXY.X = (float)(r1 * Math.Cos(k + 6.28f/n));
+			pointFXY.Y = (float)(r1 * Math.Sin(k + 6.28f/n) * 0.58f);
+			
+			DrawLine(partsGr);
+		}
+    }
+}
