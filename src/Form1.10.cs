@@ -474,8 +474,9 @@ namespace _3DPartsDraw
                     saveFlag = false;
                 }
             }
-            // Exit runs whatever the answer, including after a failed save.
-            Application.Exit();
+            // Exit runs whatever the answer, including after a failed save. The closing that Exit
+            // itself raises (Mono raises it again) must not call Exit once more.
+            if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
         }
 
         //詳細編集

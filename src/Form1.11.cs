@@ -58,7 +58,7 @@ namespace _3DPartsDraw
             // Millimetre units at a quarter scale are what the part drawing routines expect for
             // their sizes. Plain line, frame and image drawing passes cursor coordinates through
             // the same units, so those coordinates are scaled too.
-            g.PageUnit = GraphicsUnit.Millimeter;
+            g.PageUnit = pageUnit;
             g.PageScale = 0.25f;
 
             // Detail-edit mode clears the line, region and part states and erases at the cursor

@@ -8,122 +8,6 @@ namespace _3DPartsDraw
 {
     public partial class Form1 : Form
     {
-        private double straightChkX;
-        private double straightChkY;
-
-        private PointF pointFxxyy;
-        private PointF pointFXY;
-        private PointF pointFx0y0;
-        private PointF pointFStart;
-        private PointF pointFLine;
-        private Point pointSize;
-
-        private int cursorX;
-        private int cursorY;
-
-        private Bitmap partsBitmap;
-
-        private string drawStr;
-
-        private TreeView treeView1;
-
-        private PictureBox undoPicture;
-        private PictureBox drawPicture;
-
-        private NumericUpDown nejiNagasaNumericUpDown;
-
-        private NumericUpDown nagasa1NumericUpDown;
-        private NumericUpDown heikinNumericUpDown;
-        private NumericUpDown zentyouNumericUpDown;
-        private NumericUpDown nagasa2NumericUpDown;
-        private NumericUpDown yuukouNumericUpDown;
-        private NumericUpDown sosenNumericUpDown;
-        private NumericUpDown nagasa3NumericUpDown;
-        private NumericUpDown naikeiNumericUpDown;
-        private NumericUpDown gaikeiNumericUpDown;
-        private NumericUpDown gaikei2NumericUpDown;
-        private NumericUpDown hanotakasanumericUpDown;
-        private NumericUpDown nejireNumericUpDown;
-        private NumericUpDown hanonagasaNumericUpDown;
-        private NumericUpDown ensuiNumericUpDown;
-        private NumericUpDown nagasa4NumericUpDown;
-        private NumericUpDown anakeiNumericUpDown;
-        private NumericUpDown atusa4NumericUpDown;
-        private NumericUpDown tyoukakuNumericUpDown;
-        private NumericUpDown makisuNumericUpDown;
-        private NumericUpDown pitchNumericUpDown;
-        private NumericUpDown hakazuNumericUpDown;
-        private Label partsNameText;
-        private NumericUpDown hutosaNumericUpDown;
-        private NumericUpDown anakei2NumericUpDown;
-        private NumericUpDown hutosa2NumericUpDown;
-        private NumericUpDown naikei2NumericUpDown;
-
-        private NumericUpDown rotaryNumeric;
-        public TextBox textBox;
-        private NumericUpDown arcEndNumeric;
-        private NumericUpDown arcStartNumeric;
-        private Label editLabel;
-        private ToolStripLabel pointToolStripLabel;
-
-        private readonly Color guidColor;
-
-        private Pen linePen;
-
-        private readonly Pen cursorPen;
-
-        private double rotary;
-
-        private double d;
-
-        private double l;
-
-        private double s;
-
-        private double sl;
-
-        private double dl;
-
-        private double dt;
-
-        private double lt;
-
-        private double kn;
-
-        private double dn;
-
-        private double th;
-
-        private double dh;
-
-        private double kh;
-
-        private double ke;
-
-        private double kst;
-
-        private double ken;
-
-        private float lineSize;
-
-        private bool lineFlag;
-
-        private bool frameFlag;
-
-        private bool picSelectFlag;
-
-        private bool partsFlag;
-
-        private bool pasteFlag;
-
-        private bool smoothOff;
-
-        private bool lrFlag;
-
-        private bool udFlag;
-
-        private bool sticks;
-
         private void DrawPicture_MouseMove(object sender, MouseEventArgs e)//マウスを動かした時
         {
             var bx = 25.020002365112305;
@@ -205,9 +89,9 @@ namespace _3DPartsDraw
             var bCanvas2 = new Bitmap(undoPicture.BackgroundImage);
             bCanvas2.SetResolution(100, 100);
             var g2 = Graphics.FromImage(bCanvas2);
-            // One page unit is 0.25 mm at 100 dpi, which ties drawing sizes to the quarter-unit
-            // grid used for snapping and for the readout.
-            g2.PageUnit = GraphicsUnit.Millimeter;
+            // One page unit is 0.25 mm at 100 dpi (one pixel under Mono), which ties drawing sizes
+            // to the quarter-unit grid used for snapping and for the readout.
+            g2.PageUnit = pageUnit;
             g2.PageScale = 0.25f;
             // Smoothing stays off while the crosshair and guide lines are drawn, and is turned
             // back on before the preview of the selected item.

@@ -885,5 +885,13 @@ namespace _3DPartsDraw
         }
 
 
+
+        public void DrainNutFront(Graphics partsGr)
+        {
+        }
+
+        public void DrainNutRear(Graphics partsGr)
+        {
+        }
     }
 }

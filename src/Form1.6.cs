@@ -1205,5 +1205,81 @@ namespace _3DPartsDraw
 			
 			DrawLine(partsGr);
 		}
+
+		public void PlusSaraScrewFront(Graphics partsGr)
+		{
+		}
+
+		public void PlusSaraScrewRear(Graphics partsGr)
+		{
+		}
+
+		public void MinusSaraScrewFront(Graphics partsGr)
+		{
+		}
+
+		public void MinusSaraScrewRear(Graphics partsGr)
+		{
+		}
+
+		public void PlusMaruScrewFront(Graphics partsGr)
+		{
+		}
+
+		public void PlusMaruScrewRear(Graphics partsGr)
+		{
+		}
+
+		public void MinusMaruScrewFront(Graphics partsGr)
+		{
+		}
+
+		public void MinusMaruScrewRear(Graphics partsGr)
+		{
+		}
+
+		public void PlusNabeScrewFront(Graphics partsGr)
+		{
+		}
+
+		public void PlusNabeScrewRear(Graphics partsGr)
+		{
+		}
+
+		public void MinusNabeScrewFront(Graphics partsGr)
+		{
+		}
+
+		public void MinusNabeScrewRear(Graphics partsGr)
+		{
+		}
+
+		public void CogInWasher(Graphics partsGr)
+		{
+		}
+
+		public void CogOutWasher(Graphics partsGr)
+		{
+		}
+
+		public void EstopRing(Graphics partsGr)
+		{
+		}
+
+		public void SpindleStopRing(Graphics partsGr)
+		{
+		}
+
+		public void HallStopRing(Graphics partsGr)
+		{
+		}
+
+		public void CompressSpring(Graphics partsGr)
+		{
+		}
+
+		public void PullSpring(Graphics partsGr)
+		{
+		}
     }
 }

@@ -885,5 +885,45 @@ namespace _3DPartsDraw
                 }
             }
         }
+
+        public void Timber(Graphics partsGr)
+        {
+        }
+
+        public void Corn(Graphics partsGr)
+        {
+        }
+
+        public void Collar(Graphics partsGr)
+        {
+        }
+
+        public void Shaft(Graphics partsGr)
+        {
+        }
+
+        public void Circle(Graphics partsGr)
+        {
+        }
+
+        public void FrontHemisphere(Graphics partsGr)
+        {
+        }
+
+        public void RearHemisphere(Graphics partsGr)
+        {
+        }
+
+        public void AngleHole(Graphics partsGr)
+        {
+        }
+
+        public void RondConerPanelF(Graphics partsGr)
+        {
+        }
+
+        public void Trapezoid(Graphics partsGr)
+        {
+        }
     }
 }

@@ -60,6 +60,10 @@ namespace _3DPartsDraw {
 
         PointF pointFxxyy;
 
+        // libgdiplus (Mono) ignores PageScale, so there the page unit is the pixel, which is as
+        // near as matters to the 0.25 mm (0.98 px at 100 dpi) that a drawing unit is on Windows.
+        static readonly GraphicsUnit pageUnit = Type.GetType("Mono.Runtime") == null ? GraphicsUnit.Millimeter : GraphicsUnit.Pixel;
+
         //'プロットの直線 - plotLines
         PointF pointFXY;
 
@@ -469,9 +473,9 @@ namespace _3DPartsDraw {
 
             imgSize.FillRectangle(white, 0, 0, pageWidth, pageHeight); //'White
 
-            // From here on, coordinates are in 0.25 mm units. The 0.1 pen widths are 0.025 mm,
-            // which GDI+ still draws as at least one pixel wide.
-            imgSize.PageUnit = GraphicsUnit.Millimeter;
+            // From here on, coordinates are in 0.25 mm units (pixels under Mono). The 0.1 pen
+            // widths are 0.025 mm, which GDI+ still draws as at least one pixel wide.
+            imgSize.PageUnit = pageUnit;
             imgSize.PageScale = 0.25f;
 
             int gridY = 0;

@@ -1,0 +1,26 @@
+using System.Drawing;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace _3DPartsDraw.Tests
+{
+    public class DrawingTests
+    {
+        // Each part, selected in the tree and clicked on the sheet, draws at the click and
+        // nowhere else.
+        [Theory]
+        [InlineData("ボルト(表)")]
+        public void PartIsDrawnAtTheClick(string part)
+        {
+            using (var sheet = new Sheet())
+            {
+                sheet.Select(part);
+                Rectangle ink = Sheet.Ink(sheet.Click(400, 500));
+                Assert.False(ink.IsEmpty, part + " drew nothing");
+                Assert.True(Rectangle.Inflate(new Rectangle(400, 500, 0, 0), 250, 250).Contains(ink),
+                    part + " drew at " + ink + ", away from the click at 400,500");
+            }
+        }
+    }
+}

@@ -1,0 +1,127 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace _3DPartsDraw.Tests
+{
+    /// <summary>
+    /// Drives Form1 as a user does: it selects a tree node, moves the mouse over the canvas and
+    /// clicks, through the events the designer wires, and reads back what was drawn.
+    /// </summary>
+    sealed class Sheet : IDisposable
+    {
+        public readonly Form1 Form = new Form1();
+
+        public Sheet()
+        {
+            Form.Show();
+        }
+
+        public T Get<T>(string field)
+        {
+            return (T)typeof(Form1).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(Form);
+        }
+
+        public PictureBox Canvas { get { return Get<PictureBox>("drawPicture"); } }
+
+        public void Select(string part)
+        {
+            TreeView tree = Get<TreeView>("treeView1");
+            tree.SelectedNode = Find(tree.Nodes, part);
+        }
+
+        static TreeNode Find(TreeNodeCollection nodes, string text)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                if (node.Text == text)
+                    return node;
+                TreeNode found = Find(node.Nodes, text);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        public void Value(string control, decimal value)
+        {
+            Get<NumericUpDown>(control).Value = value;
+        }
+
+        public void Size(int index)
+        {
+            Get<ComboBox>("yobi1ComboBox").SelectedIndex = index;
+        }
+
+        void Raise(string handler, MouseButtons button, int x, int y)
+        {
+            typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Canvas, new object[] { new MouseEventArgs(button, 1, x, y, 0) });
+        }
+
+        /// <summary>Moves to the point and clicks there, and returns the drawing layer.</summary>
+        public Bitmap Click(int x, int y)
+        {
+            Raise("OnMouseMove", MouseButtons.None, x, y);
+            Raise("OnMouseDown", MouseButtons.Left, x, y);
+            return (Bitmap)Canvas.Image;
+        }
+
+        /// <summary>The preview is drawn on the canvas background while the mouse moves.</summary>
+        public Bitmap Move(int x, int y)
+        {
+            Raise("OnMouseMove", MouseButtons.None, x, y);
+            return (Bitmap)Canvas.BackgroundImage;
+        }
+
+        /// <summary>The alpha of each pixel, row by row.</summary>
+        static byte[] Alpha(Bitmap image)
+        {
+            var rect = new Rectangle(0, 0, image.Width, image.Height);
+            BitmapData data = image.LockBits(rect, ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+            var bytes = new byte[data.Stride * image.Height];
+            Marshal.Copy(data.Scan0, bytes, 0, bytes.Length);
+            image.UnlockBits(data);
+            var alpha = new byte[image.Width * image.Height];
+            for (int y = 0; y < image.Height; y++)
+                for (int x = 0; x < image.Width; x++)
+                    alpha[y * image.Width + x] = bytes[y * data.Stride + x * 4 + 3];
+            return alpha;
+        }
+
+        /// <summary>The bounds of the pixels that are not transparent, or Empty.</summary>
+        public static Rectangle Ink(Bitmap image)
+        {
+            byte[] alpha = Alpha(image);
+            int left = int.MaxValue, top = int.MaxValue, right = -1, bottom = -1;
+            for (int i = 0; i < alpha.Length; i++)
+                if (alpha[i] != 0)
+                {
+                    int x = i % image.Width, y = i / image.Width;
+                    left = Math.Min(left, x);
+                    top = Math.Min(top, y);
+                    right = Math.Max(right, x);
+                    bottom = Math.Max(bottom, y);
+                }
+            return right < 0 ? Rectangle.Empty : Rectangle.FromLTRB(left, top, right + 1, bottom + 1);
+        }
+
+        /// <summary>The number of pixels that are not transparent.</summary>
+        public static int Count(Bitmap image)
+        {
+            int n = 0;
+            foreach (byte a in Alpha(image))
+                if (a != 0)
+                    n++;
+            return n;
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
+        }
+    }
+}
