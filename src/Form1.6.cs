@@ -296,6 +296,356 @@ namespace _3DPartsDraw
 			// both rear views.
 			MinusHiraScrewRear(partsGr);
 		}
+
+		///<summary>
+		///＋さら小ネジの"正面"図形。頭の上面は取付け面と同じ高さ（原点）。
+		///</summary>
+		public void PlusSaraScrewFront(Graphics partsGr)
+		{
+			pointFxxyy.Y = pointFx0y0.Y;
+			PlusHole(partsGr, (float)d, 0);
+			SaraHead(partsGr);
+		}
+		
+		///<summary>
+		///＋さら小ネジの"背面"図形。十字穴は裏からは見えない。
+		///</summary>
+		public void PlusSaraScrewRear(Graphics partsGr)
+		{
+			float[] dd = new float[] {
+				10,  -0.71f,  0.41f,
+				20,  -0.5f,   0.53f,
+				10,   0.71f,  0.41f,
+				20,   0.5f,   0.53f
+			};
+			
+			pointFxxyy.Y = pointFx0y0.Y;
+			kh = 2.36f;
+			ke = 7.06f;
+			En(partsGr, (float)d);   //頭の縁（奥は円すいに隠れる）
+			DrawData(partsGr, dd);   //円すいの輪郭
+			
+			// RearScrew measures the shank from the small end of the cone, 0.5d above the face.
+			l = l - 0.5 * d;
+			s = l - 0.1 * d;
+			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.41f * d);
+			RearScrew(partsGr);
+			
+			GuideLine(partsGr, -(float)l);
+		}
+		
+		///<summary>
+		///－さら小ネジの"正面"図形。
+		///</summary>
+		public void MinusSaraScrewFront(Graphics partsGr)
+		{
+			pointFxxyy.Y = pointFx0y0.Y;
+			MinusHole(partsGr, (float)d, 0);
+			SaraHead(partsGr);
+		}
+		
+		///<summary>
+		///－さら小ネジの"背面"図形。頭の縁にすり割りの切欠きが見える。
+		///</summary>
+		public void MinusSaraScrewRear(Graphics partsGr)
+		{
+			float[] dd = new float[] {
+				10,  -0.8f,  -0.35f,
+				20,  -0.8f,  -0.1f,
+				20,  -0.6f,  -0.21f,
+				20,  -0.6f,  -0.46f
+			};
+			
+			pointFxxyy.Y = pointFx0y0.Y;
+			DrawData(partsGr, dd);   //すり割りの切欠き
+			PlusSaraScrewRear(partsGr);
+		}
+		
+		///<summary>
+		///＋丸さら小ネジの"正面"図形。頭の上が 0.25d 盛り上がる。
+		///</summary>
+		public void PlusMaruScrewFront(Graphics partsGr)
+		{
+			pointFxxyy.Y = pointFx0y0.Y;
+			PlusHole(partsGr, (float)d, (float)(0.25 * d));
+			SaraHead(partsGr);
+		}
+		
+		///<summary>
+		///＋丸さら小ネジの"背面"図形。下から見ると、さら小ネジと同じ形。
+		///</summary>
+		public void PlusMaruScrewRear(Graphics partsGr)
+		{
+			PlusSaraScrewRear(partsGr);
+		}
+		
+		///<summary>
+		///－丸さら小ネジの"正面"図形。
+		///</summary>
+		public void MinusMaruScrewFront(Graphics partsGr)
+		{
+			pointFxxyy.Y = pointFx0y0.Y;
+			MinusHole(partsGr, (float)d, (float)(0.25 * d));
+			SaraHead(partsGr);
+		}
+		
+		///<summary>
+		///－丸さら小ネジの"背面"図形。
+		///</summary>
+		public void MinusMaruScrewRear(Graphics partsGr)
+		{
+			MinusSaraScrewRear(partsGr);
+		}
+		
+		///<summary>
+		///＋なべ小ネジの"正面"図形。
+		///</summary>
+		public void PlusNabeScrewFront(Graphics partsGr)
+		{
+			NabeHead(partsGr);
+			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.57f * d);
+			PlusHole(partsGr, (float)(0.75f * d), 0);
+			pointFxxyy.Y = pointFx0y0.Y;
+		}
+		
+		///<summary>
+		///＋なべ小ネジの"背面"図形。頭は原点の下、座面は原点。
+		///</summary>
+		public void PlusNabeScrewRear(Graphics partsGr)
+		{
+			float[] dd = new float[] {
+				10,  -1f,     0f,
+				20,  -1f,    -0.35f,
+				20,  -0.97f, -0.46f,
+				20,  -0.88f, -0.54f,
+				10,   1f,     0f,
+				20,   1f,    -0.35f,
+				20,   0.97f, -0.46f,
+				20,   0.88f, -0.54f
+			};
+			
+			pointFxxyy.Y = pointFx0y0.Y;
+			DrawData(partsGr, dd);   //頭の丸み
+			
+			kh = 2.09f;
+			ke = 7.33f;
+			En(partsGr, (float)d);   //座面（奥は軸に隠れる）
+			
+			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.54f * d);
+			kh = Math.PI;
+			ke = 2 * Math.PI;
+			En(partsGr, (float)(0.88f * d));   //頭の丸みの下端
+			
+			s = l - 0.1f * d;
+			pointFxxyy.Y = pointFx0y0.Y;
+			RearScrew(partsGr);
+			
+			GuideLine(partsGr, -(float)l);
+		}
+		
+		///<summary>
+		///－なべ小ネジの"正面"図形。
+		///</summary>
+		public void MinusNabeScrewFront(Graphics partsGr)
+		{
+			NabeHead(partsGr);
+			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.57f * d);
+			MinusHole(partsGr, (float)(0.75f * d), 0);
+			pointFxxyy.Y = pointFx0y0.Y;
+		}
+		
+		///<summary>
+		///－なべ小ネジの"背面"図形。頭の丸みにすり割りの切欠きが見える。
+		///</summary>
+		public void MinusNabeScrewRear(Graphics partsGr)
+		{
+			float[] dd = new float[] {
+				10,  -0.72f, -0.83f,
+				20,  -0.72f, -0.58f,
+				20,  -0.52f, -0.7f,
+				20,  -0.52f, -0.95f
+			};
+			
+			pointFxxyy.Y = pointFx0y0.Y;
+			DrawData(partsGr, dd);   //すり割りの切欠き
+			PlusNabeScrewRear(partsGr);
+		}
+		
+		///<summary>
+		///さら頭（90°の円すい）から下の"正面"図形。原点は頭の上面。
+		///頭の縁の楕円は十字穴・すり割りの側で描く。
+		///</summary>
+		private void SaraHead(Graphics partsGr)
+		{
+			// The cone shows only where it passes the rim's ellipse: between the lines that touch
+			// both the rim (radius d) and the small end (0.5d, 0.5d lower) and the small end's front.
+			float[] dd = new float[] {
+				10,  -0.71f, -0.41f,
+				20,  -0.36f, -0.61f,
+				10,   0.71f, -0.41f,
+				20,   0.36f, -0.61f
+			};
+			
+			pointFxxyy.Y = pointFx0y0.Y;
+			DrawData(partsGr, dd);   //円すいの輪郭
+			
+			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.41f * d);
+			kh = 3.92f;
+			ke = 5.5f;
+			En(partsGr, (float)(0.5 * d));   //円すいと軸の境目
+			pointFxxyy.Y = pointFx0y0.Y;
+			
+			// The length of a countersunk screw includes the head.
+			KonejiShank(partsGr, -0.53f);
+		}
+		
+		///<summary>
+		///なべ頭から下の"正面"図形。原点は座面、頭の上面は 0.57d の高さ。
+		///</summary>
+		private void NabeHead(Graphics partsGr)
+		{
+			float[] dd = new float[] {
+				10,  -1f,     0f,
+				20,  -1f,     0.35f,
+				20,  -0.97f,  0.46f,
+				20,  -0.88f,  0.54f,
+				20,  -0.75f,  0.57f,
+				10,   1f,     0f,
+				20,   1f,     0.35f,
+				20,   0.97f,  0.46f,
+				20,   0.88f,  0.54f,
+				20,   0.75f,  0.57f
+			};
+			
+			pointFxxyy.Y = pointFx0y0.Y;
+			DrawData(partsGr, dd);   //頭の丸み
+			
+			kh = Math.PI;
+			ke = 2 * Math.PI;
+			En(partsGr, (float)d);   //座面の手前
+			
+			// The rounded shoulder rises above the top face at the back.
+			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.54f * d);
+			kh = 0;
+			ke = Math.PI;
+			En(partsGr, (float)(0.88f * d));   //頭の丸みの奥
+			pointFxxyy.Y = pointFx0y0.Y;
+			
+			KonejiShank(partsGr, -0.5f);
+		}
+		
+		///<summary>
+		///小ネジの軸とねじ山と中心線。top は軸の輪郭が頭の陰から出る高さ（d 単位）。
+		///</summary>
+		private void KonejiShank(Graphics partsGr, float top)
+		{
+			s = l - 0.5 * d;   //ねじ部の長さ
+			FrontScrew(partsGr);
+			
+			pointFXY.X = (float)(-0.5 * d);
+			pointFXY.Y = (float)(top * d);
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(0.2f * d - l) * 0.82f;
+			DrawLine(partsGr);
+			
+			pointFXY.X = (float)(0.5 * d);
+			DrawPixel(partsGr);
+			pointFXY.Y = (float)(top * d);
+			DrawLine(partsGr);
+			
+			GuideLine(partsGr, (float)l);
+		}
+		
+		///<summary>
+		///頭の上面の十字穴と縁。pointFxxyy を中心とする半径 r の面に描く。
+		///f は丸さら頭の盛り上がり（平らな頭は 0）。
+		///</summary>
+		private void PlusHole(Graphics partsGr, float r, float f)
+		{
+			kh = 0;
+			ke = 2 * Math.PI;
+			En(partsGr, r);   //頭の縁
+			
+			float a = 0.12f * r, b = 0.55f * r;
+			float[] cross = { b, a, a, a, a, b, -a, b, -a, a, -b, a, -b, -a, -a, -a, -a, -b, a, -b, a, -a, b, -a, b, a };
+			for (int i = 0; i < cross.Length; i += 2)
+			{
+				HeadPoint(cross[i], cross[i + 1], r, f);
+				if (i == 0)
+					DrawPixel(partsGr);
+				else
+					DrawLine(partsGr);
+			}
+			
+			// The four inner corners slope down to the middle of the recess.
+			for (int i = 2; i < cross.Length; i += 6)
+			{
+				HeadPoint(cross[i], cross[i + 1], r, f);
+				DrawPixel(partsGr);
+				HeadPoint(0, 0, r, f);
+				DrawLine(partsGr);
+			}
+		}
+		
+		///<summary>
+		///頭の上面のすり割りと縁。すり割りは奥の右から手前の左へ斜めに通る。
+		///</summary>
+		private void MinusHole(Graphics partsGr, float r, float f)
+		{
+			float w = (float)(0.13 * d);   //すり割りの幅の半分
+			float t = (float)(0.3 * d);    //すり割りの深さ（頭のいちばん高い所から）
+			float len = (float)Math.Sqrt(r * r - w * w);
+			double gap = Math.Asin(w / r);
+			
+			// The rim is open where the slot passes through it.
+			kh = Math.PI / 4 + gap;
+			ke = Math.PI * 5 / 4 - gap;
+			En(partsGr, r);
+			kh = Math.PI * 5 / 4 + gap;
+			ke = Math.PI * 9 / 4 - gap;
+			En(partsGr, r);
+			
+			for (int side = -1; side <= 1; side += 2)
+			{
+				for (int i = 0; i <= 8; i++)
+				{
+					HeadPoint(len * (i / 4f - 1), side * w, r, f);
+					if (i == 0)
+						DrawPixel(partsGr);
+					else
+						DrawLine(partsGr);
+				}
+			}
+			
+			// The near end cuts a notch into the side of the head.
+			float drop = (t - f) * 0.82f;
+			HeadPoint(-len, -w, r, f);
+			DrawPixel(partsGr);
+			pointFXY.Y -= drop;
+			DrawLine(partsGr);
+			HeadPoint(-len, w, r, f);
+			pointFXY.Y -= drop;
+			DrawLine(partsGr);
+			pointFXY.Y += drop;
+			DrawLine(partsGr);
+			
+			// At the far end the corner of the back wall shows down to the near edge of the slot.
+			HeadPoint(len - 2 * w, -w, r, f);
+			float nearY = pointFXY.Y;
+			HeadPoint(len, w, r, f);
+			DrawPixel(partsGr);
+			pointFXY.Y = Math.Max(nearY, pointFXY.Y - drop);
+			DrawLine(partsGr);
+		}
+		
+		///<summary>
+		///頭の上面の点 (u, v) を 45°回して pointFXY に置く。f は丸さら頭の盛り上がり。
+		///</summary>
+		private void HeadPoint(float u, float v, float r, float f)
+		{
+			pointFXY.X = (u - v) * 0.7071f;
+			pointFXY.Y = (float)((u + v) * 0.7071f * ks + f * (1 - (u * u + v * v) / (r * r)) * 0.82f);
+		}
 		
 		///<summary>
 		///6角穴止ネジの"正面"図形のための関数です。
@@ -1204,54 +1554,6 @@ namespace _3DPartsDraw
 			pointFXY.Y = (float)(r1 * Math.Sin(k + 6.28f/n) * 0.58f);
 			
 			DrawLine(partsGr);
-		}
-
-		public void PlusSaraScrewFront(Graphics partsGr)
-		{
-		}
-
-		public void PlusSaraScrewRear(Graphics partsGr)
-		{
-		}
-
-		public void MinusSaraScrewFront(Graphics partsGr)
-		{
-		}
-
-		public void MinusSaraScrewRear(Graphics partsGr)
-		{
-		}
-
-		public void PlusMaruScrewFront(Graphics partsGr)
-		{
-		}
-
-		public void PlusMaruScrewRear(Graphics partsGr)
-		{
-		}
-
-		public void MinusMaruScrewFront(Graphics partsGr)
-		{
-		}
-
-		public void MinusMaruScrewRear(Graphics partsGr)
-		{
-		}
-
-		public void PlusNabeScrewFront(Graphics partsGr)
-		{
-		}
-
-		public void PlusNabeScrewRear(Graphics partsGr)
-		{
-		}
-
-		public void MinusNabeScrewFront(Graphics partsGr)
-		{
-		}
-
-		public void MinusNabeScrewRear(Graphics partsGr)
-		{
 		}
 
 		public void CogInWasher(Graphics partsGr)

@@ -11,6 +11,18 @@ namespace _3DPartsDraw.Tests
         // nowhere else.
         [Theory]
         [InlineData("ボルト(表)")]
+        [InlineData("＋さら小ネジ(表)")]
+        [InlineData("＋さら小ネジ(裏)")]
+        [InlineData("－さら小ネジ(表)")]
+        [InlineData("－さら小ネジ(裏)")]
+        [InlineData("＋丸さら小ネジ(表)")]
+        [InlineData("＋丸さら小ネジ(裏)")]
+        [InlineData("－丸さら小ネジ(表)")]
+        [InlineData("－丸さら小ネジ(裏)")]
+        [InlineData("＋なべ小ネジ(表)")]
+        [InlineData("＋なべ小ネジ(裏)")]
+        [InlineData("－なべ小ネジ(表)")]
+        [InlineData("－なべ小ネジ(裏)")]
         public void PartIsDrawnAtTheClick(string part)
         {
             using (var sheet = new Sheet())

@@ -1,0 +1,39 @@
+using System.Drawing;
+using Xunit;
+
+namespace _3DPartsDraw.Tests
+{
+    public class ScrewTests
+    {
+        // The lowest (表) or highest (裏) ink in the column of the shank's right edge.
+        static int ShankEnd(string part, decimal length, bool front)
+        {
+            using (var sheet = new Sheet())
+            {
+                sheet.Select(part);
+                sheet.Size(5);                      // M5
+                sheet.Value("nagasa1NumericUpDown", length);
+                Bitmap image = sheet.Click(400, 400);
+                // At the default scale of 4 the shank's edges are 0.5 d * 4 = 10 pixels off the axis.
+                Rectangle ink = Sheet.Ink(image.Clone(new Rectangle(408, 0, 5, image.Height), image.PixelFormat));
+                return front ? ink.Bottom : ink.Top;
+            }
+        }
+
+        // Lengths along the axis are drawn 0.82 times their size: 20 mm more length moves the end
+        // of the shank 20 * 0.82 * 4 = 66 pixels, down from the head in the front view and up in
+        // the rear view.
+        [Theory]
+        [InlineData("＋なべ小ネジ(表)", true)]
+        [InlineData("－さら小ネジ(表)", true)]
+        [InlineData("＋なべ小ネジ(裏)", false)]
+        [InlineData("－丸さら小ネジ(裏)", false)]
+        public void LongerScrewDrawsLongerShank(string part, bool front)
+        {
+            int shortEnd = ShankEnd(part, 10, front);
+            int longEnd = ShankEnd(part, 30, front);
+            int moved = front ? longEnd - shortEnd : shortEnd - longEnd;
+            Assert.InRange(moved, 63, 69);
+        }
+    }
+}
