@@ -886,12 +886,83 @@ namespace _3DPartsDraw
 
 
 
+        //溝付ナット
         public void DrainNutFront(Graphics partsGr)
         {
+            //六角ナット
+            NutFront(partsGr);
+
+            //割りピンの溝（6面の中央から穴まで）
+            float w = (float)(0.14 * d);
+            float depth = (float)(0.3 * d * 0.82);
+            float rin = (float)Math.Sqrt(0.25 * d * d - w * w);
+            float rout = (float)(0.866 * d);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.82 * d);
+            for (int k = 0; k < 6; k++)
+            {
+                double a = Math.PI / 6 + k * Math.PI / 3;
+                float c = (float)Math.Cos(a);
+                float sn = (float)Math.Sin(a);
+
+                pointFXY.X = rin * c + w * sn;
+                pointFXY.Y = (float)((rin * sn - w * c) * ks);
+                DrawPixel(partsGr);
+                pointFXY.X = rout * c + w * sn;
+                pointFXY.Y = (float)((rout * sn - w * c) * ks);
+                DrawLine(partsGr);
+
+                // The slots in the three front faces show as notches down the face.
+                if (sn < 0)
+                {
+                    pointFXY.Y -= depth;
+                    DrawLine(partsGr);
+                    pointFXY.X = rout * c - w * sn;
+                    pointFXY.Y = (float)((rout * sn + w * c) * ks) - depth;
+                    DrawLine(partsGr);
+                    pointFXY.Y += depth;
+                    DrawLine(partsGr);
+                }
+                else
+                {
+                    pointFXY.X = rout * c - w * sn;
+                    pointFXY.Y = (float)((rout * sn + w * c) * ks);
+                    DrawPixel(partsGr);
+                }
+                pointFXY.X = rin * c - w * sn;
+                pointFXY.Y = (float)((rin * sn + w * c) * ks);
+                DrawLine(partsGr);
+            }
+            pointFxxyy.Y = pointFx0y0.Y;
         }
 
+        //溝付ナット
         public void DrainNutRear(Graphics partsGr)
         {
+            // The slots are on the underside; the three in the front faces show as notches up
+            // from the lower edge, which RockNut2 draws as the ellipse of radius d at 0.06d.
+            float w = (float)(0.14 * d);
+            float depth = (float)(0.3 * d * 0.82);
+            pointFxxyy.Y = pointFx0y0.Y;
+            for (int k = 3; k < 6; k++)
+            {
+                double a = Math.PI / 6 + k * Math.PI / 3;
+                float c = (float)Math.Cos(a);
+                float sn = (float)Math.Sin(a);
+
+                pointFXY.X = (float)(0.866 * d * c + w * sn);
+                pointFXY.Y = (float)(0.06 * d - ks * Math.Sqrt(d * d - pointFXY.X * pointFXY.X));
+                DrawPixel(partsGr);
+                pointFXY.Y += depth;
+                DrawLine(partsGr);
+                pointFXY.X = (float)(0.866 * d * c - w * sn);
+                pointFXY.Y = (float)(0.06 * d - ks * Math.Sqrt(d * d - pointFXY.X * pointFXY.X)) + depth;
+                DrawLine(partsGr);
+                pointFXY.Y -= depth;
+                DrawLine(partsGr);
+            }
+
+            //六角ナット（裏）
+            RockNut2(partsGr);
         }
     }
 }

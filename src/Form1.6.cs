@@ -1555,25 +1555,190 @@ namespace _3DPartsDraw
 			
 			DrawLine(partsGr);
 		}
-
+		
+		///<summary>
+		///歯付座金(内歯形)の図形のための関数。歯は内側へ向き、外周は丸い。
+		///</summary>
 		public void CogInWasher(Graphics partsGr)
 		{
+			float ts = (float)(0.09 * d * 0.82);   //板厚
+			
+			kh = Math.PI;
+			ke = 2 * Math.PI;
+			En(partsGr, (float)(0.9 * d));   //外周の手前（下面）
+			
+			pointFxxyy.Y = (float)(pointFx0y0.Y + ts);
+			kh = 0;
+			En(partsGr, (float)(0.9 * d));   //外周（上面）
+			
+			// The teeth point in, from the ring at 0.7d to their tips at 0.53d. The far teeth
+			// show their thickness through the hole.
+			CogTeeth(partsGr, (float)(0.7 * d), (float)(0.53 * d), ts, 1);
+			
+			GuideLine(partsGr, (float)d);
+			GuideLine(partsGr, -1 * (float)d);
 		}
-
+		
+		///<summary>
+		///歯付座金(外歯形)の図形のための関数。歯は外側へ向き、穴は丸い。
+		///</summary>
 		public void CogOutWasher(Graphics partsGr)
 		{
+			float ts = (float)(0.09 * d * 0.82);   //板厚
+			
+			kh = 0.2f;
+			ke = 2.9f;
+			En(partsGr, (float)(0.53 * d));   //穴の奥（下面）
+			
+			pointFxxyy.Y = (float)(pointFx0y0.Y + ts);
+			kh = 0;
+			ke = 2 * Math.PI;
+			En(partsGr, (float)(0.53 * d));   //穴（上面）
+			
+			// The teeth point out, from the ring at 0.7d to their tips at 0.9d. The near teeth
+			// show their thickness.
+			CogTeeth(partsGr, (float)(0.7 * d), (float)(0.9 * d), ts, -1);
+			
+			GuideLine(partsGr, (float)d);
+			GuideLine(partsGr, -1 * (float)d);
 		}
-
+		
+		///<summary>
+		///歯付座金の歯を CalcIn で 9 枚描く。上面の歯形は pointFxxyy（上面）に、
+		///板厚は side の側（1 は奥、-1 は手前）の歯だけ下面から描く。
+		///</summary>
+		private void CogTeeth(Graphics partsGr, float r1, float r2, float ts, int side)
+		{
+			const int n = 9;
+			float top = pointFxxyy.Y;
+			for (int pass = 0; pass < 2; pass++)
+			{
+				calcFlag = pass == 1;
+				pointFxxyy.Y = calcFlag ? top - ts : top;
+				for (int i = 0; i < n; i++)
+				{
+					float k = (float)(2 * Math.PI * i / n);
+					if (calcFlag && Math.Sin(k + Math.PI * 1.5 / n) * side <= 0)
+						continue;
+					pointFXY.X = (float)(r1 * Math.Cos(k));
+					pointFXY.Y = (float)(r1 * Math.Sin(k) * 0.58f);
+					DrawPixel(partsGr);
+					CalcIn(partsGr, r1, r2, k, ts, n);
+				}
+			}
+			calcFlag = false;
+			pointFxxyy.Y = pointFx0y0.Y;
+		}
+		
+		///<summary>
+		///E形止め輪の図形のための関数。d は溝の径。開口は手前、3 つの爪が溝に掛かる。
+		///</summary>
 		public void EstopRing(Graphics partsGr)
 		{
+			// Arcs of the outline: radius (×d), from, to (rad), joined by straight lines.
+			float[] arcs = {
+				0.9f,   5.236f,  10.472f,   //外周
+				0.5f,   3.665f,  3.316f,    //左の爪
+				0.65f,  3.142f,  1.833f,
+				0.5f,   1.745f,  1.396f,    //奥の爪
+				0.65f,  1.309f,  0f,
+				0.5f,  -0.175f, -0.524f     //右の爪
+			};
+			StopRing(partsGr, arcs, 0.9f, 0.524f, 0, 0, 0);
 		}
-
+		
+		///<summary>
+		///軸用止め輪の図形のための関数。d は軸の径。耳は開口の両側で外へ出て、穴がある。
+		///</summary>
 		public void SpindleStopRing(Graphics partsGr)
 		{
+			float[] arcs = {
+				0.46f,  4.962f,  10.746f,   //内周
+				0.72f,  10.746f, 10.296f,   //左の耳
+				0.56f,  10.296f, 5.412f,    //外周
+				0.72f,  5.412f,  4.962f     //右の耳
+			};
+			StopRing(partsGr, arcs, 0.56f, 0.7f, 0.46f, 0.63f, 0.475f);
 		}
-
+		
+		///<summary>
+		///穴用止め輪の図形のための関数。d は穴の径。耳は開口の両側で内へ出て、穴がある。
+		///</summary>
 		public void HallStopRing(Graphics partsGr)
 		{
+			float[] arcs = {
+				0.54f,  4.962f,  10.746f,   //外周
+				0.28f,  10.746f, 10.046f,   //左の耳
+				0.44f,  10.046f, 5.662f,    //内周
+				0.28f,  5.662f,  4.962f     //右の耳
+			};
+			StopRing(partsGr, arcs, 0.54f, 0.25f, 0.44f, 0.36f, 0.6f);
+		}
+		
+		///<summary>
+		///止め輪の上面の輪郭（arcs の円弧を直線でつないで閉じる）と、下面の見える縁。
+		///outer は外周の半径、open は手前の開口の半角、inner は奥に見える内周の半径（d 単位、0 は描かない）。
+		///耳の穴は半径 hole（d 単位）、手前の中心から左右へ角度 lug の所（hole が 0 なら穴なし）。
+		///</summary>
+		private void StopRing(Graphics partsGr, float[] arcs, float outer, float open, float inner, float hole, float lug)
+		{
+			float ts = (float)((0.4 + 0.03 * d) * 0.82);   //板厚
+			
+			// The lower edge shows at the front of the outer rim, on both sides of the opening,
+			// and at the back of the inner rim.
+			kh = Math.PI;
+			ke = Math.PI * 1.5 - open;
+			En(partsGr, (float)(outer * d));
+			kh = Math.PI * 1.5 + open;
+			ke = 2 * Math.PI;
+			En(partsGr, (float)(outer * d));
+			for (int side = -1; side <= 1; side += 2)
+			{
+				pointFXY.X = (float)(outer * d * Math.Cos(Math.PI * 1.5 + side * open));
+				pointFXY.Y = (float)(outer * d * Math.Sin(Math.PI * 1.5 + side * open) * ks);
+				DrawPixel(partsGr);
+				pointFXY.Y += ts;
+				DrawLine(partsGr);   //開口の端の板厚
+			}
+			if (inner > 0)
+			{
+				kh = 0.4f;
+				ke = 2.74f;
+				En(partsGr, (float)(inner * d));
+			}
+			
+			pointFxxyy.Y = (float)(pointFx0y0.Y + ts);
+			for (int i = 0; i < arcs.Length; i += 3)
+			{
+				if (i > 0)
+				{
+					pointFXY.X = (float)(arcs[i] * d * Math.Cos(arcs[i + 1]));
+					pointFXY.Y = (float)(arcs[i] * d * Math.Sin(arcs[i + 1]) * ks);
+					DrawLine(partsGr);
+				}
+				kh = arcs[i + 1];
+				ke = arcs[i + 2];
+				En(partsGr, (float)(arcs[i] * d));
+			}
+			pointFXY.X = (float)(arcs[0] * d * Math.Cos(arcs[1]));
+			pointFXY.Y = (float)(arcs[0] * d * Math.Sin(arcs[1]) * ks);
+			DrawLine(partsGr);
+			
+			if (hole > 0)
+			{
+				kh = 0;
+				ke = 2 * Math.PI;
+				for (int side = -1; side <= 1; side += 2)
+				{
+					pointFxxyy.X = (float)(pointFx0y0.X + hole * d * Math.Cos(Math.PI * 1.5 + side * lug));
+					pointFxxyy.Y = (float)(pointFx0y0.Y + ts + hole * d * Math.Sin(Math.PI * 1.5 + side * lug) * ks);
+					En(partsGr, (float)(0.06 * d));   //耳の穴
+				}
+			}
+			
+			pointFxxyy = pointFx0y0;
+			GuideLine(partsGr, (float)d);
+			GuideLine(partsGr, -1 * (float)d);
 		}
 
 		public void CompressSpring(Graphics partsGr)

@@ -23,6 +23,13 @@ namespace _3DPartsDraw.Tests
         [InlineData("＋なべ小ネジ(裏)")]
         [InlineData("－なべ小ネジ(表)")]
         [InlineData("－なべ小ネジ(裏)")]
+        [InlineData("溝付ナット(表)")]
+        [InlineData("溝付ナット(裏)")]
+        [InlineData("歯付座金(内歯形)")]
+        [InlineData("歯付座金(外歯形)")]
+        [InlineData("E形止め輪")]
+        [InlineData("軸用止め輪")]
+        [InlineData("穴用止め輪")]
         public void PartIsDrawnAtTheClick(string part)
         {
             using (var sheet = new Sheet())
