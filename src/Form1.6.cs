@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
@@ -1005,6 +1006,156 @@ namespace _3DPartsDraw
 		}
 		
 		///<summary>
+		///圧縮コイルばねの図形のための関数。dl は平均径、l は素線径、s は有効巻数、sl は自由長。
+		///両端は 1 巻ずつ密着した座巻。中心は原点。
+		///</summary>
+		public void CompressSpring(Graphics partsGr)
+		{
+			float r = (float)(0.5 * dl);
+			float w = (float)(0.5 * l);
+			// The active turns share what the free length leaves after the two closed end
+			// turns; they can close up to touching but no further.
+			double pitch = Math.Max((sl - 3 * l) / s, l);
+			double height = 3 * l + pitch * s;
+			double end = 2 * Math.PI * (s + 2);
+			double step = 0.05 + 0.4 / (r * scope + 0.05);
+			
+			var line = new List<PointF>();
+			var shown = new List<bool>();
+			for (double a = 0; a < end + step; a += step)
+			{
+				double t = Math.Min(a, end);
+				line.Add(new PointF((float)(r * Math.Cos(t)),
+					(float)(r * Math.Sin(t) * ks + CoilHeight(t, pitch, height) * 0.82)));
+				shown.Add(!CoilHidden(t, end, pitch, height, r, w));
+			}
+			Wire(partsGr, line, shown);
+			
+			GuideLine(partsGr, (float)(0.5 * height));
+			GuideLine(partsGr, -(float)(0.5 * height));
+		}
+		
+		///<summary>
+		///圧縮コイルばねの角度 a（巻き始めから）での中心線の高さ。中心を 0 とする。
+		///</summary>
+		private double CoilHeight(double a, double pitch, double height)
+		{
+			double turn = a / (2 * Math.PI);
+			double z = 0.5 * l + l * Math.Min(turn, 1) + pitch * Math.Min(Math.Max(turn - 1, 0), s)
+				+ l * Math.Max(turn - 1 - s, 0);
+			return z - 0.5 * height;
+		}
+		
+		///<summary>
+		///奥半分の巻きの点 a が、同じ位置を通る手前の巻きに隠れるか。
+		///</summary>
+		private bool CoilHidden(double a, double end, double pitch, double height, float r, float w)
+		{
+			double sin = Math.Sin(a);
+			if (sin <= 0)
+				return false;
+			double y = r * sin * ks + CoilHeight(a, pitch, height) * 0.82;
+			for (int k = 1; 2 * Math.PI * k - a <= end; k++)
+			{
+				double front = 2 * Math.PI * k - a;
+				// The same turn going on round the side is not in front of itself.
+				if (front < 0 || Math.Abs(front - a) < Math.PI / 2)
+					continue;
+				double frontY = -r * sin * ks + CoilHeight(front, pitch, height) * 0.82;
+				if (Math.Abs(y - frontY) < 2 * w * sin)
+					return true;
+			}
+			return false;
+		}
+		
+		///<summary>
+		///引張りコイルばねの図形のための関数。dl は平均径、l は素線径、s はフックを含む全長。
+		///胴は密着巻き（ピッチは素線径）で、両端の丸フックは軸を通る面に立つ。中心は原点。
+		///</summary>
+		public void PullSpring(Graphics partsGr)
+		{
+			float r = (float)(0.5 * dl);
+			// The turns are what the overall length leaves for the body after the two hooks.
+			int turns = Math.Max(1, (int)Math.Round((s - 2 * dl - l) / l));
+			double body = turns * l;
+			double step = 0.05 + 0.4 / (r * scope + 0.05);
+			double end = 2 * Math.PI * turns;
+			
+			var line = new List<PointF>();
+			var shown = new List<bool>();
+			// The lower hook: a loop below the body, then across to the front of the coil. Where
+			// it passes behind the body's lowest turn, the turn hides it.
+			for (double a = 0; a < 2 * Math.PI + step; a += step)
+			{
+				double t = Math.Min(a, 2 * Math.PI);
+				float x = (float)(-r * Math.Sin(t));
+				float y = (float)((-0.5 * body - r + r * Math.Cos(t)) * 0.82);
+				line.Add(new PointF(x, y));
+				shown.Add(Math.Abs(x) >= r || y < -0.5 * body * 0.82 - ks * Math.Sqrt(r * r - x * x));
+			}
+			// The body, from the front of the lowest turn, one wire diameter a turn.
+			for (double a = 0; a < end + step; a += step)
+			{
+				double t = Math.Min(a, end) - Math.PI / 2;
+				double z = -0.5 * body + l * (t + Math.PI / 2) / (2 * Math.PI);
+				line.Add(new PointF((float)(r * Math.Cos(t)), (float)(r * Math.Sin(t) * ks + z * 0.82)));
+				// The close-wound turns in front hide the back of the body, except near the top,
+				// where no front turn is as high as the back one shows.
+				shown.Add(Math.Sin(t) <= 0 || z + 2 * r * Math.Sin(t) * ks / 0.82 > 0.5 * body);
+			}
+			// The upper hook: across to the axis, then a loop above the body.
+			for (double a = 0; a < 2 * Math.PI + step; a += step)
+			{
+				double t = Math.Min(a, 2 * Math.PI);
+				line.Add(new PointF((float)(r * Math.Sin(t)), (float)((0.5 * body + r - r * Math.Cos(t)) * 0.82)));
+				shown.Add(true);
+			}
+			Wire(partsGr, line, shown);
+			
+			GuideLine(partsGr, (float)(0.5 * s));
+			GuideLine(partsGr, -(float)(0.5 * s));
+		}
+		
+		///<summary>
+		///中心線 line に沿って太さ l の素線の輪郭を描き、両端を閉じる。shown が false の点で輪郭を切る。
+		///</summary>
+		private void Wire(Graphics partsGr, List<PointF> line, List<bool> shown)
+		{
+			float w = (float)(0.5 * l);
+			var edges = new PointF[2, line.Count];
+			for (int i = 0; i < line.Count; i++)
+			{
+				PointF a = line[Math.Max(i - 1, 0)];
+				PointF b = line[Math.Min(i + 1, line.Count - 1)];
+				float tx = b.X - a.X, ty = b.Y - a.Y;
+				float len = Math.Max((float)Math.Sqrt(tx * tx + ty * ty), 1e-6f);
+				edges[0, i] = new PointF(line[i].X + w * ty / len, line[i].Y - w * tx / len);
+				edges[1, i] = new PointF(line[i].X - w * ty / len, line[i].Y + w * tx / len);
+			}
+			for (int side = 0; side < 2; side++)
+			{
+				for (int i = 0; i < line.Count; i++)
+				{
+					pointFXY = edges[side, i];
+					if (i > 0 && shown[i] && shown[i - 1])
+						DrawLine(partsGr);
+					else
+						DrawPixel(partsGr);
+				}
+			}
+			// The cut ends of the wire.
+			for (int i = 0; i < line.Count; i += line.Count - 1)
+			{
+				pointFXY = edges[0, i];
+				DrawPixel(partsGr);
+				pointFXY = edges[1, i];
+				DrawLine(partsGr);
+				if (line.Count == 1)
+					break;
+			}
+		}
+		
+		///<summary>
 		///座金の図形のための関数
 		///</summary>
 		public void Washer(Graphics partsGr)
@@ -1739,14 +1890,6 @@ namespace _3DPartsDraw
 			pointFxxyy = pointFx0y0;
 			GuideLine(partsGr, (float)d);
 			GuideLine(partsGr, -1 * (float)d);
-		}
-
-		public void CompressSpring(Graphics partsGr)
-		{
-		}
-
-		public void PullSpring(Graphics partsGr)
-		{
 		}
     }
 }

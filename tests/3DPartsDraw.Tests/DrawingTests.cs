@@ -30,6 +30,8 @@ namespace _3DPartsDraw.Tests
         [InlineData("E形止め輪")]
         [InlineData("軸用止め輪")]
         [InlineData("穴用止め輪")]
+        [InlineData("圧縮コイルばね")]
+        [InlineData("引張りコイルばね")]
         public void PartIsDrawnAtTheClick(string part)
         {
             using (var sheet = new Sheet())
