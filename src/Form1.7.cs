@@ -886,44 +886,378 @@ namespace _3DPartsDraw
             }
         }
 
+        // 多角柱: dl is the corner radius of the base, l the height and s the number of sides.
+        // The base's centre is at the origin and a corner points to the front.
+        // ReSharper disable once UnusedMember.Global
         public void Timber(Graphics partsGr)
         {
+            var n = (int) s;
+            var points = new double[2 * n, 3];
+            for (var i = 0; i < n; i++)
+            {
+                var a = -Math.PI / 2 + 2 * Math.PI * i / n;
+                points[i, 0] = points[n + i, 0] = dl * Math.Cos(a);
+                points[i, 1] = points[n + i, 1] = dl * Math.Sin(a);
+                points[n + i, 2] = l;
+            }
+
+            var faces = new int[n + 2][];
+            faces[n] = new int[n];
+            faces[n + 1] = new int[n];
+            for (var i = 0; i < n; i++)
+            {
+                faces[i] = new[] {i, (i + 1) % n, n + (i + 1) % n, n + i};
+                faces[n][i] = i;
+                faces[n + 1][i] = n + i;
+            }
+
+            Solid(partsGr, points, faces);
+            GuideLine(partsGr, (float) dl);
+            GuideLine(partsGr, (float) -(l + dl));
         }
 
+        // 多角錐: as the prism, with the apex l above the base's centre.
+        // ReSharper disable once UnusedMember.Global
         public void Corn(Graphics partsGr)
         {
+            var n = (int) s;
+            var points = new double[n + 1, 3];
+            for (var i = 0; i < n; i++)
+            {
+                var a = -Math.PI / 2 + 2 * Math.PI * i / n;
+                points[i, 0] = dl * Math.Cos(a);
+                points[i, 1] = dl * Math.Sin(a);
+            }
+            points[n, 2] = l;
+
+            var faces = new int[n + 1][];
+            faces[n] = new int[n];
+            for (var i = 0; i < n; i++)
+            {
+                faces[i] = new[] {i, (i + 1) % n, n};
+                faces[n][i] = i;
+            }
+
+            Solid(partsGr, points, faces);
+            GuideLine(partsGr, (float) dl);
+            GuideLine(partsGr, (float) -(l + dl));
         }
 
-        public void Collar(Graphics partsGr)
-        {
-        }
-
-        public void Shaft(Graphics partsGr)
-        {
-        }
-
-        public void Circle(Graphics partsGr)
-        {
-        }
-
-        public void FrontHemisphere(Graphics partsGr)
-        {
-        }
-
-        public void RearHemisphere(Graphics partsGr)
-        {
-        }
-
-        public void AngleHole(Graphics partsGr)
-        {
-        }
-
-        public void RondConerPanelF(Graphics partsGr)
-        {
-        }
-
+        // 台形・四角錐: a bottom of dl by l and a top of dt by lt, s above it and centred over it;
+        // a top of 0 by 0 makes a pyramid. dl runs to the left and back, l to the right and back.
+        // ReSharper disable once UnusedMember.Global
         public void Trapezoid(Graphics partsGr)
         {
+            var points = new double[8, 3];
+            for (var i = 0; i < 4; i++)
+            {
+                // Corners front, left, back and right: ±half a width along 135° and ±half a
+                // length along 45°.
+                var u = i == 0 || i == 3 ? -0.5 : 0.5;
+                var v = i < 2 ? -0.5 : 0.5;
+                points[i, 0] = (-u * dl + v * l) * 0.7071;
+                points[i, 1] = (u * dl + v * l) * 0.7071;
+                points[4 + i, 0] = (-u * dt + v * lt) * 0.7071;
+                points[4 + i, 1] = (u * dt + v * lt) * 0.7071;
+                points[4 + i, 2] = s;
+            }
+
+            var faces = new[]
+            {
+                new[] {0, 1, 5, 4}, new[] {1, 2, 6, 5}, new[] {2, 3, 7, 6}, new[] {3, 0, 4, 7},
+                new[] {0, 3, 2, 1}, new[] {4, 5, 6, 7}
+            };
+            Solid(partsGr, points, faces);
+        }
+
+        // Draws a convex solid from its corners (x and y in the base plane, z up, in mm) and its
+        // faces (corner numbers round each face). The edges of the faces turned to the viewer,
+        // who looks from the front and above, are drawn; the others are hidden.
+        private void Solid(Graphics partsGr, double[,] points, int[][] faces)
+        {
+            double cx = 0, cy = 0, cz = 0;
+            var count = points.GetLength(0);
+            for (var i = 0; i < count; i++)
+            {
+                cx += points[i, 0] / count;
+                cy += points[i, 1] / count;
+                cz += points[i, 2] / count;
+            }
+
+            foreach (var face in faces)
+            {
+                // Newell's normal, which a corner repeated at a pyramid's apex does not upset.
+                double nx = 0, ny = 0, nz = 0, fx = 0, fy = 0, fz = 0;
+                for (var i = 0; i < face.Length; i++)
+                {
+                    int p = face[i], q = face[(i + 1) % face.Length];
+                    nx += (points[p, 1] - points[q, 1]) * (points[p, 2] + points[q, 2]);
+                    ny += (points[p, 2] - points[q, 2]) * (points[p, 0] + points[q, 0]);
+                    nz += (points[p, 0] - points[q, 0]) * (points[p, 1] + points[q, 1]);
+                    fx += points[p, 0] / face.Length;
+                    fy += points[p, 1] / face.Length;
+                    fz += points[p, 2] / face.Length;
+                }
+
+                // Turned outward, away from the middle of the solid.
+                if (nx * (fx - cx) + ny * (fy - cy) + nz * (fz - cz) < 0)
+                {
+                    nx = -nx;
+                    ny = -ny;
+                    nz = -nz;
+                }
+
+                // The viewer is toward the front (-y) and above (+z): 0.82 and 0.577 are the
+                // same factors that draw depth and height.
+                if (-0.82 * ny + 0.577 * nz <= 1e-9 * (Math.Abs(nx) + Math.Abs(ny) + Math.Abs(nz)))
+                    continue;
+
+                for (var i = 0; i <= face.Length; i++)
+                {
+                    var p = face[i % face.Length];
+                    pointFXY.X = (float) points[p, 0];
+                    pointFXY.Y = (float) (points[p, 1] * ks + points[p, 2] * 0.82f);
+                    if (i == 0) DrawPixel(partsGr);
+                    else DrawLine(partsGr);
+                }
+            }
+        }
+
+        // カラー・円柱: outer diameter dl, inner diameter s (0 for a solid cylinder), length l.
+        // The bottom's centre is at the origin.
+        // ReSharper disable once UnusedMember.Global
+        public void Collar(Graphics partsGr)
+        {
+            var outer = (float) (dl * 0.5);
+            var inner = (float) (s * 0.5);
+            var height = (float) (l * 0.82f);
+
+            kh = Math.PI;
+            ke = 2 * Math.PI;
+            En(partsGr, outer);
+            for (var side = -1; side <= 1; side += 2)
+            {
+                pointFXY.X = side * outer;
+                pointFXY.Y = 0.0f;
+                DrawPixel(partsGr);
+                pointFXY.Y = height;
+                DrawLine(partsGr);
+            }
+
+            pointFxxyy.Y = pointFx0y0.Y + height;
+            kh = 0.0;
+            En(partsGr, outer);
+            if (inner > 0)
+            {
+                En(partsGr, inner);
+                // Through the bore the back of its lower edge shows where it falls inside the
+                // upper one: where sin a > height / (2 * inner * ks).
+                var half = height / (2 * inner * ks);
+                if (half < 1)
+                {
+                    pointFxxyy.Y = pointFx0y0.Y;
+                    kh = Math.Asin(half);
+                    ke = Math.PI - kh;
+                    En(partsGr, inner);
+                }
+            }
+
+            pointFxxyy.Y = pointFx0y0.Y;
+            GuideLine(partsGr, (float) dl);
+            GuideLine(partsGr, (float) -(l + dl));
+        }
+
+        // 段付シャフト: small diameter l, large diameter dl, total length s, large part sl long at
+        // the bottom. The bottom's centre is at the origin.
+        // ReSharper disable once UnusedMember.Global
+        public void Shaft(Graphics partsGr)
+        {
+            var large = (float) (dl * 0.5);
+            var small = (float) (l * 0.5);
+            var step = (float) (sl * 0.82f);
+            var top = (float) (s * 0.82f);
+
+            kh = Math.PI;
+            ke = 2 * Math.PI;
+            En(partsGr, large);
+            for (var side = -1; side <= 1; side += 2)
+            {
+                pointFXY.X = side * large;
+                pointFXY.Y = 0.0f;
+                DrawPixel(partsGr);
+                pointFXY.Y = step;
+                DrawLine(partsGr);
+                pointFXY.X = side * small;
+                DrawPixel(partsGr);
+                pointFXY.Y = top;
+                DrawLine(partsGr);
+            }
+
+            // The shoulder: the large part's upper edge, except behind the small part, and the
+            // front of the small part's foot.
+            pointFxxyy.Y = pointFx0y0.Y + step;
+            var behind = Math.Acos(Math.Min(small / large, 1.0));
+            kh = Math.PI - behind;
+            ke = 2 * Math.PI + behind;
+            En(partsGr, large);
+            kh = Math.PI;
+            ke = 2 * Math.PI;
+            En(partsGr, small);
+
+            pointFxxyy.Y = pointFx0y0.Y + top;
+            kh = 0.0;
+            En(partsGr, small);
+
+            pointFxxyy.Y = pointFx0y0.Y;
+            GuideLine(partsGr, (float) dl);
+            GuideLine(partsGr, (float) -s);
+        }
+
+        // 球・真円: the outline of a sphere of radius dl, a true circle, centred on the origin.
+        // ReSharper disable once UnusedMember.Global
+        public void Circle(Graphics partsGr)
+        {
+            ks = 1.0;
+            kh = 0.0;
+            ke = 2 * Math.PI;
+            En(partsGr, (float) dl);
+            ks = 0.577f;
+            GuideLine(partsGr, (float) dl);
+            GuideLine(partsGr, (float) -dl);
+        }
+
+        // 半球(表): a half sphere of radius dl with its flat face up, at the origin.
+        // ReSharper disable once UnusedMember.Global
+        public void FrontHemisphere(Graphics partsGr)
+        {
+            kh = 0.0;
+            ke = 2 * Math.PI;
+            En(partsGr, (float) dl);
+            // Seen from the front and above, a sphere's outline splits into halves at the ends of
+            // its equator.
+            ks = 1.0;
+            kh = Math.PI;
+            En(partsGr, (float) dl);
+            ks = 0.577f;
+            GuideLine(partsGr, (float) dl);
+            GuideLine(partsGr, (float) -dl);
+        }
+
+        // 半球(裏): the half sphere with its flat face down; only the front of that face's edge
+        // shows.
+        // ReSharper disable once UnusedMember.Global
+        public void RearHemisphere(Graphics partsGr)
+        {
+            kh = Math.PI;
+            ke = 2 * Math.PI;
+            En(partsGr, (float) dl);
+            ks = 1.0;
+            kh = 0.0;
+            ke = Math.PI;
+            En(partsGr, (float) dl);
+            ks = 0.577f;
+            GuideLine(partsGr, (float) dl);
+            GuideLine(partsGr, (float) -dl);
+        }
+
+        // 角穴: an opening dl wide (to the left and back) and l long (to the right and back) from
+        // its front corner at the origin, s deep. Its far walls and floor show through the
+        // opening.
+        // ReSharper disable once UnusedMember.Global
+        public void AngleHole(Graphics partsGr)
+        {
+            var dlt1 = (float) (dl * 0.82f * 0.87f);
+            var dlt2 = (float) Math.Sqrt(dl * 0.82f * dl * 0.82f - dlt1 * dlt1);
+            var ll1 = (float) (l * 0.82f * 0.87f);
+            var ll2 = (float) Math.Sqrt(l * 0.82f * l * 0.82f - ll1 * ll1);
+            var corners = new[]
+            {
+                new PointF(0.0f, 0.0f), new PointF(-dlt1, dlt2), new PointF(ll1 - dlt1, ll2 + dlt2),
+                new PointF(ll1, ll2)
+            };
+
+            var opening = new PointF[4];
+            for (var i = 0; i <= 4; i++)
+            {
+                pointFXY = corners[i % 4];
+                if (i == 0) DrawPixel(partsGr);
+                else DrawLine(partsGr);
+                if (i < 4) opening[i] = pointFStart;
+            }
+
+            // Everything below the surface shows only inside the opening.
+            var state = partsGr.Save();
+            var path = new GraphicsPath();
+            path.AddPolygon(opening);
+            partsGr.SetClip(path, CombineMode.Intersect);
+            var depth = (float) (s * 0.82f);
+            for (var i = 0; i < 4; i++)
+            {
+                pointFXY = corners[i];
+                DrawPixel(partsGr);
+                pointFXY.Y -= depth;
+                DrawLine(partsGr);
+                pointFXY = corners[(i + 1) % 4];
+                pointFXY.Y -= depth;
+                DrawLine(partsGr);
+            }
+            partsGr.Restore(state);
+        }
+
+        // 角丸直方体: a box dl wide (to the left and back), l long (to the right and back) and s
+        // high below its top face, with its upright edges rounded to the radius sl. The origin is
+        // the top front corner of the box before rounding, as in PanelFront.
+        // ReSharper disable once UnusedMember.Global
+        public void RondConerPanelF(Graphics partsGr)
+        {
+            var r = Math.Min(sl, Math.Min(dl, l) * 0.5);
+            var c = r * 1.4142;
+            // The centres of the rounded corners (front, right, back, left) in the top face, and
+            // the angles where each corner's arc starts; each arc turns a quarter.
+            double[] centres =
+            {
+                0.0, c,
+                l * 0.7071 - c, l * 0.7071,
+                (l - dl) * 0.7071, (l + dl) * 0.7071 - c,
+                -dl * 0.7071 + c, dl * 0.7071
+            };
+            var height = (float) (s * 0.82f);
+
+            // The top face all round, then the bottom's front from the left side to the right.
+            for (var face = 0; face < 2; face++)
+            {
+                var first = true;
+                for (var corner = 0; corner < (face == 0 ? 5 : 3); corner++)
+                {
+                    var k = (corner + (face == 0 ? 0 : 3)) % 4;
+                    var start = Math.PI * 1.25 + k * Math.PI / 2;
+                    var end = start + Math.PI / 2;
+                    if (face == 1 && k == 3) start = Math.PI * 3;
+                    if (face == 1 && k == 1) end = 2 * Math.PI;
+                    if (face == 0 && corner == 4) end = start;
+                    for (var a = start; a <= end + 1e-9; a += Math.Min(0.1, end - start + 1e-3))
+                    {
+                        pointFXY.X = (float) (centres[2 * k] + r * Math.Cos(a));
+                        pointFXY.Y = (float) ((centres[2 * k + 1] + r * Math.Sin(a)) * ks - face * height);
+                        if (first) DrawPixel(partsGr);
+                        else DrawLine(partsGr);
+                        first = false;
+                    }
+                }
+            }
+
+            // Upright lines: the outline at the left and right, and where the front corner's
+            // round meets the two front faces.
+            double[] edges = {3, Math.PI, 1, 0.0, 0, Math.PI * 1.25, 0, Math.PI * 1.75};
+            for (var i = 0; i < edges.Length; i += 2)
+            {
+                var k = (int) edges[i];
+                pointFXY.X = (float) (centres[2 * k] + r * Math.Cos(edges[i + 1]));
+                pointFXY.Y = (float) ((centres[2 * k + 1] + r * Math.Sin(edges[i + 1])) * ks);
+                DrawPixel(partsGr);
+                pointFXY.Y -= height;
+                DrawLine(partsGr);
+            }
         }
     }
 }

@@ -32,6 +32,16 @@ namespace _3DPartsDraw.Tests
         [InlineData("穴用止め輪")]
         [InlineData("圧縮コイルばね")]
         [InlineData("引張りコイルばね")]
+        [InlineData("多角柱")]
+        [InlineData("多角錐")]
+        [InlineData("カラー・円柱")]
+        [InlineData("段付シャフト")]
+        [InlineData("球・真円")]
+        [InlineData("半球(表)")]
+        [InlineData("半球(裏)")]
+        [InlineData("角穴")]
+        [InlineData("角丸直方体")]
+        [InlineData("台形・四角錐")]
         public void PartIsDrawnAtTheClick(string part)
         {
             using (var sheet = new Sheet())

@@ -70,6 +70,13 @@ namespace _3DPartsDraw.Tests
             return (Bitmap)Canvas.Image;
         }
 
+        /// <summary>Clicks at the point without moving there first.</summary>
+        public Bitmap Press(int x, int y)
+        {
+            Raise("OnMouseDown", MouseButtons.Left, x, y);
+            return (Bitmap)Canvas.Image;
+        }
+
         /// <summary>The preview is drawn on the canvas background while the mouse moves.</summary>
         public Bitmap Move(int x, int y)
         {
@@ -117,6 +124,13 @@ namespace _3DPartsDraw.Tests
                 if (a != 0)
                     n++;
             return n;
+        }
+
+        /// <summary>The text that a message box shows, read from its private field.</summary>
+        public static string Message(Form box)
+        {
+            FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            return text == null ? "" : (string)text.GetValue(box);
         }
 
         public void Dispose()
