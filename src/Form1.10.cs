@@ -433,7 +433,8 @@ namespace _3DPartsDraw
         /// </summary>
         private void 取扱説明書ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process.Start("テクニカルイラストレーション説明書.pdf");
+            // Mono cannot start a document by its name; there xdg-open opens it.
+            Process.Start(mono ? "xdg-open" : "テクニカルイラストレーション説明書.pdf", mono ? "テクニカルイラストレーション説明書.pdf" : "");
         }
 
         //アバウトボックスフォームの作成

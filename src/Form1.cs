@@ -60,9 +60,11 @@ namespace _3DPartsDraw {
 
         PointF pointFxxyy;
 
+        static readonly bool mono = Type.GetType("Mono.Runtime") != null;
+
         // libgdiplus (Mono) ignores PageScale, so there the page unit is the pixel, which is as
         // near as matters to the 0.25 mm (0.98 px at 100 dpi) that a drawing unit is on Windows.
-        static readonly GraphicsUnit pageUnit = Type.GetType("Mono.Runtime") == null ? GraphicsUnit.Millimeter : GraphicsUnit.Pixel;
+        static readonly GraphicsUnit pageUnit = mono ? GraphicsUnit.Pixel : GraphicsUnit.Millimeter;
 
         //'プロットの直線 - plotLines
         PointF pointFXY;

@@ -26,6 +26,8 @@ namespace _3DPartsDraw.Tests
             sheet.Form.FormClosing += handler;
             sheet.Form.Close();
             Assert.True(sheet.Form.IsDisposed);
+            // Exit leaves a quit message that would end the next test's modal dialog at once.
+            Application.DoEvents();
         }
     }
 }
