@@ -367,6 +367,8 @@ namespace _3DPartsDraw
             printDialog.PrinterSettings.Copies = (short)printForm.copiesNumericUpDown.Value;
             printForm.printPreviewControl.Document = printDocument;
             DialogResult result = printForm.ShowDialog();
+            // Mono's preview leaves its own controller on the document, so nothing would print.
+            if (mono) printDocument.PrintController = new StandardPrintController();
             if (result == DialogResult.Cancel)
             {
                 // Cancelボタンがクリックされたとき
