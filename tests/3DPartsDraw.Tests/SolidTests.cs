@@ -59,7 +59,7 @@ namespace _3DPartsDraw.Tests
                     timer.Tick += (s, e) =>
                     {
                         foreach (Form form in Application.OpenForms)
-                            if (form != sheet.Form)
+                            if (form.Text == "注意メッセージ")
                             {
                                 shown.Add(form.Text + ":" + Sheet.Message(form));
                                 form.Close();
