@@ -55,9 +55,9 @@ namespace _3DPartsDraw
             // The Graphics object must be disposed on every path; here only the normal-drawing
             // branch disposes it, after the canvas is refreshed.
             Graphics g = Graphics.FromImage(drawPicture.Image);
-            // Millimetre units at a quarter scale are what the part drawing routines expect for
-            // their sizes. Plain line, frame and image drawing passes cursor coordinates through
-            // the same units, so those coordinates are scaled too.
+            // Millimetre units at a quarter scale (pixels under Mono) are what the part drawing
+            // routines expect for their sizes. Plain line, frame and image drawing passes cursor
+            // coordinates through the same units, so those coordinates are scaled too.
             g.PageUnit = pageUnit;
             g.PageScale = 0.25f;
 
