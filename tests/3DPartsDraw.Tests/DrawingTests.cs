@@ -7,8 +7,8 @@ namespace _3DPartsDraw.Tests
 {
     public class DrawingTests
     {
-        // Each part, selected in the tree and clicked on the sheet, draws at the click and
-        // nowhere else.
+        // Each part, selected in the tree, shows its preview at the mouse and, clicked on the
+        // sheet, draws at the click and nowhere else.
         [Theory]
         [InlineData("ボルト(表)")]
         [InlineData("＋さら小ネジ(表)")]
@@ -47,10 +47,13 @@ namespace _3DPartsDraw.Tests
             using (var sheet = new Sheet())
             {
                 sheet.Select(part);
+                var near = Rectangle.Inflate(new Rectangle(400, 500, 0, 0), 250, 250);
+                Rectangle preview = sheet.Preview(400, 500);
+                Assert.False(preview.IsEmpty, part + " showed no preview");
+                Assert.True(near.Contains(preview), part + " showed its preview at " + preview + ", away from the mouse");
                 Rectangle ink = Sheet.Ink(sheet.Click(400, 500));
                 Assert.False(ink.IsEmpty, part + " drew nothing");
-                Assert.True(Rectangle.Inflate(new Rectangle(400, 500, 0, 0), 250, 250).Contains(ink),
-                    part + " drew at " + ink + ", away from the click at 400,500");
+                Assert.True(near.Contains(ink), part + " drew at " + ink + ", away from the click at 400,500");
             }
         }
     }

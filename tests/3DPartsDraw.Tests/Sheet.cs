@@ -77,11 +77,28 @@ namespace _3DPartsDraw.Tests
             return (Bitmap)Canvas.Image;
         }
 
-        /// <summary>The preview is drawn on the canvas background while the mouse moves.</summary>
-        public Bitmap Move(int x, int y)
+        /// <summary>
+        /// Moves the mouse to the point and returns the bounds of the preview, which is drawn in
+        /// tomato red on a copy of the grid that becomes the canvas background.
+        /// </summary>
+        public Rectangle Preview(int x, int y)
         {
             Raise("OnMouseMove", MouseButtons.None, x, y);
-            return (Bitmap)Canvas.BackgroundImage;
+            var image = (Bitmap)Canvas.BackgroundImage;
+            int left = int.MaxValue, top = int.MaxValue, right = -1, bottom = -1;
+            for (int py = 0; py < image.Height; py++)
+                for (int px = 0; px < image.Width; px++)
+                {
+                    Color c = image.GetPixel(px, py);
+                    if (c.R > 200 && c.G < 150 && c.B < 130)
+                    {
+                        left = Math.Min(left, px);
+                        top = Math.Min(top, py);
+                        right = Math.Max(right, px);
+                        bottom = Math.Max(bottom, py);
+                    }
+                }
+            return right < 0 ? Rectangle.Empty : Rectangle.FromLTRB(left, top, right + 1, bottom + 1);
         }
 
         /// <summary>The alpha of each pixel, row by row.</summary>
@@ -114,16 +131,6 @@ namespace _3DPartsDraw.Tests
                     bottom = Math.Max(bottom, y);
                 }
             return right < 0 ? Rectangle.Empty : Rectangle.FromLTRB(left, top, right + 1, bottom + 1);
-        }
-
-        /// <summary>The number of pixels that are not transparent.</summary>
-        public static int Count(Bitmap image)
-        {
-            int n = 0;
-            foreach (byte a in Alpha(image))
-                if (a != 0)
-                    n++;
-            return n;
         }
 
         /// <summary>The text that a message box shows, read from its private field.</summary>
