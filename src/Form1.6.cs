@@ -1144,14 +1144,12 @@ namespace _3DPartsDraw
 				}
 			}
 			// The cut ends of the wire.
-			for (int i = 0; i < line.Count; i += line.Count - 1)
+			foreach (int i in new[] { 0, line.Count - 1 })
 			{
 				pointFXY = edges[0, i];
 				DrawPixel(partsGr);
 				pointFXY = edges[1, i];
 				DrawLine(partsGr);
-				if (line.Count == 1)
-					break;
 			}
 		}
 		
