@@ -410,7 +410,7 @@ namespace _3DPartsDraw
                 // 「はい」が選択された時
                 if (result == DialogResult.Yes)
                 {
-                    // If Save fails, the flag stays true. The form is not closed here.
+                    // If Save fails, the flag stays true and the program stays open.
                     saveFlag = Save(saveFlag);
                 }
 
@@ -418,8 +418,6 @@ namespace _3DPartsDraw
                 if (result == DialogResult.No)
                 {
                     saveFlag = false;
-                    // Application.Exit runs only when the user chooses not to save.
-                    Application.Exit();
 
                 }
                 if (result == DialogResult.Cancel)
@@ -427,6 +425,8 @@ namespace _3DPartsDraw
                     return;
                 }
             }
+            // The program ends unless a save failed.
+            if (!saveFlag) Application.Exit();
         }
 
 
@@ -535,7 +535,7 @@ namespace _3DPartsDraw
             eraseForm.copyPictureBox.Image = eraseForm.erasePictureBox.Image;
             if (eraseForm.ShowDialog() == DialogResult.OK)
             {
-                g = Graphics.FromImage(eraseForm.erasePictureBox.Image);
+                Graphics gErase = Graphics.FromImage(eraseForm.erasePictureBox.Image);
                 eraseBitmap = eraseForm.eraseBitmap; //eraseFormPictureBoxから消す図を転送
                 // The area is first cleared to transparent. Transparent pixels in the edited patch
                 // then leave it empty instead of showing the old lines.
@@ -545,6 +545,7 @@ namespace _3DPartsDraw
                 // The patch from Form2 is drawn back into exactly the area that was cleared.
                 gPicture.DrawImage(eraseBitmap, srcRect);
                 drawPicture.Image = drawBitmap;
+                gErase.Dispose();
             }
             gPicture.Dispose();
             g.Restore(graphicsState);
@@ -840,6 +841,9 @@ namespace _3DPartsDraw
             try
             {
                 openFileDialog.ShowDialog();
+                // Windows gives the focus back before ShowDialog returns, Mono only later; a tree
+                // that gets it with no selection then selects its first node and ends the load.
+                if (mono) ActiveControl?.Focus();
                 string filePath = openFileDialog.FileName;
 
                 // A failed load leaves partsFlag and the previous partsBitmap unchanged. The label

@@ -882,6 +882,29 @@ namespace _3DPartsDraw
             //スムージング
             partsGr.TextRenderingHint = TextRenderingHint.AntiAlias;
 
+            // libgdiplus (Mono) draws nothing for DirectionVertical, so there the characters are
+            // stacked downward from the point as Windows lays them out: full-width ones upright,
+            // the others turned a quarter to the right.
+            if (mono && vRadio.Checked)
+            {
+                float y = pointFStart.Y - vLocation;
+                foreach (char c in drawStr)
+                {
+                    SizeF size = partsGr.MeasureString(c.ToString(), drawFont);
+                    GraphicsState state = partsGr.Save();
+                    partsGr.TranslateTransform(pointFStart.X, y);
+                    if (c < 0x3000)
+                    {
+                        partsGr.TranslateTransform(lineHeight, 0);
+                        partsGr.RotateTransform(90);
+                    }
+                    partsGr.DrawString(c.ToString(), drawFont, drawBrush, 0, 0);
+                    partsGr.Restore(state);
+                    y += c < 0x3000 ? size.Width : size.Height;
+                }
+                return;
+            }
+
             // 文字描く
             partsGr.DrawString(drawStr, fontDialog.Font, drawBrush, pointFStart.X, pointFStart.Y - vLocation, drawFormat);
         }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -27,6 +28,37 @@ namespace _3DPartsDraw.Tests
             sheet.Form.Close();
             Assert.True(sheet.Form.IsDisposed);
             // Exit leaves a quit message that would end the next test's modal dialog at once.
+            Application.DoEvents();
+        }
+
+        // ファイル → 終了 on a changed sheet, answered はい, saves the drawing and ends the program.
+        [Fact]
+        public void ExitAfterSavingEndsTheProgram()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "sheet-" + Guid.NewGuid().ToString("N") + ".png");
+            var sheet = new Sheet();
+            sheet.Select("ボルト(表)");
+            sheet.Click(400, 500);
+            var dialog = sheet.Get<SaveFileDialog>("saveFileDialog");
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms)
+                        if (form.Text == "警告")
+                        {
+                            form.DialogResult = DialogResult.Yes;
+                            return;
+                        }
+                    if (Sheet.Answer(dialog, file))
+                        timer.Stop();
+                };
+                timer.Start();
+                sheet.Get<ToolStripMenuItem>("終了ToolStripMenuItem").PerformClick();
+            }
+            Assert.True(File.Exists(file));
+            File.Delete(file);
+            Assert.True(sheet.Form.IsDisposed);
             Application.DoEvents();
         }
     }

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -54,6 +55,21 @@ namespace _3DPartsDraw.Tests
                 Rectangle ink = Sheet.Ink(sheet.Click(400, 500));
                 Assert.False(ink.IsEmpty, part + " drew nothing");
                 Assert.True(near.Contains(ink), part + " drew at " + ink + ", away from the click at 400,500");
+            }
+        }
+
+        // 文字 with 縦書き runs the text downward from the click.
+        [Fact]
+        public void VerticalTextRunsDownFromTheClick()
+        {
+            using (var sheet = new Sheet())
+            {
+                sheet.Select("文字");
+                sheet.Get<TextBox>("textBox").Text = "V12";
+                sheet.Get<RadioButton>("vRadio").Checked = true;
+                Rectangle ink = Sheet.Ink(sheet.Click(400, 500));
+                Assert.True(new Rectangle(400, 485, 20, 40).Contains(ink), "the text was drawn at " + ink);
+                Assert.True(ink.Height > 2 * ink.Width, "the text runs across: " + ink);
             }
         }
     }

@@ -56,24 +56,24 @@ namespace _3DPartsDraw.Tests
             Get<ComboBox>("yobi1ComboBox").SelectedIndex = index;
         }
 
-        void Raise(string handler, MouseButtons button, int x, int y)
+        public static void Raise(Control control, string handler, MouseButtons button, int x, int y)
         {
             typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(Canvas, new object[] { new MouseEventArgs(button, 1, x, y, 0) });
+                .Invoke(control, new object[] { new MouseEventArgs(button, 1, x, y, 0) });
         }
 
         /// <summary>Moves to the point and clicks there, and returns the drawing layer.</summary>
         public Bitmap Click(int x, int y)
         {
-            Raise("OnMouseMove", MouseButtons.None, x, y);
-            Raise("OnMouseDown", MouseButtons.Left, x, y);
+            Raise(Canvas, "OnMouseMove", MouseButtons.None, x, y);
+            Raise(Canvas, "OnMouseDown", MouseButtons.Left, x, y);
             return (Bitmap)Canvas.Image;
         }
 
         /// <summary>Clicks at the point without moving there first.</summary>
         public Bitmap Press(int x, int y)
         {
-            Raise("OnMouseDown", MouseButtons.Left, x, y);
+            Raise(Canvas, "OnMouseDown", MouseButtons.Left, x, y);
             return (Bitmap)Canvas.Image;
         }
 
@@ -83,7 +83,7 @@ namespace _3DPartsDraw.Tests
         /// </summary>
         public Rectangle Preview(int x, int y)
         {
-            Raise("OnMouseMove", MouseButtons.None, x, y);
+            Raise(Canvas, "OnMouseMove", MouseButtons.None, x, y);
             var image = (Bitmap)Canvas.BackgroundImage;
             int left = int.MaxValue, top = int.MaxValue, right = -1, bottom = -1;
             for (int py = 0; py < image.Height; py++)
@@ -138,6 +138,20 @@ namespace _3DPartsDraw.Tests
         {
             FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
             return text == null ? "" : (string)text.GetValue(box);
+        }
+
+        /// <summary>
+        /// Answers a file dialog with the file and OK, once the dialog is showing; Mono keeps its
+        /// window in a private field.
+        /// </summary>
+        public static bool Answer(FileDialog dialog, string file)
+        {
+            var form = (Form)typeof(CommonDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+            if (!form.Visible)
+                return false;
+            dialog.FileName = file;
+            form.DialogResult = DialogResult.OK;
+            return true;
         }
 
         public void Dispose()

@@ -1,0 +1,101 @@
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace _3DPartsDraw.Tests
+{
+    public class EditTests
+    {
+        static int InkIn(Bitmap image, Rectangle area)
+        {
+            int count = 0;
+            for (int y = area.Top; y < area.Bottom; y++)
+                for (int x = area.Left; x < area.Right; x++)
+                    if (image.GetPixel(x, y).A != 0)
+                        count++;
+            return count;
+        }
+
+        // 編集 → 詳細編集, then a click on a drawn part opens its 80x50 patch in the pixel editor;
+        // a pixel erased there and OK write the patch back into the sheet at the same place.
+        [Fact]
+        public void DetailEditWritesTheErasedPatchBack()
+        {
+            using (var sheet = new Sheet())
+            {
+                sheet.Select("ボルト(表)");
+                Bitmap drawn = sheet.Click(400, 500);
+                var patch = new Rectangle(360, 475, 80, 50);
+                int ink = InkIn(drawn, patch);
+                Point inked = Point.Empty;
+                for (int y = patch.Top; y < patch.Bottom && inked.IsEmpty; y++)
+                    for (int x = patch.Left; x < patch.Right && inked.IsEmpty; x++)
+                        if (drawn.GetPixel(x, y).A == 255)
+                            inked = new Point(x, y);
+                Assert.False(inked.IsEmpty);
+
+                sheet.Get<ToolStripMenuItem>("詳細編集ToolStripMenuItem").PerformClick();
+                using (var timer = new Timer { Interval = 200 })
+                {
+                    // The editor shows the patch at 4x; its default pen erases one pixel.
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form form in Application.OpenForms)
+                            if (form is Form2 editor)
+                            {
+                                timer.Stop();
+                                Sheet.Raise(editor.erasePictureBox, "OnMouseDown", MouseButtons.Left, (inked.X - patch.X) * 4, (inked.Y - patch.Y) * 4);
+                                ((Button)editor.Controls.Find("okButton", true)[0]).PerformClick();
+                                break;
+                            }
+                    };
+                    timer.Start();
+                    Bitmap edited = sheet.Click(400, 500);
+                    Assert.Equal(0, edited.GetPixel(inked.X, inked.Y).A);
+                    Assert.Equal(ink - 1, InkIn(edited, patch));
+                }
+            }
+        }
+
+        // 挿入 → 部品読込 while the tree has the focus, as after picking a part: the loaded image
+        // follows to the next click and is pasted centred there, although the tree gets the focus
+        // back after the dialog.
+        [Fact]
+        public void LoadedPartIsPastedAtTheClick()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "part-" + System.Guid.NewGuid().ToString("N") + ".png");
+            using (var part = new Bitmap(20, 10))
+            {
+                using (Graphics g = Graphics.FromImage(part))
+                    g.Clear(Color.Blue);
+                part.Save(file, ImageFormat.Png);
+            }
+            try
+            {
+                using (var sheet = new Sheet())
+                {
+                    var tree = sheet.Get<TreeView>("treeView1");
+                    sheet.Select("ボルト(表)");
+                    tree.Focus();
+                    var dialog = sheet.Get<OpenFileDialog>("openFileDialog");
+                    using (var timer = new Timer { Interval = 200 })
+                    {
+                        timer.Tick += (s, e) => { if (Sheet.Answer(dialog, file)) timer.Stop(); };
+                        timer.Start();
+                        sheet.Get<ToolStripMenuItem>("部品読込ToolStripMenuItem").PerformClick();
+                    }
+                    // What the window manager does once the dialog has gone.
+                    tree.Focus();
+                    Application.DoEvents();
+                    Assert.Equal(new Rectangle(390, 495, 20, 10), Sheet.Ink(sheet.Click(400, 500)));
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+    }
+}
