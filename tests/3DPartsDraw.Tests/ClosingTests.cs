@@ -35,7 +35,7 @@ namespace _3DPartsDraw.Tests
         [Fact]
         public void ExitAfterSavingEndsTheProgram()
         {
-            string file = Path.Combine(Path.GetTempPath(), "sheet-" + Guid.NewGuid().ToString("N") + ".png");
+            string file = Sheet.TempPng();
             var sheet = new Sheet();
             sheet.Select("ボルト(表)");
             sheet.Click(400, 500);

@@ -72,5 +72,70 @@ namespace _3DPartsDraw.Tests
                 Assert.True(ink.Height > 2 * ink.Width, "the text runs across: " + ink);
             }
         }
+
+        // 文字 draws the text box's text from the click, on its baseline, and nothing when the
+        // box is empty.
+        [Theory]
+        [InlineData("ABC", true)]
+        [InlineData("", false)]
+        public void TextIsDrawnAtTheClick(string text, bool drawn)
+        {
+            using (var sheet = new Sheet())
+            {
+                sheet.Select("文字");
+                sheet.Get<TextBox>("textBox").Text = text;
+                Rectangle ink = Sheet.Ink(sheet.Click(400, 500));
+                Assert.Equal(drawn, !ink.IsEmpty);
+                Assert.True(!drawn || new Rectangle(399, 480, 60, 22).Contains(ink), "the text was drawn at " + ink);
+            }
+        }
+
+        // 立体記入寸法 with a direction draws the text sheared from the click: 右上 slants it down
+        // to the right.
+        [Fact]
+        public void DimensionTextIsShearedAtTheClick()
+        {
+            using (var sheet = new Sheet())
+            {
+                sheet.Select("立体記入寸法");
+                sheet.Get<TextBox>("textBox").Text = "HHHHHHHH";
+                sheet.ClickOn("RupLabel");
+                Bitmap image = sheet.Click(400, 500);
+                Rectangle ink = Sheet.Ink(image);
+                Assert.True(ink.Left >= 400 && ink.Top >= 500, "the text was drawn at " + ink);
+                Rectangle left = Sheet.Ink(image.Clone(new Rectangle(ink.Left, ink.Top, ink.Width / 4, ink.Height), image.PixelFormat));
+                Rectangle right = Sheet.Ink(image.Clone(new Rectangle(ink.Right - ink.Width / 4, ink.Top, ink.Width / 4, ink.Height), image.PixelFormat));
+                Assert.True(right.Top - left.Top > ink.Width / 4, "the text is not slanted: " + left + ", " + right);
+            }
+        }
+
+        // 拡大・縮小 8 draws a part twice as large as the 4 it starts with; 回転角 90 turns it a
+        // quarter about the click.
+        [Fact]
+        public void ScaleAndRotationChangeThePart()
+        {
+            Rectangle plain, scaled, turned;
+            using (var sheet = new Sheet())
+            {
+                sheet.Select("ボルト(表)");
+                plain = Sheet.Ink(sheet.Click(400, 500));
+            }
+            using (var sheet = new Sheet())
+            {
+                sheet.Select("ボルト(表)");
+                sheet.Get<ComboBox>("scopeCombo").SelectedIndex = 3;
+                scaled = Sheet.Ink(sheet.Click(400, 500));
+            }
+            using (var sheet = new Sheet())
+            {
+                sheet.Select("ボルト(表)");
+                sheet.Value("rotaryNumeric", 90);
+                turned = Sheet.Ink(sheet.Click(400, 500));
+            }
+            Assert.InRange((double)scaled.Height / plain.Height, 1.9, 2.1);
+            Assert.InRange(turned.Width, plain.Height - 3, plain.Height + 3);
+            Assert.InRange(turned.Height, plain.Width - 3, plain.Width + 3);
+            Assert.NotEqual(plain.Width, plain.Height);
+        }
     }
 }

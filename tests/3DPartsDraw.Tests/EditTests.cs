@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -65,13 +64,7 @@ namespace _3DPartsDraw.Tests
         [Fact]
         public void LoadedPartIsPastedAtTheClick()
         {
-            string file = Path.Combine(Path.GetTempPath(), "part-" + System.Guid.NewGuid().ToString("N") + ".png");
-            using (var part = new Bitmap(20, 10))
-            {
-                using (Graphics g = Graphics.FromImage(part))
-                    g.Clear(Color.Blue);
-                part.Save(file, ImageFormat.Png);
-            }
+            string file = Sheet.BluePng(20, 10);
             try
             {
                 using (var sheet = new Sheet())
@@ -90,6 +83,51 @@ namespace _3DPartsDraw.Tests
                     tree.Focus();
                     Application.DoEvents();
                     Assert.Equal(new Rectangle(390, 495, 20, 10), Sheet.Ink(sheet.Click(400, 500)));
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        // 編集 → やり直し takes back the last part placed and keeps the one before it.
+        [Fact]
+        public void UndoRemovesTheLastPartOnly()
+        {
+            using (var sheet = new Sheet())
+            {
+                sheet.Select("ボルト(表)");
+                Rectangle first = Sheet.Ink(sheet.Click(300, 300));
+                sheet.Click(600, 800);
+                sheet.Menu("やり直しToolStripMenuItem");
+                Assert.Equal(first, Sheet.Ink((Bitmap)sheet.Canvas.Image));
+            }
+        }
+
+        // 選択 → 矩形選択, then two clicks save the area between them as a PNG of that size with
+        // what was drawn there; the first click may be the lower right corner.
+        [Fact]
+        public void RegionBetweenTwoClicksIsSavedAsPng()
+        {
+            string file = Sheet.TempPng();
+            var area = new Rectangle(360, 460, 80, 60);
+            int ink;
+            try
+            {
+                using (var sheet = new Sheet())
+                {
+                    sheet.Select("ボルト(表)");
+                    ink = InkIn(sheet.Click(400, 500), area);
+                    sheet.Menu("矩形選択ToolStripMenuItem");
+                    sheet.Click(area.Right, area.Bottom);
+                    var dialog = sheet.Get<SaveFileDialog>("saveFileDialog");
+                    Sheet.Answering(() => Sheet.Answer(dialog, file), () => sheet.Click(area.Left, area.Top));
+                }
+                using (var saved = new Bitmap(file))
+                {
+                    Assert.Equal(new Size(80, 60), saved.Size);
+                    Assert.Equal(ink, InkIn(saved, new Rectangle(Point.Empty, saved.Size)));
                 }
             }
             finally

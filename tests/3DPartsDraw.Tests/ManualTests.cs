@@ -45,5 +45,25 @@ namespace _3DPartsDraw.Tests
                 Directory.Delete(bin, true);
             }
         }
+
+        // ヘルプ → バージョン情報 shows the product's name and version.
+        [Fact]
+        public void VersionDialogShowsTheProductAndVersion()
+        {
+            using (var sheet = new Sheet())
+            {
+                string shown = null;
+                Sheet.Answering(() =>
+                {
+                    Form box = Sheet.Open("3DPartsDraw のバージョン情報");
+                    if (box == null)
+                        return false;
+                    shown = box.Controls["productLabel"].Text + " " + box.Controls["versionLabel"].Text;
+                    box.Close();
+                    return true;
+                }, () => sheet.Menu("バージョン情報ToolStripMenuItem"));
+                Assert.Equal("3DPartsDraw バージョン 1.0.0.0", shown);
+            }
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -60,6 +61,41 @@ namespace _3DPartsDraw.Tests
         {
             typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(control, new object[] { new MouseEventArgs(button, 1, x, y, 0) });
+        }
+
+        public void Menu(string item)
+        {
+            Get<ToolStripMenuItem>(item).PerformClick();
+        }
+
+        /// <summary>Clicks a label or button, such as a direction arrow.</summary>
+        public void ClickOn(string control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Get<Control>(control), new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Runs the action, which opens a modal dialog, while a timer calls answer every 200 ms
+        /// until it returns true.
+        /// </summary>
+        public static void Answering(Func<bool> answer, Action action)
+        {
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) => { if (answer()) timer.Stop(); };
+                timer.Start();
+                action();
+            }
+        }
+
+        /// <summary>The open form with the title, or null.</summary>
+        public static Form Open(string title)
+        {
+            foreach (Form form in Application.OpenForms)
+                if (form.Text == title)
+                    return form;
+            return null;
         }
 
         /// <summary>Moves to the point and clicks there, and returns the drawing layer.</summary>
@@ -152,6 +188,25 @@ namespace _3DPartsDraw.Tests
             dialog.FileName = file;
             form.DialogResult = DialogResult.OK;
             return true;
+        }
+
+        /// <summary>A new file name for a PNG in the temporary folder.</summary>
+        public static string TempPng()
+        {
+            return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+        }
+
+        /// <summary>Writes a blue image of the size to a new temporary PNG and returns its name.</summary>
+        public static string BluePng(int width, int height)
+        {
+            string file = TempPng();
+            using (var image = new Bitmap(width, height))
+            {
+                using (Graphics g = Graphics.FromImage(image))
+                    g.Clear(Color.Blue);
+                image.Save(file, ImageFormat.Png);
+            }
+            return file;
         }
 
         public void Dispose()
