@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
@@ -341,7 +340,7 @@ namespace _3DPartsDraw
 		public void MinusSaraScrewFront(Graphics partsGr)
 		{
 			pointFxxyy.Y = pointFx0y0.Y;
-			MinusHole(partsGr, (float)d, 0);
+			MinusHole(partsGr, (float)d, 0, true);
 			SaraHead(partsGr);
 		}
 		
@@ -386,7 +385,7 @@ namespace _3DPartsDraw
 		public void MinusMaruScrewFront(Graphics partsGr)
 		{
 			pointFxxyy.Y = pointFx0y0.Y;
-			MinusHole(partsGr, (float)d, (float)(0.25 * d));
+			MinusHole(partsGr, (float)d, (float)(0.25 * d), true);
 			SaraHead(partsGr);
 		}
 		
@@ -451,7 +450,7 @@ namespace _3DPartsDraw
 		{
 			NabeHead(partsGr);
 			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.57f * d);
-			MinusHole(partsGr, (float)(0.75f * d), 0);
+			MinusHole(partsGr, (float)(0.75f * d), 0, false);
 			pointFxxyy.Y = pointFx0y0.Y;
 		}
 		
@@ -590,8 +589,9 @@ namespace _3DPartsDraw
 		
 		///<summary>
 		///頭の上面のすり割りと縁。すり割りは奥の右から手前の左へ斜めに通る。
+		///cone はさら頭（縁の下が 90° の円すい）。
 		///</summary>
-		private void MinusHole(Graphics partsGr, float r, float f)
+		private void MinusHole(Graphics partsGr, float r, float f, bool cone)
 		{
 			float w = (float)(0.13 * d);   //すり割りの幅の半分
 			float t = (float)(0.3 * d);    //すり割りの深さ（頭のいちばん高い所から）
@@ -618,16 +618,19 @@ namespace _3DPartsDraw
 				}
 			}
 			
-			// The near end cuts a notch into the side of the head.
+			// The near end cuts a notch into the side of the head: straight down, or on a cone,
+			// which comes in as far as it goes down, to where the cone is at the slot's depth.
 			float drop = (t - f) * 0.82f;
+			float end = cone ? (float)Math.Sqrt((r - t + f) * (r - t + f) - w * w) : len;
 			HeadPoint(-len, -w, r, f);
 			DrawPixel(partsGr);
+			HeadPoint(-end, -w, r, 0);
+			pointFXY.Y -= drop;
+			DrawLine(partsGr);
+			HeadPoint(-end, w, r, 0);
 			pointFXY.Y -= drop;
 			DrawLine(partsGr);
 			HeadPoint(-len, w, r, f);
-			pointFXY.Y -= drop;
-			DrawLine(partsGr);
-			pointFXY.Y += drop;
 			DrawLine(partsGr);
 			
 			// At the far end the corner of the back wall shows down to the near edge of the slot.
@@ -1020,14 +1023,14 @@ namespace _3DPartsDraw
 			double end = 2 * Math.PI * (s + 2);
 			double step = 0.05 + 0.4 / (r * scope + 0.05);
 			
-			var line = new List<PointF>();
-			var shown = new List<bool>();
-			for (double a = 0; a < end + step; a += step)
+			PointF[] line = new PointF[(int)Math.Ceiling(end / step) + 1];
+			bool[] shown = new bool[line.Length];
+			for (int i = 0; i < line.Length; i++)
 			{
-				double t = Math.Min(a, end);
-				line.Add(new PointF((float)(r * Math.Cos(t)),
-					(float)(r * Math.Sin(t) * ks + CoilHeight(t, pitch, height) * 0.82)));
-				shown.Add(!CoilHidden(t, end, pitch, height, r, w));
+				double t = Math.Min(i * step, end);
+				line[i] = new PointF((float)(r * Math.Cos(t)),
+					(float)(r * Math.Sin(t) * ks + CoilHeight(t, pitch, height) * 0.82));
+				shown[i] = !CoilHidden(t, end, pitch, height, r, w);
 			}
 			Wire(partsGr, line, shown);
 			
@@ -1070,7 +1073,7 @@ namespace _3DPartsDraw
 		
 		///<summary>
 		///引張りコイルばねの図形のための関数。dl は平均径、l は素線径、s はフックを含む全長。
-		///胴は密着巻き（ピッチは素線径）で、両端の丸フックは軸を通る面に立つ。中心は原点。
+		///胴は密着巻き（ピッチは素線径）で、両端の丸フックは端の巻きの手前から立つ。中心は原点。
 		///</summary>
 		public void PullSpring(Graphics partsGr)
 		{
@@ -1079,36 +1082,25 @@ namespace _3DPartsDraw
 			int turns = Math.Max(1, (int)Math.Round((s - 2 * dl - l) / l));
 			double body = turns * l;
 			double step = 0.05 + 0.4 / (r * scope + 0.05);
-			double end = 2 * Math.PI * turns;
+			double end = 2 * Math.PI * (turns + 2);
 			
-			var line = new List<PointF>();
-			var shown = new List<bool>();
-			// The lower hook: a loop below the body, then across to the front of the coil. Where
-			// it passes behind the body's lowest turn, the turn hides it.
-			for (double a = 0; a < 2 * Math.PI + step; a += step)
+			// The lower hook loop, the body from the front of its lowest turn, one wire diameter a
+			// turn, and the upper hook loop. Each loop stands on the front of its end turn, where
+			// the coil runs straight across, so the wire runs on into it.
+			PointF[] line = new PointF[(int)Math.Ceiling(end / step) + 1];
+			bool[] shown = new bool[line.Length];
+			for (int i = 0; i < line.Length; i++)
 			{
-				double t = Math.Min(a, 2 * Math.PI);
-				float x = (float)(-r * Math.Sin(t));
-				float y = (float)((-0.5 * body - r + r * Math.Cos(t)) * 0.82);
-				line.Add(new PointF(x, y));
-				shown.Add(Math.Abs(x) >= r || y < -0.5 * body * 0.82 - ks * Math.Sqrt(r * r - x * x));
-			}
-			// The body, from the front of the lowest turn, one wire diameter a turn.
-			for (double a = 0; a < end + step; a += step)
-			{
-				double t = Math.Min(a, end) - Math.PI / 2;
-				double z = -0.5 * body + l * (t + Math.PI / 2) / (2 * Math.PI);
-				line.Add(new PointF((float)(r * Math.Cos(t)), (float)(r * Math.Sin(t) * ks + z * 0.82)));
+				double a = Math.Min(i * step, end);
+				double z = l * Math.Min(Math.Max(a / (2 * Math.PI) - 1, 0), turns) - 0.5 * body;
+				bool hook = a < 2 * Math.PI || a > end - 2 * Math.PI;
+				line[i] = new PointF((float)(r * Math.Sin(a)), (float)(hook
+					? (z + Math.Sign(z) * r * (1 - Math.Cos(a))) * 0.82 - r * ks
+					: z * 0.82 - r * ks * Math.Cos(a)));
 				// The close-wound turns in front hide the back of the body, except near the top,
-				// where no front turn is as high as the back one shows.
-				shown.Add(Math.Sin(t) <= 0 || z + 2 * r * Math.Sin(t) * ks / 0.82 > 0.5 * body);
-			}
-			// The upper hook: across to the axis, then a loop above the body.
-			for (double a = 0; a < 2 * Math.PI + step; a += step)
-			{
-				double t = Math.Min(a, 2 * Math.PI);
-				line.Add(new PointF((float)(r * Math.Sin(t)), (float)((0.5 * body + r - r * Math.Cos(t)) * 0.82)));
-				shown.Add(true);
+				// where no front turn is as high as the back one shows. The wire's two ends lie
+				// against the end turns, where the loops close.
+				shown[i] = a > 0 && a < end && (hook || Math.Cos(a) >= 0 || z - 2 * r * Math.Cos(a) * ks / 0.82 > 0.5 * body);
 			}
 			Wire(partsGr, line, shown);
 			
@@ -1117,16 +1109,16 @@ namespace _3DPartsDraw
 		}
 		
 		///<summary>
-		///中心線 line に沿って太さ l の素線の輪郭を描き、両端を閉じる。shown が false の点で輪郭を切る。
+		///中心線 line に沿って太さ l の素線の輪郭を描き、両端を閉じる。shown が false の点で輪郭と端を切る。
 		///</summary>
-		private void Wire(Graphics partsGr, List<PointF> line, List<bool> shown)
+		private void Wire(Graphics partsGr, PointF[] line, bool[] shown)
 		{
 			float w = (float)(0.5 * l);
-			var edges = new PointF[2, line.Count];
-			for (int i = 0; i < line.Count; i++)
+			PointF[,] edges = new PointF[2, line.Length];
+			for (int i = 0; i < line.Length; i++)
 			{
 				PointF a = line[Math.Max(i - 1, 0)];
-				PointF b = line[Math.Min(i + 1, line.Count - 1)];
+				PointF b = line[Math.Min(i + 1, line.Length - 1)];
 				float tx = b.X - a.X, ty = b.Y - a.Y;
 				float len = Math.Max((float)Math.Sqrt(tx * tx + ty * ty), 1e-6f);
 				edges[0, i] = new PointF(line[i].X + w * ty / len, line[i].Y - w * tx / len);
@@ -1134,7 +1126,7 @@ namespace _3DPartsDraw
 			}
 			for (int side = 0; side < 2; side++)
 			{
-				for (int i = 0; i < line.Count; i++)
+				for (int i = 0; i < line.Length; i++)
 				{
 					pointFXY = edges[side, i];
 					if (i > 0 && shown[i] && shown[i - 1])
@@ -1144,8 +1136,10 @@ namespace _3DPartsDraw
 				}
 			}
 			// The cut ends of the wire.
-			foreach (int i in new[] { 0, line.Count - 1 })
+			for (int i = 0; i < line.Length; i += line.Length - 1)
 			{
+				if (!shown[i])
+					continue;
 				pointFXY = edges[0, i];
 				DrawPixel(partsGr);
 				pointFXY = edges[1, i];
@@ -1722,7 +1716,7 @@ namespace _3DPartsDraw
 			
 			// The teeth point in, from the ring at 0.7d to their tips at 0.53d. The far teeth
 			// show their thickness through the hole.
-			CogTeeth(partsGr, (float)(0.7 * d), (float)(0.53 * d), ts, 1);
+			CogTeeth(partsGr, (float)(0.7 * d), (float)(0.53 * d), (float)(0.9 * d), ts);
 			
 			GuideLine(partsGr, (float)d);
 			GuideLine(partsGr, -1 * (float)d);
@@ -1746,36 +1740,82 @@ namespace _3DPartsDraw
 			
 			// The teeth point out, from the ring at 0.7d to their tips at 0.9d. The near teeth
 			// show their thickness.
-			CogTeeth(partsGr, (float)(0.7 * d), (float)(0.9 * d), ts, -1);
+			CogTeeth(partsGr, (float)(0.7 * d), (float)(0.9 * d), (float)(0.53 * d), ts);
 			
 			GuideLine(partsGr, (float)d);
 			GuideLine(partsGr, -1 * (float)d);
 		}
 		
 		///<summary>
-		///歯付座金の歯を CalcIn で 9 枚描く。上面の歯形は pointFxxyy（上面）に、
-		///板厚は side の側（1 は奥、-1 は手前）の歯だけ下面から描く。
+		///歯付座金の歯を CalcIn で 9 枚描く。上面の歯形は pointFxxyy（上面）に描き、下面の縁と縦の稜は
+		///手前を向く側面の、上面（歯形と半径 round の丸い縁の間）に隠れない所だけ描く。
 		///</summary>
-		private void CogTeeth(Graphics partsGr, float r1, float r2, float ts, int side)
+		private void CogTeeth(Graphics partsGr, float r1, float r2, float round, float ts)
 		{
 			const int n = 9;
 			float top = pointFxxyy.Y;
-			for (int pass = 0; pass < 2; pass++)
+			// The corners of each tooth as CalcIn takes them (the fourth is the middle of the tip),
+			// and the top face on the sheet, between them and the round edge, as DrawPixel maps it.
+			float[] radius = { r1, r1, r2, r2, r2 };
+			float[] angle = { 0, 3.14f, 2.72f, 4.71f, 6.71f };
+			PointF[] corner = new PointF[5 * n + 1];
+			PointF[] toothed = new PointF[5 * n];
+			PointF[] circle = new PointF[5 * n];
+			for (int c = 0; c <= 5 * n; c++)
 			{
-				calcFlag = pass == 1;
-				pointFxxyy.Y = calcFlag ? top - ts : top;
-				for (int i = 0; i < n; i++)
-				{
-					float k = (float)(2 * Math.PI * i / n);
-					if (calcFlag && Math.Sin(k + Math.PI * 1.5 / n) * side <= 0)
-						continue;
-					pointFXY.X = (float)(r1 * Math.Cos(k));
-					pointFXY.Y = (float)(r1 * Math.Sin(k) * 0.58f);
-					DrawPixel(partsGr);
-					CalcIn(partsGr, r1, r2, k, ts, n);
-				}
+				double a = 2 * Math.PI * (c / 5) / n + angle[c % 5] / n;
+				corner[c] = new PointF((float)(radius[c % 5] * Math.Cos(a)), (float)(radius[c % 5] * Math.Sin(a) * 0.58f));
+				if (c == 5 * n)
+					break;
+				pointFXY = corner[c];
+				DrawPixel(partsGr);
+				toothed[c] = pointFStart;
+				a = 2 * Math.PI * c / (5 * n);
+				pointFXY = new PointF((float)(round * Math.Cos(a)), (float)(round * Math.Sin(a) * 0.58f));
+				DrawPixel(partsGr);
+				circle[c] = pointFStart;
 			}
-			calcFlag = false;
+			
+			for (int i = 0; i < n; i++)
+			{
+				float k = (float)(2 * Math.PI * i / n);
+				pointFXY.X = (float)(r1 * Math.Cos(k));
+				pointFXY.Y = (float)(r1 * Math.Sin(k) * 0.58f);
+				DrawPixel(partsGr);
+				CalcIn(partsGr, r1, r2, k, ts, n);
+			}
+			
+			// A side faces the front where the edge, going round with the angle, runs to the right
+			// round the outside or to the left round the hole. Its lower edge shows, and the
+			// upright edge at each end (at the middle of the tip only where the tip turns away),
+			// where the top face does not hide them: outside the one edge and inside the other.
+			// (libgdiplus combines a path only with a bounded clip.)
+			GraphicsPath edge = new GraphicsPath();
+			partsGr.SetClip(partsGr.VisibleClipBounds);
+			edge.AddPolygon(toothed);
+			partsGr.SetClip(edge, CombineMode.Xor);
+			edge.Reset();
+			edge.AddPolygon(circle);
+			partsGr.SetClip(edge, CombineMode.Xor);
+			pointFxxyy.Y = top - ts;
+			for (int c = 0; c < 5 * n; c++)
+			{
+				bool front = (corner[c + 1].X - corner[c].X) * (r2 - r1) > 0;
+				bool before = (corner[c].X - corner[(c + 5 * n - 1) % (5 * n)].X) * (r2 - r1) > 0;
+				pointFXY = corner[c];
+				DrawPixel(partsGr);
+				if (c % 5 == 3 ? front != before : front || before)
+				{
+					pointFxxyy.Y = top;
+					DrawLine(partsGr);
+					pointFxxyy.Y = top - ts;
+					DrawPixel(partsGr);
+				}
+				pointFXY = corner[c + 1];
+				if (front)
+					DrawLine(partsGr);
+			}
+			partsGr.ResetClip();
 			pointFxxyy.Y = pointFx0y0.Y;
 		}
 		

@@ -35,5 +35,21 @@ namespace _3DPartsDraw.Tests
             int moved = front ? longEnd - shortEnd : shortEnd - longEnd;
             Assert.InRange(moved, 63, 69);
         }
+
+        // The slot of a countersunk head ends on the head's cone, inside the outline: left of
+        // where the cone leaves the rim (0.71 d from the axis) nothing shows below the rim.
+        [Fact]
+        public void CountersunkSlotEndsInsideTheHead()
+        {
+            using (var sheet = new Sheet())
+            {
+                sheet.Select("－さら小ネジ(表)");
+                sheet.Size(8);                      // M10: d is 40 pixels at the scale of 4
+                Bitmap image = sheet.Click(400, 400);
+                // At 0.75 d left of the axis the rim is 0.577 * 0.66 d = 15 pixels below the click.
+                Rectangle ink = Sheet.Ink(image.Clone(new Rectangle(369, 0, 3, image.Height), image.PixelFormat));
+                Assert.InRange(ink.Bottom, 414, 419);
+            }
+        }
     }
 }
