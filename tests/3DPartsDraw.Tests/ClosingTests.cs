@@ -40,22 +40,14 @@ namespace _3DPartsDraw.Tests
             sheet.Select("ボルト(表)");
             sheet.Click(400, 500);
             var dialog = sheet.Get<SaveFileDialog>("saveFileDialog");
-            using (var timer = new Timer { Interval = 200 })
+            Sheet.Answering(() =>
             {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms)
-                        if (form.Text == "警告")
-                        {
-                            form.DialogResult = DialogResult.Yes;
-                            return;
-                        }
-                    if (Sheet.Answer(dialog, file))
-                        timer.Stop();
-                };
-                timer.Start();
-                sheet.Get<ToolStripMenuItem>("終了ToolStripMenuItem").PerformClick();
-            }
+                Form box = Sheet.Open("警告");
+                if (box == null)
+                    return Sheet.Answer(dialog, file);
+                box.DialogResult = DialogResult.Yes;
+                return false;
+            }, () => sheet.Menu("終了ToolStripMenuItem"));
             Assert.True(File.Exists(file));
             File.Delete(file);
             Assert.True(sheet.Form.IsDisposed);

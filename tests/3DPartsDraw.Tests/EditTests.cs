@@ -35,26 +35,20 @@ namespace _3DPartsDraw.Tests
                             inked = new Point(x, y);
                 Assert.False(inked.IsEmpty);
 
-                sheet.Get<ToolStripMenuItem>("詳細編集ToolStripMenuItem").PerformClick();
-                using (var timer = new Timer { Interval = 200 })
+                sheet.Menu("詳細編集ToolStripMenuItem");
+                Bitmap edited = null;
+                // The editor shows the patch at 4x; its default pen erases one pixel.
+                Sheet.Answering(() =>
                 {
-                    // The editor shows the patch at 4x; its default pen erases one pixel.
-                    timer.Tick += (s, e) =>
-                    {
-                        foreach (Form form in Application.OpenForms)
-                            if (form is Form2 editor)
-                            {
-                                timer.Stop();
-                                Sheet.Raise(editor.erasePictureBox, "OnMouseDown", MouseButtons.Left, (inked.X - patch.X) * 4, (inked.Y - patch.Y) * 4);
-                                ((Button)editor.Controls.Find("okButton", true)[0]).PerformClick();
-                                break;
-                            }
-                    };
-                    timer.Start();
-                    Bitmap edited = sheet.Click(400, 500);
-                    Assert.Equal(0, edited.GetPixel(inked.X, inked.Y).A);
-                    Assert.Equal(ink - 1, InkIn(edited, patch));
-                }
+                    var editor = (Form2)Sheet.Open("詳細編集");
+                    if (editor == null)
+                        return false;
+                    Sheet.Raise(editor.erasePictureBox, "OnMouseDown", MouseButtons.Left, (inked.X - patch.X) * 4, (inked.Y - patch.Y) * 4);
+                    ((Button)editor.Controls.Find("okButton", true)[0]).PerformClick();
+                    return true;
+                }, () => edited = sheet.Click(400, 500));
+                Assert.Equal(0, edited.GetPixel(inked.X, inked.Y).A);
+                Assert.Equal(ink - 1, InkIn(edited, patch));
             }
         }
 
@@ -73,12 +67,7 @@ namespace _3DPartsDraw.Tests
                     sheet.Select("ボルト(表)");
                     tree.Focus();
                     var dialog = sheet.Get<OpenFileDialog>("openFileDialog");
-                    using (var timer = new Timer { Interval = 200 })
-                    {
-                        timer.Tick += (s, e) => { if (Sheet.Answer(dialog, file)) timer.Stop(); };
-                        timer.Start();
-                        sheet.Get<ToolStripMenuItem>("部品読込ToolStripMenuItem").PerformClick();
-                    }
+                    Sheet.Answering(() => Sheet.Answer(dialog, file), () => sheet.Menu("部品読込ToolStripMenuItem"));
                     // What the window manager does once the dialog has gone.
                     tree.Focus();
                     Application.DoEvents();

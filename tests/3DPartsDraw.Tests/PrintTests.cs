@@ -14,21 +14,16 @@ namespace _3DPartsDraw.Tests
             using (var sheet = new Sheet())
             {
                 bool previewed = false;
-                using (var timer = new Timer { Interval = 500 })
+                Sheet.Answering(() =>
                 {
-                    timer.Tick += (s, e) =>
+                    Form preview = Sheet.Open("印刷プレビュー");
+                    if (preview != null)
                     {
-                        foreach (Form form in Application.OpenForms)
-                            if (form.Text == "印刷プレビュー")
-                            {
-                                previewed = true;
-                                form.DialogResult = DialogResult.Cancel;
-                                break;
-                            }
-                    };
-                    timer.Start();
-                    sheet.Get<ToolStripMenuItem>("印刷プレビューToolStripMenuItem").PerformClick();
-                }
+                        previewed = true;
+                        preview.DialogResult = DialogResult.Cancel;
+                    }
+                    return false;
+                }, () => sheet.Menu("印刷プレビューToolStripMenuItem"));
                 Assert.True(previewed);
                 Assert.False(sheet.Get<PrintDocument>("printDocument").PrintController.IsPreview);
             }

@@ -52,25 +52,21 @@ namespace _3DPartsDraw.Tests
                 sheet.Value("nagasa3NumericUpDown", total);
                 sheet.Value("hutosaNumericUpDown", largeLength);
                 var shown = new List<string>();
-                using (var timer = new Timer { Interval = 200 })
+                Bitmap image = null;
+                // The message box is modal; its loop runs the timer, which reads and closes each
+                // one.
+                Sheet.Answering(() =>
                 {
-                    // The message box is modal; its loop runs this timer, which reads and closes
-                    // it.
-                    timer.Tick += (s, e) =>
+                    Form box = Sheet.Open("注意メッセージ");
+                    if (box != null)
                     {
-                        foreach (Form form in Application.OpenForms)
-                            if (form.Text == "注意メッセージ")
-                            {
-                                shown.Add(form.Text + ":" + Sheet.Message(form));
-                                form.Close();
-                                break;
-                            }
-                    };
-                    timer.Start();
-                    Bitmap image = sheet.Press(400, 500);
-                    Assert.Equal(new[] { "注意メッセージ:" + message }, shown);
-                    Assert.True(Sheet.Ink(image).IsEmpty);
-                }
+                        shown.Add(box.Text + ":" + Sheet.Message(box));
+                        box.Close();
+                    }
+                    return false;
+                }, () => image = sheet.Press(400, 500));
+                Assert.Equal(new[] { "注意メッセージ:" + message }, shown);
+                Assert.True(Sheet.Ink(image).IsEmpty);
             }
         }
     }
