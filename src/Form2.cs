@@ -46,11 +46,12 @@ namespace _3DPartsDraw
             if (eraseCount >= 1)
                 eUndoPictureBox.BackgroundImage = erasePictureBox.Image;//一つ戻る
 
-            // The 320x200 box shows an 80x50 bitmap at 4x zoom, so a click maps to a pixel by
-            // dividing by 4 and rounding with a quarter-pixel bias; a click at (10, 6) hits pixel
-            // (2, 1).
-            int chX = (int)Math.Floor(e.X / 4f + 0.25f);
-            int cnY = (int)Math.Floor(e.Y / 4f + 0.25f);
+            // The box zooms the 80x50 bitmap by the smaller of width/80 and height/50 (4x at the
+            // designed 320x200), so a click maps to a pixel by dividing by that zoom and rounding
+            // with a quarter-pixel bias; at 4x a click at (10, 6) hits pixel (2, 1).
+            float zoom = Math.Min(erasePictureBox.Width / 80f, erasePictureBox.Height / 50f);
+            int chX = (int)Math.Floor(e.X / zoom + 0.25f);
+            int cnY = (int)Math.Floor(e.Y / zoom + 0.25f);
 
             Image imChange = erasePictureBox.Image;
             Bitmap imW = new Bitmap(imChange);
@@ -91,8 +92,9 @@ namespace _3DPartsDraw
             // The preview is drawn in bitmap pixels on a fresh copy of the current image, so the
             // last frame's square does not linger.
             float cSize = (eraseArea * 4 / 4f + 0.25f);
-            pt.X = (e.X - eraseArea * 2) / 4f + 0.25f;
-            pt.Y = (e.Y - eraseArea * 2) / 4f + 0.25f;
+            float zoom = Math.Min(erasePictureBox.Width / 80f, erasePictureBox.Height / 50f);
+            pt.X = (e.X - eraseArea * zoom / 2) / zoom + 0.25f;
+            pt.Y = (e.Y - eraseArea * zoom / 2) / zoom + 0.25f;
 
             Pen myPen = new Pen(Color.Orange, 0.1f);
             myPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot;

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -26,27 +27,31 @@ namespace _3DPartsDraw.Tests
             {
                 sheet.Select("ボルト(表)");
                 Bitmap drawn = sheet.Click(400, 500);
-                var patch = new Rectangle(360, 475, 80, 50);
+                // The patch around (372, 500) holds the bolt's right side near its right edge.
+                var patch = new Rectangle(332, 475, 80, 50);
                 int ink = InkIn(drawn, patch);
                 Point inked = Point.Empty;
-                for (int y = patch.Top; y < patch.Bottom && inked.IsEmpty; y++)
-                    for (int x = patch.Left; x < patch.Right && inked.IsEmpty; x++)
+                for (int x = patch.Right - 1; x >= patch.Left && inked.IsEmpty; x--)
+                    for (int y = patch.Top; y < patch.Bottom && inked.IsEmpty; y++)
                         if (drawn.GetPixel(x, y).A == 255)
                             inked = new Point(x, y);
-                Assert.False(inked.IsEmpty);
+                Assert.True(inked.X >= patch.Right - 10);
 
                 sheet.Menu("詳細編集ToolStripMenuItem");
                 Bitmap edited = null;
-                // The editor shows the patch at 4x; its default pen erases one pixel.
+                // The editor zooms the patch to its box; its default pen erases one pixel, clicked
+                // in the middle of where it is shown.
                 Sheet.Answering(() =>
                 {
                     var editor = (Form2)Sheet.Open("詳細編集");
                     if (editor == null)
                         return false;
-                    Sheet.Raise(editor.erasePictureBox, "OnMouseDown", MouseButtons.Left, (inked.X - patch.X) * 4, (inked.Y - patch.Y) * 4);
+                    PictureBox box = editor.erasePictureBox;
+                    float zoom = Math.Min(box.Width / 80f, box.Height / 50f);
+                    Sheet.Raise(box, "OnMouseDown", MouseButtons.Left, (int)((inked.X - patch.X + 0.5f) * zoom), (int)((inked.Y - patch.Y + 0.5f) * zoom));
                     ((Button)editor.Controls.Find("okButton", true)[0]).PerformClick();
                     return true;
-                }, () => edited = sheet.Click(400, 500));
+                }, () => edited = sheet.Click(372, 500));
                 Assert.Equal(0, edited.GetPixel(inked.X, inked.Y).A);
                 Assert.Equal(ink - 1, InkIn(edited, patch));
             }
