@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Diagnostics;
+using System.IO;
 using System.Drawing.Text;
 using System.Drawing.Imaging;
 using System.Xml.Serialization;
@@ -240,7 +241,8 @@ namespace _3DPartsDraw
             toolStripButton8.BackColor = colorDialog1.Color;
             linePen.Color = colorDialog1.Color;
             // A new brush is created on each change because pixelBrush is replaced rather than
-            // recoloured.
+            // recoloured; the old one is released first.
+            pixelBrush.Dispose();
             pixelBrush = new SolidBrush(colorDialog1.Color);
 
         }
@@ -264,8 +266,8 @@ namespace _3DPartsDraw
         //保存
         private void 保存ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Save(true);
-            saveFlag = false;
+            // The drawing counts as saved only when a file was written.
+            if (!Save(true)) saveFlag = false;
         }
 
         /// <summary>
@@ -277,9 +279,8 @@ namespace _3DPartsDraw
         {
             try
             {
-                saveFileDialog.ShowDialog();
-                // FileName is read whatever the dialog result.
-                string filePath = saveFileDialog.FileName;
+                // A cancelled dialog gives no file name, so nothing is written.
+                string filePath = saveFileDialog.ShowDialog() == DialogResult.OK ? saveFileDialog.FileName : "";
                 if (!string.IsNullOrEmpty(filePath) && flag)
                 {
                     drawPicture.Image.Save(filePath, System.Drawing.Imaging.ImageFormat.Png);
@@ -302,16 +303,17 @@ namespace _3DPartsDraw
         {
             try
             {
-                openFileDialog.ShowDialog();
-                string filePath = openFileDialog.FileName;
-                // Loading the file into a Bitmap throws on an empty or unreadable path, and the
-                // catch below reports it.
-                Bitmap clone = new Bitmap(filePath);
+                string filePath = openFileDialog.ShowDialog() == DialogResult.OK ? openFileDialog.FileName : "";
+                // Loading the file into a Bitmap throws on an empty (cancelled) or unreadable
+                // path, and the catch below reports it. The image is read from a copy in memory,
+                // so the file is not held open and can be saved over.
+                Bitmap clone = new Bitmap(new MemoryStream(File.ReadAllBytes(filePath)));
 
                 // Images smaller than the current canvas in either dimension are rejected. Larger
                 // images replace the canvas as they are.
                 if (clone.Width < drawPicture.Image.Width || clone.Height < drawPicture.Image.Height)
                 {
+                    clone.Dispose();
                     MessageBox.Show("図面サイズが小さいです。", "警告", MessageBoxButtons.OK);
                 }
                 else
@@ -333,10 +335,9 @@ namespace _3DPartsDraw
                 if (MessageBox.Show("図面が保存されていません。保存しますか。",
                     "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    // The result of Save keeps the flag true if the save failed, but the next line
-                    // clears it either way.
+                    // A save that failed or was cancelled keeps the flag true and the drawing.
                     saveFlag = Save(saveFlag);
-                    saveFlag = false;
+                    if (saveFlag) return;
                 }
             }
             // The new canvas is the size of the picture box, not of the old image, and keeps the
@@ -477,9 +478,10 @@ namespace _3DPartsDraw
                     saveFlag = false;
                 }
             }
-            // Exit runs whatever the answer, including after a failed save. The closing that Exit
-            // itself raises (Mono raises it again) must not call Exit once more.
-            if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
+            // A save that failed or was cancelled keeps the window open. Otherwise Exit runs; the
+            // closing that Exit itself raises (Mono raises it again) must not call Exit once more.
+            e.Cancel = saveFlag;
+            if (!saveFlag && e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
         }
 
         //詳細編集
@@ -505,6 +507,10 @@ namespace _3DPartsDraw
         //消去
         public void Erase(int startX, int startY)
         {
+            // The 80 by 50 area is kept on the canvas: a point near an edge takes the area at
+            // that edge.
+            startX = Math.Max(40, Math.Min(startX, drawPicture.Image.Width - 40));
+            startY = Math.Max(25, Math.Min(startY, drawPicture.Image.Height - 25));
             Form2 eraseForm = new Form2();
             Graphics g = CreateGraphics();
             System.Drawing.Drawing2D.GraphicsState graphicsState = g.Save();
@@ -550,6 +556,8 @@ namespace _3DPartsDraw
             gPicture.Dispose();
             g.Restore(graphicsState);
             g.Dispose();
+            undoBitmap.Dispose();
+            eraseForm.Dispose();
         }
 
         //線の太さ
@@ -840,11 +848,11 @@ namespace _3DPartsDraw
 
             try
             {
-                openFileDialog.ShowDialog();
+                bool chosen = openFileDialog.ShowDialog() == DialogResult.OK;
                 // Windows gives the focus back before ShowDialog returns, Mono only later; a tree
                 // that gets it with no selection then selects its first node and ends the load.
                 if (mono) ActiveControl?.Focus();
-                string filePath = openFileDialog.FileName;
+                string filePath = chosen ? openFileDialog.FileName : "";
 
                 // A failed load leaves partsFlag and the previous partsBitmap unchanged. The label
                 // has already switched to part loading.

@@ -18,6 +18,7 @@ namespace _3DPartsDraw
                 picSelectFlag = false;
                 pasteFlag = false;
                 partsFlag = false;
+                frameFlag = false;
                 editLabel.Visible = false;
                 return;
             }
@@ -52,8 +53,8 @@ namespace _3DPartsDraw
             pointSize.X = drawPicture.Size.Width;
             pointSize.Y = drawPicture.Size.Height;
 
-            // The Graphics object must be disposed on every path; here only the normal-drawing
-            // branch disposes it, after the canvas is refreshed.
+            // The Graphics object must be disposed on every path: the detail-edit branch disposes
+            // it after erasing, the normal-drawing branch after the canvas is refreshed.
             Graphics g = Graphics.FromImage(drawPicture.Image);
             // Millimetre units at a quarter scale (pixels under Mono) are what the part drawing
             // routines expect for their sizes. Plain line, frame and image drawing passes cursor
@@ -70,6 +71,7 @@ namespace _3DPartsDraw
                 partsFlag = false;
                 矩形選択ToolStripMenuItem.Checked = false;
                 Erase(cursorX, cursorY);
+                g.Dispose();
             }
             else
             {
@@ -110,29 +112,29 @@ namespace _3DPartsDraw
                             pointFLine.Y = cursorY;
                         }
                         // The sizes are truncated to whole pixels. If both clicks share an X or a
-                        // Y, the size is zero and creating the Bitmap throws, because it is
-                        // outside the try below.
+                        // Y, the size is zero and creating the Bitmap throws into the warning
+                        // below.
                         int intX = (int)(pp.X - pointFLine.X);
                         int intY = (int)(pp.Y - pointFLine.Y);
 
                         RectangleF select =
                             new RectangleF(pointFLine.X, pointFLine.Y, intX, intY);
                         RectangleF range = new RectangleF(0, 0, intX, intY);
-                        Bitmap saveBitmap = new Bitmap(intX, intY);
-                        using (Graphics graph = Graphics.FromImage(saveBitmap))
-                        {
-                            // The source rectangle is read in pixels, whatever page unit was set
-                            // on g, so the saved PNG matches what is on screen.
-                            graph.DrawImage(drawPicture.Image, range, select, GraphicsUnit.Pixel);
-                        }
                         try
                         {
-                            // If the dialog is cancelled, FileName may be empty, so the save
-                            // throws and control falls into the warning below, which resets only
-                            // the selection state.
-                            saveFileDialog.ShowDialog();
-                            string saveFileName = saveFileDialog.FileName;
+                            Bitmap saveBitmap = new Bitmap(intX, intY);
+                            using (Graphics graph = Graphics.FromImage(saveBitmap))
+                            {
+                                // The source rectangle is read in pixels, whatever page unit was
+                                // set on g, so the saved PNG matches what is on screen.
+                                graph.DrawImage(drawPicture.Image, range, select, GraphicsUnit.Pixel);
+                            }
+                            // A cancelled dialog gives an empty name, so the save throws and
+                            // control falls into the warning below, which resets only the
+                            // selection state.
+                            string saveFileName = saveFileDialog.ShowDialog() == DialogResult.OK ? saveFileDialog.FileName : "";
                             saveBitmap.Save(saveFileName, ImageFormat.Png);
+                            saveBitmap.Dispose();
                             picSelectFlag = false;
                             矩形選択ToolStripMenuItem.Checked = false;
                             editLabel.Visible = false;

@@ -903,9 +903,11 @@ namespace _3DPartsDraw
             linePen.Color = svp;
 
             // The finished preview is shown as the background of the drawing picture, and the
-            // Graphics is released once drawing is done.
+            // Graphics, the pen and the previous preview (not the grid itself) are released.
+            if (drawPicture.BackgroundImage != undoPicture.BackgroundImage) drawPicture.BackgroundImage?.Dispose();
             drawPicture.BackgroundImage = bCanvas2;
             g2.Dispose();
+            myPen10.Dispose();
 
             // The readout repeats the same rounding on the cursor after it has been snapped, so
             // the label shows whole grid units when snapping is on and quarter units when it is

@@ -361,6 +361,8 @@ namespace _3DPartsDraw {
             image_g.FillRectangle(white, new Rectangle(0, 0, image.Width, image.Height));
             image_g.PageUnit = GraphicsUnit.Millimeter;
             image_g.PageScale = 0.25f;
+            image_g.Dispose();
+            white.Dispose();
             drawPicture.Image = image;
             // Both pictures get the same Bitmap instance here, not two copies. Drawing on one
             // changes what the other shows until one of them is given a new image.
@@ -389,7 +391,8 @@ namespace _3DPartsDraw {
             pageSetupDialog.Document = printDocument;
             // Sets A4 portrait with zero left and top margins, matching the 210 × 297 mm frame
             // drawn in GridDraw.
-            pageSetupDialog.PageSettings.PaperSize.RawKind = (int)PaperKind.A4;//' A4サイズ
+            foreach (PaperSize size in printDocument.PrinterSettings.PaperSizes)
+                if (size.Kind == PaperKind.A4) pageSetupDialog.PageSettings.PaperSize = size;//' A4サイズ
             pageSetupDialog.PageSettings.Landscape = false; //' 縦置き
             pageSetupDialog.PageSettings.Margins.Left = 0;
             pageSetupDialog.PageSettings.Margins.Top = 0;
@@ -461,6 +464,8 @@ namespace _3DPartsDraw {
             undoPicture.Height = drawPicture.Height;
 
             //'Page作成
+            imgSize.Dispose();
+            image.Dispose();
             image = new Bitmap(drawPicture.Size.Width, drawPicture.Size.Height);
             image.SetResolution(100, 100);
             imgSize = Graphics.FromImage(image);
@@ -490,12 +495,14 @@ namespace _3DPartsDraw {
                     pen = new Pen(Color.Lavender, 0.1f);//'Lavender
                 }
                 if (gridX % 40 == 0) {
+                    pen.Dispose();
                     pen = new Pen(Color.LightPink, 0.1f); //'LightPink
                 }
                 imgSize.DrawLine(pen, gridX, 0, gridX, pageHeight);
                 // gridY advances in step with gridX, so horizontal lines are drawn only for the
                 // same count of steps as the vertical lines, bounded by pageWidth, not pageHeight.
                 imgSize.DrawLine(pen, 0, gridY, pageWidth, gridY);//	' 縦線
+                pen.Dispose();
                 gridY += 4;
             }
 
@@ -511,6 +518,9 @@ namespace _3DPartsDraw {
             // the drawing layer.
             undoPicture.BackgroundImage = image;
             imgSize.Dispose();
+            white.Dispose();
+            blue.Dispose();
+            red.Dispose();
         }
     }
 }

@@ -31,6 +31,28 @@ namespace _3DPartsDraw.Tests
             Application.DoEvents();
         }
 
+        // Closing the window with unsaved work, answered はい with the save cancelled, keeps it open.
+        [Fact]
+        public void ClosingWithACancelledSaveKeepsTheWindow()
+        {
+            using (var sheet = new Sheet())
+            {
+                sheet.Select("ボルト(表)");
+                sheet.Click(400, 500);
+                var dialog = sheet.Get<SaveFileDialog>("saveFileDialog");
+                Sheet.Answering(() =>
+                {
+                    Form box = Sheet.Open("警告");
+                    if (box == null)
+                        return Sheet.Answer(dialog, null);
+                    box.DialogResult = DialogResult.Yes;
+                    return false;
+                }, () => sheet.Form.Close());
+                Application.DoEvents();
+                Assert.True(sheet.Form.Visible);
+            }
+        }
+
         // ファイル → 終了 on a changed sheet, answered はい, saves the drawing and ends the program.
         [Fact]
         public void ExitAfterSavingEndsTheProgram()

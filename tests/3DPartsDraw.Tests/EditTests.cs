@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -57,6 +58,31 @@ namespace _3DPartsDraw.Tests
             }
         }
 
+        // 詳細編集 at a point near the sheet's corner opens the 80x50 patch at that corner.
+        [Fact]
+        public void DetailEditNearTheEdgeOpensThePatchAtTheEdge()
+        {
+            using (var sheet = new Sheet())
+            {
+                sheet.Select("ボルト(表)");
+                Bitmap drawn = sheet.Click(30, 20);
+                Rectangle corner = Sheet.Ink(drawn.Clone(new Rectangle(0, 0, 80, 50), drawn.PixelFormat));
+                sheet.Menu("詳細編集ToolStripMenuItem");
+                Rectangle shown = Rectangle.Empty;
+                Sheet.Answering(() =>
+                {
+                    var editor = (Form2)Sheet.Open("詳細編集");
+                    if (editor == null)
+                        return false;
+                    shown = Sheet.Ink((Bitmap)editor.erasePictureBox.Image);
+                    editor.Close();
+                    return true;
+                }, () => sheet.Click(5, 5));
+                Assert.False(corner.IsEmpty);
+                Assert.Equal(corner, shown);
+            }
+        }
+
         // 挿入 → 部品読込 while the tree has the focus, as after picking a part: the loaded image
         // follows to the next click and is pasted centred there, although the tree gets the focus
         // back after the dialog.
@@ -100,7 +126,8 @@ namespace _3DPartsDraw.Tests
         }
 
         // 選択 → 矩形選択, then two clicks save the area between them as a PNG of that size with
-        // what was drawn there; the first click may be the lower right corner.
+        // what was drawn there; the first click may be the lower right corner. A later region
+        // whose save is cancelled, or whose clicks share an X, warns and leaves the PNG.
         [Fact]
         public void RegionBetweenTwoClicksIsSavedAsPng()
         {
@@ -117,6 +144,22 @@ namespace _3DPartsDraw.Tests
                     sheet.Click(area.Right, area.Bottom);
                     var dialog = sheet.Get<SaveFileDialog>("saveFileDialog");
                     Sheet.Answering(() => Sheet.Answer(dialog, file), () => sheet.Click(area.Left, area.Top));
+                    sheet.Menu("矩形選択ToolStripMenuItem");
+                    var shown = new List<string>();
+                    Func<bool> answer = () =>
+                    {
+                        Form box = Sheet.Open("警告");
+                        if (box == null)
+                            return Sheet.Answer(dialog, null) && false;
+                        shown.Add(Sheet.Message(box));
+                        box.Close();
+                        return true;
+                    };
+                    sheet.Click(300, 300);
+                    Sheet.Answering(answer, () => sheet.Click(350, 350));
+                    sheet.Click(300, 300);
+                    Sheet.Answering(answer, () => sheet.Click(300, 350));
+                    Assert.Equal(new[] { "保存に失敗しました。", "保存に失敗しました。" }, shown);
                 }
                 using (var saved = new Bitmap(file))
                 {

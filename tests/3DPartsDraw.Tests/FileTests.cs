@@ -8,7 +8,8 @@ namespace _3DPartsDraw.Tests
     public class FileTests
     {
         // ファイル → 保存 writes the sheet as a PNG with the strokes on it, and ファイル → 開く
-        // reads that file onto a fresh sheet.
+        // reads that file onto a fresh sheet. A later save or open that is cancelled neither
+        // writes nor reads the file again.
         [Fact]
         public void SavedSheetOpensOnAFreshSheet()
         {
@@ -22,6 +23,8 @@ namespace _3DPartsDraw.Tests
                     drawn = Sheet.Ink(sheet.Click(400, 500));
                     var dialog = sheet.Get<SaveFileDialog>("saveFileDialog");
                     Sheet.Answering(() => Sheet.Answer(dialog, file), () => sheet.Menu("保存ToolStripMenuItem"));
+                    sheet.Click(600, 800);
+                    Sheet.Answering(() => Sheet.Answer(dialog, null), () => sheet.Menu("保存ToolStripMenuItem"));
                 }
                 using (var saved = new Bitmap(file))
                     Assert.Equal(drawn, Sheet.Ink(saved));
@@ -30,6 +33,19 @@ namespace _3DPartsDraw.Tests
                     var dialog = sheet.Get<OpenFileDialog>("openFileDialog");
                     Sheet.Answering(() => Sheet.Answer(dialog, file), () => sheet.Menu("開くToolStripMenuItem"));
                     Assert.Equal(drawn, Sheet.Ink((Bitmap)sheet.Canvas.Image));
+                    Bitmap changed = sheet.Click(600, 800);
+                    string shown = null;
+                    Sheet.Answering(() =>
+                    {
+                        Form box = Sheet.Open("警告");
+                        if (box == null)
+                            return Sheet.Answer(dialog, null) && false;
+                        shown = Sheet.Message(box);
+                        box.Close();
+                        return true;
+                    }, () => sheet.Menu("開くToolStripMenuItem"));
+                    Assert.Equal("読込に失敗しました。", shown);
+                    Assert.Same(changed, sheet.Canvas.Image);
                 }
             }
             finally
@@ -75,14 +91,26 @@ namespace _3DPartsDraw.Tests
             }
         }
 
-        // ファイル → 新規作成 on a changed sheet asks whether to save it; いいえ clears the drawing.
+        // ファイル → 新規作成 on a changed sheet asks whether to save it; はい with the save
+        // cancelled keeps the drawing, and いいえ clears it. A cancelled 保存 leaves it unsaved.
         [Fact]
         public void NewSheetAsksToSaveAndNoClearsTheDrawing()
         {
             using (var sheet = new Sheet())
             {
                 sheet.Select("ボルト(表)");
-                sheet.Click(400, 500);
+                Bitmap drawn = sheet.Click(400, 500);
+                var dialog = sheet.Get<SaveFileDialog>("saveFileDialog");
+                Sheet.Answering(() => Sheet.Answer(dialog, null), () => sheet.Menu("保存ToolStripMenuItem"));
+                Sheet.Answering(() =>
+                {
+                    Form box = Sheet.Open("警告");
+                    if (box == null)
+                        return Sheet.Answer(dialog, null);
+                    box.DialogResult = DialogResult.Yes;
+                    return false;
+                }, () => sheet.Menu("新規作成ToolStripMenuItem"));
+                Assert.Same(drawn, sheet.Canvas.Image);
                 string shown = null;
                 Sheet.Answering(() =>
                 {

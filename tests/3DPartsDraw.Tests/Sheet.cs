@@ -177,16 +177,21 @@ namespace _3DPartsDraw.Tests
         }
 
         /// <summary>
-        /// Answers a file dialog with the file and OK, once the dialog is showing; Mono keeps its
-        /// window in a private field.
+        /// Answers a file dialog with the file and OK, or with Cancel when the file is null, once
+        /// the dialog is showing. Mono keeps its window in a private field, and turns any closing
+        /// into Cancel unless a private flag says that its OK button closed it.
         /// </summary>
         public static bool Answer(FileDialog dialog, string file)
         {
             var form = (Form)typeof(CommonDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
             if (!form.Visible)
                 return false;
-            dialog.FileName = file;
-            form.DialogResult = DialogResult.OK;
+            if (file != null)
+            {
+                dialog.FileName = file;
+                typeof(FileDialog).GetField("disable_form_closed_event", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dialog, true);
+            }
+            form.DialogResult = file == null ? DialogResult.Cancel : DialogResult.OK;
             return true;
         }
 
