@@ -882,7 +882,7 @@ namespace _3DPartsDraw
                     break;
                 default:
                     d = 0.6;
-                    mojyuruComboBox.SelectedIndex = 0;
+                    yobi1ComboBox.SelectedIndex = 0;
                     break;
             }
         }
@@ -945,8 +945,8 @@ namespace _3DPartsDraw
                     dl = 24;
                     break;
                 default:
-                    d = 0.8;
-                    yobi1ComboBox.SelectedIndex = 0;
+                    dl = 0.8;
+                    mojyuruComboBox.SelectedIndex = 0;
                     break;
             }
         }
@@ -1384,10 +1384,10 @@ namespace _3DPartsDraw
             // method.
             System.Drawing.Drawing2D.DashStyle d = linePen.DashStyle;
             float[] dashValues = { longLine, spc, superShort, spc };
-            // linePen is replaced with a new Pen. Only Color, the width lineSize and, afterwards,
-            // the saved DashStyle carry over. Setting DashPattern switches the pen to a custom
-            // dash style.
-            linePen = new Pen(linePen.Color, lineSize)
+            // linePen is replaced with a new Pen, and the old one released. Only Color, the width
+            // lineSize and, afterwards, the saved DashStyle carry over. Setting DashPattern
+            // switches the pen to a custom dash style.
+            using (Pen old = linePen) linePen = new Pen(old.Color, lineSize)
             { DashPattern = dashValues };
             // A vertical centre line on x = 0 from −guidL to −2 · guidL, relative to pointFxxyy.
             // BoltRear passes −l, so its line runs from l to 2l.
@@ -1396,7 +1396,7 @@ namespace _3DPartsDraw
             DrawPixel(partsGr);
             pointFXY.Y = -1f * guidL * 2;
             DrawLine(partsGr);
-            linePen = new Pen(linePen.Color, lineSize)
+            using (Pen old = linePen) linePen = new Pen(old.Color, lineSize)
             { DashStyle = d };
         }
 

@@ -103,7 +103,7 @@ namespace _3DPartsDraw
 			Arc1 = (float)(0.5 * d);
 			kh = 2.6f;
 			ke = 6.8f;
-			pointFxxyy.Y = (float)(pointFx0y0.X - 0.15f * d * 0.82f);
+			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.15f * d * 0.82f);
 			
 			En(partsGr, Arc1);   //奥行き楕円(0.5DのR)
 			
@@ -146,15 +146,15 @@ namespace _3DPartsDraw
 		///<summary>
 		///マイナスねじHRの"背面"図形のための関数です.
 		///</summary>
-		public void MinusHiraScrewRear(Graphics partsGr)
+		public void MinusHiraScrewRear(Graphics partsGr, float head = 0.64f)
 		{
-			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.64f * d);
+			pointFxxyy.Y = (float)(pointFx0y0.Y - head * d);
 			
 			pointFXY.X = (float)(-d);
 			pointFXY.Y = 0;
 			DrawPixel(partsGr);
-			// This evaluates to 0.64d, the offset given to pointFxxyy.Y above; keep the two in
-			// step.
+			// This evaluates to the head height, the offset given to pointFxxyy.Y above; keep the
+			// two in step.
 			pointFXY.Y = pointFx0y0.Y - pointFxxyy.Y;
 			DrawLine(partsGr);
 			
@@ -291,10 +291,9 @@ namespace _3DPartsDraw
 		///</summary>
 		public void MinusMaruHiraRear(Graphics partsGr)
 		{
-			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.45f * d);
-			// The pan-head rear view is reused unchanged, so edits to MinusHiraScrewRear alter
-			// both rear views.
-			MinusHiraScrewRear(partsGr);
+			// The cheese-head rear view is reused with this head's 0.45d height, so other edits
+			// to MinusHiraScrewRear alter both rear views.
+			MinusHiraScrewRear(partsGr, 0.45f);
 		}
 
 		///<summary>

@@ -233,7 +233,7 @@ namespace _3DPartsDraw
             pointFx0y0.Y = (float) pointSize.Y - pointFx0y0.Y;
             kst = 120.0;
             ken = 178.0;
-            kh = (double) (kst * 0.01740000f);
+            kh = (double) (kst * 0.017449999f);
             ke = (double) (ken * 0.017449999f);
             k = (float) dl * 0.5f;
             En(partsGr, k);
@@ -272,6 +272,7 @@ namespace _3DPartsDraw
             // Returning before the pen swap leaves linePen and smoothOff untouched when
             // plotDirection is 0.
             if (plotDirection == 0) return;
+            linePen.Dispose();
             linePen = new Pen(Color.OrangeRed, lineSize);
             // num squared plus num2 squared equals (dl*0.82) squared, so cases 2, 3, 5 and 6 start
             // dl*0.82 from the origin, as cases 1 and 4 do.
@@ -330,6 +331,7 @@ namespace _3DPartsDraw
 
             // This builds a new pen from lineColor and lineSize rather than keeping the one in
             // place before the call.
+            linePen.Dispose();
             linePen = new Pen(lineColor, lineSize);
             smoothOff = false;
         }

@@ -141,7 +141,7 @@ namespace _3DPartsDraw {
                 for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * l * cosIso; pointFxxyy.Y -= (float)(leadLength * cosIso / 50)) {
                     pointFXY.X = (float)(radius * Math.Cos(helixAngle));
                     pointFXY.Y = (float)(radius * Math.Sin(helixAngle) * sinIso);
-                    if (pointFxxyy.Y == pointFx0y0.Y + 0.5 * l * cosIso || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
+                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * l * cosIso) || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
                         DrawPixel(partsGr);
                     } else {
                         DrawLine(partsGr);
@@ -153,7 +153,7 @@ namespace _3DPartsDraw {
                 for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * l * cosIso; pointFxxyy.Y -= (float)(leadLength * cosIso / 50)) {
                     pointFXY.X = (float)(radius * Math.Cos(helixAngle));
                     pointFXY.Y = (float)(radius * Math.Sin(helixAngle) * sinIso);
-                    if (pointFxxyy.Y == pointFx0y0.Y + 0.5 * l * cosIso || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
+                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * l * cosIso) || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
                         DrawPixel(partsGr);
                     } else {
                         DrawLine(partsGr);
@@ -178,7 +178,7 @@ namespace _3DPartsDraw {
                 for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * l * cosIso; pointFxxyy.Y -= (float)(leadLength * cosIso / 50)) {
                     pointFXY.X = (float)(radius * Math.Cos(helixAngle));
                     pointFXY.Y = (float)(radius * Math.Sin(helixAngle) * sinIso);
-                    if (pointFxxyy.Y == pointFx0y0.Y + 0.5 * l * cosIso || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
+                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * l * cosIso) || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
                         DrawPixel(partsGr);
                     } else {
                         DrawLine(partsGr);
@@ -284,7 +284,7 @@ namespace _3DPartsDraw {
                 pointFXY.Y = (float)(outerRadius * Math.Sin(toothAngle + 6.2829999923706055 / l) * sinIso);
                 DrawLine(partsGr);
                 if (pointFxxyy.Y == pointFx0y0.Y) {
-                    pointFXY.Y = (float)(s * cosIso);
+                    pointFXY.Y += (float)(s * cosIso);
                     DrawLine(partsGr);
                     pointFXY.Y = (float)(outerRadius * Math.Sin(toothAngle + 6.2829999923706055 / l) * sinIso);
                     DrawPixel(partsGr);
@@ -309,7 +309,7 @@ namespace _3DPartsDraw {
             double rollerRadius = 0.30000001192092896 * pitch;
             double rounded = Math.Round(pitch, 1);
             makisuNumericUpDown.Text = rounded.ToString();
-            rounded = (float)(Math.Round(thickness, 1));
+            rounded = Math.Round(thickness, 1);
             atusa4NumericUpDown.Text = rounded.ToString();
             pointFXY.X = (float)(-10 / scope);
             pointFXY.Y = 0;

@@ -172,7 +172,7 @@ namespace _3DPartsDraw
                 radius = (float)(rollerDia * 0.5);
 
                 pointFxxyy.X = (float)(rollerCenter.X + pitchRadius * Math.Cos(angle));
-                pointFxxyy.Y = (float)(rollerCenter.Y + pitchRadius * Math.Sin(angle) * Math.Sin(35.267f));
+                pointFxxyy.Y = (float)(rollerCenter.Y + pitchRadius * Math.Sin(angle) * Math.Sin(35.267f * Math.PI / 180));
 
                 kh = 0;
                 ke = 6.283f;
@@ -621,10 +621,11 @@ namespace _3DPartsDraw
             holderBottom = 0.8f * rollerDia;
 
             // 数量 rollerCount 個回転
-            int rollerCount = (int)(pitchRadius * 3.142f / rollerDia);
+            int rollerCount = rollerDia > 0 ? (int)(pitchRadius * 3.142f / rollerDia) : 0;
 
-            // rollerCount (25 * 3.142 / 10 = 7 for the numbers above) is not clamped here. At 0,
-            // the angle step becomes infinite and the roller loop runs once.
+            // rollerCount (25 * 3.142 / 10 = 7 for the numbers above) is not clamped here. It is 0
+            // when the outer diameter leaves no room for rollers; at 0, the angle step becomes
+            // infinite and the roller loop runs once.
             pointFxxyy.Y = (float)(pointFx0y0.Y + s * proj);
             radius = outerRadius;
             kh = 0;
@@ -902,11 +903,15 @@ namespace _3DPartsDraw
                     partsGr.Restore(state);
                     y += c < 0x3000 ? size.Width : size.Height;
                 }
+                drawBrush.Dispose();
+                drawFormat.Dispose();
                 return;
             }
 
             // 文字描く
             partsGr.DrawString(drawStr, fontDialog.Font, drawBrush, pointFStart.X, pointFStart.Y - vLocation, drawFormat);
+            drawBrush.Dispose();
+            drawFormat.Dispose();
         }
         #endregion
 
@@ -921,8 +926,9 @@ namespace _3DPartsDraw
             //bitmapの作成
             float wVal, hVal;
             Bitmap drawBmp = new Bitmap(160, 160);
-            // This blank 160 x 160 bitmap is shown at once, and it is what gets drawn when
-            // plotDirection is outside 1..6.
+            // This blank 160 x 160 bitmap is shown at once, in place of the last one, which is
+            // released, and it is what gets drawn when plotDirection is outside 1..6.
+            strImgBox.BackgroundImage?.Dispose();
             strImgBox.BackgroundImage = drawBmp;
 
             Graphics ImgBoxGraphics = Graphics.FromImage(drawBmp);
@@ -989,7 +995,8 @@ namespace _3DPartsDraw
                     {
                         drawBmp = new Bitmap((int)pStrSizeF.Height, (int)hVal);
                         ImgBoxGraphics = Graphics.FromImage(drawBmp);
-                        ImgBoxGraphics.TranslateTransform(0, drawBmp.Width);
+                        ImgBoxGraphics.Transform = mt;
+                        ImgBoxGraphics.TranslateTransform(0, drawBmp.Height);
                         ImgBoxGraphics.ScaleTransform(wVal, wVal);
                     }
                     else
@@ -1050,6 +1057,10 @@ namespace _3DPartsDraw
             //PictureBox塗替え
             this.strImgBox.BackgroundImage = drawBmp;
             partsGr.DrawImage(drawBmp, pointFStart.X, pointFStart.Y);
+            ImgBoxGraphics.Dispose();
+            drawBrush.Dispose();
+            drawFmt.Dispose();
+            mt.Dispose();
         }
         #endregion
 

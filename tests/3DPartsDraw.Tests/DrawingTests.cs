@@ -109,6 +109,22 @@ namespace _3DPartsDraw.Tests
             }
         }
 
+        // 立体記入寸法 左下 turns the text a quarter; text longer than the preview box is high is
+        // scaled to that height and drawn whole.
+        [Fact]
+        public void LongDimensionTextTurnedDownIsDrawnWhole()
+        {
+            using (var sheet = new Sheet())
+            {
+                sheet.Select("立体記入寸法");
+                sheet.Get<TextBox>("textBox").Text = "HHHHHHHHHHHHHHHHHHHHHHHH";
+                sheet.ClickOn("LdownLabel");
+                Rectangle ink = Sheet.Ink(sheet.Click(400, 500));
+                int boxHeight = sheet.Get<PictureBox>("strImgBox").Height;
+                Assert.True(ink.Top >= 500 && ink.Height > boxHeight * 3 / 4, "the text was drawn at " + ink);
+            }
+        }
+
         // 拡大・縮小 8 draws a part twice as large as the 4 it starts with; 回転角 90 turns it a
         // quarter about the click.
         [Fact]

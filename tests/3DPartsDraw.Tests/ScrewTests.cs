@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using Xunit;
 
@@ -34,6 +35,40 @@ namespace _3DPartsDraw.Tests
             int longEnd = ShankEnd(part, 30, front);
             int moved = front ? longEnd - shortEnd : shortEnd - longEnd;
             Assert.InRange(moved, 63, 69);
+        }
+
+        // The rear view of －丸平 has its own 0.45 d head, not －平's 0.64 d: at M5 and the scale
+        // of 4 its head ends 0.19 * 5 * 4 = 4 pixels nearer the click.
+        [Fact]
+        public void RoundCheeseRearHasItsOwnHeadHeight()
+        {
+            var ends = new List<int>();
+            foreach (string part in new[] { "－平小ネジ(裏)", "－丸平小ネジ(裏)" })
+                using (var sheet = new Sheet())
+                {
+                    sheet.Select(part);
+                    sheet.Size(5);
+                    ends.Add(Sheet.Ink(sheet.Click(400, 400)).Bottom);
+                }
+            Assert.InRange(ends[0] - ends[1], 3, 5);
+        }
+
+        // スタッドボルト draws the same shape wherever it is placed on the sheet.
+        [Fact]
+        public void StudIsTheSameAcrossTheSheet()
+        {
+            var inks = new List<Rectangle>();
+            foreach (int x in new[] { 400, 600 })
+                using (var sheet = new Sheet())
+                {
+                    sheet.Select("スタッドボルト");
+                    sheet.Size(5);
+                    sheet.Value("nagasa1NumericUpDown", 30);
+                    Rectangle ink = Sheet.Ink(sheet.Click(x, 500));
+                    ink.Offset(-x, 0);
+                    inks.Add(ink);
+                }
+            Assert.Equal(inks[0], inks[1]);
         }
 
         // The slot of a countersunk head ends on the head's cone, inside the outline: left of
