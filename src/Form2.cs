@@ -35,6 +35,8 @@ namespace _3DPartsDraw
         private void ErasePictureBox_MouseDown(object sender, MouseEventArgs e)//マウスクリック時の挙動
         {
             Bitmap bitmap = new Bitmap(copyPictureBox.Image);
+            // A preview shown since the last edit is released; the committed image is kept.
+            if (erasePictureBox.Image != copyPictureBox.Image) erasePictureBox.Image?.Dispose();
             erasePictureBox.Image = bitmap;//Edit画像
             Color changeColor = Color.Transparent;
             if (changeButton == 1)
@@ -59,15 +61,19 @@ namespace _3DPartsDraw
             try
             {
                 // Sizes 5 and 10 paint a square from -eraseArea/2 to +eraseArea/2, so 5 gives 5x5
-                // pixels and 10 gives 11x11; size 1 paints a single pixel.
+                // pixels and 10 gives 11x11; size 1 paints a single pixel. Near the border the
+                // square is painted where it lies on the bitmap.
                 if (eraseArea >= 3)
+                {
                     for (int i = -eraseArea / 2; i <= eraseArea / 2; i++)
                         for (int n = -eraseArea / 2; n <= eraseArea / 2; n++)
-                            imW.SetPixel(chX + i, cnY + n, changeColor);
+                            if (chX + i >= 0 && chX + i < imW.Width && cnY + n >= 0 && cnY + n < imW.Height)
+                                imW.SetPixel(chX + i, cnY + n, changeColor);
+                }
                 else
                     imW.SetPixel(chX, cnY, changeColor);
-                // SetPixel throws when the square runs past the bitmap edge, so a click near the
-                // border paints only the pixels before the throw, and the count is not raised.
+                // SetPixel throws when the single pixel lies past the bitmap edge; then nothing is
+                // painted and the count is not raised.
                 eraseCount++;
             }
             catch (Exception)
@@ -87,6 +93,8 @@ namespace _3DPartsDraw
             if (eraseArea < 3)
                 return;
             Bitmap bitmap = new Bitmap(copyPictureBox.Image);
+            // The last preview is released; the committed image is kept.
+            if (erasePictureBox.Image != copyPictureBox.Image) erasePictureBox.Image?.Dispose();
             erasePictureBox.Image = bitmap;
             PointF pt = new PointF(0f, 0f);
             // The preview is drawn in bitmap pixels on a fresh copy of the current image, so the
@@ -101,6 +109,7 @@ namespace _3DPartsDraw
             System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(erasePictureBox.Image);
             g.DrawRectangle(myPen, pt.X, pt.Y, cSize, cSize);
             g.Dispose();
+            myPen.Dispose();
         }
 
         private void OkButton_Click(object sender, EventArgs e)//OKボタンクリック

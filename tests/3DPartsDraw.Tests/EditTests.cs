@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -55,6 +56,39 @@ namespace _3DPartsDraw.Tests
                 }, () => edited = sheet.Click(372, 500));
                 Assert.Equal(0, edited.GetPixel(inked.X, inked.Y).A);
                 Assert.Equal(ink - 1, InkIn(edited, patch));
+            }
+        }
+
+        // In the pixel editor a large-pen stroke that runs past the patch's edge is one edit like
+        // any other: やり直し takes it back and keeps the stroke before it.
+        [Fact]
+        public void DetailEditUndoTakesBackAStrokeAtTheEdge()
+        {
+            using (var sheet = new Sheet())
+            {
+                sheet.Menu("詳細編集ToolStripMenuItem");
+                Bitmap edited = null;
+                Sheet.Answering(() =>
+                {
+                    var editor = (Form2)Sheet.Open("詳細編集");
+                    if (editor == null)
+                        return false;
+                    Func<string, Control> find = name => editor.Controls.Find(name, true)[0];
+                    ((Button)find("thickButton")).PerformClick();
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(find("size5Label"), new object[] { EventArgs.Empty });
+                    PictureBox box = editor.erasePictureBox;
+                    float zoom = Math.Min(box.Width / 80f, box.Height / 50f);
+                    // An 11x11 dot at the middle, then one at (78, 48) that runs past the edge.
+                    foreach (var at in new[] { new PointF(40.5f, 25.5f), new PointF(78.5f, 48.5f) })
+                        Sheet.Raise(box, "OnMouseDown", MouseButtons.Left, (int)(at.X * zoom), (int)(at.Y * zoom));
+                    ((Button)find("undoButton")).PerformClick();
+                    ((Button)find("okButton")).PerformClick();
+                    return true;
+                }, () => edited = sheet.Click(400, 500));
+                // The patch spans (360, 475) to (440, 525).
+                Assert.Equal(255, edited.GetPixel(400, 500).A);
+                Assert.Equal(0, edited.GetPixel(433, 520).A);
             }
         }
 
