@@ -40,14 +40,7 @@ namespace _3DPartsDraw.Tests
                 sheet.Select("ボルト(表)");
                 sheet.Click(400, 500);
                 var dialog = sheet.Get<SaveFileDialog>("saveFileDialog");
-                Sheet.Answering(() =>
-                {
-                    Form box = Sheet.Open("警告");
-                    if (box == null)
-                        return Sheet.Answer(dialog, null);
-                    box.DialogResult = DialogResult.Yes;
-                    return false;
-                }, () => sheet.Form.Close());
+                Sheet.Answering(Sheet.SaveWhenAsked(dialog, null), () => sheet.Form.Close());
                 Application.DoEvents();
                 Assert.True(sheet.Form.Visible);
             }
@@ -62,14 +55,7 @@ namespace _3DPartsDraw.Tests
             sheet.Select("ボルト(表)");
             sheet.Click(400, 500);
             var dialog = sheet.Get<SaveFileDialog>("saveFileDialog");
-            Sheet.Answering(() =>
-            {
-                Form box = Sheet.Open("警告");
-                if (box == null)
-                    return Sheet.Answer(dialog, file);
-                box.DialogResult = DialogResult.Yes;
-                return false;
-            }, () => sheet.Menu("終了ToolStripMenuItem"));
+            Sheet.Answering(Sheet.SaveWhenAsked(dialog, file), () => sheet.Menu("終了ToolStripMenuItem"));
             Assert.True(File.Exists(file));
             File.Delete(file);
             Assert.True(sheet.Form.IsDisposed);

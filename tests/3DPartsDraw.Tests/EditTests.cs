@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -75,8 +74,7 @@ namespace _3DPartsDraw.Tests
                         return false;
                     Func<string, Control> find = name => editor.Controls.Find(name, true)[0];
                     ((Button)find("thickButton")).PerformClick();
-                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(find("size5Label"), new object[] { EventArgs.Empty });
+                    Sheet.ClickOn(find("size5Label"));
                     PictureBox box = editor.erasePictureBox;
                     float zoom = Math.Min(box.Width / 80f, box.Height / 50f);
                     // An 11x11 dot at the middle, then one at (78, 48) that runs past the edge.
@@ -180,15 +178,7 @@ namespace _3DPartsDraw.Tests
                     Sheet.Answering(() => Sheet.Answer(dialog, file), () => sheet.Click(area.Left, area.Top));
                     sheet.Menu("矩形選択ToolStripMenuItem");
                     var shown = new List<string>();
-                    Func<bool> answer = () =>
-                    {
-                        Form box = Sheet.Open("警告");
-                        if (box == null)
-                            return Sheet.Answer(dialog, null) && false;
-                        shown.Add(Sheet.Message(box));
-                        box.Close();
-                        return true;
-                    };
+                    Func<bool> answer = Sheet.Warned(dialog, null, shown.Add);
                     sheet.Click(300, 300);
                     Sheet.Answering(answer, () => sheet.Click(350, 350));
                     sheet.Click(300, 300);

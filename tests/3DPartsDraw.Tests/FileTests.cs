@@ -35,15 +35,7 @@ namespace _3DPartsDraw.Tests
                     Assert.Equal(drawn, Sheet.Ink((Bitmap)sheet.Canvas.Image));
                     Bitmap changed = sheet.Click(600, 800);
                     string shown = null;
-                    Sheet.Answering(() =>
-                    {
-                        Form box = Sheet.Open("警告");
-                        if (box == null)
-                            return Sheet.Answer(dialog, null) && false;
-                        shown = Sheet.Message(box);
-                        box.Close();
-                        return true;
-                    }, () => sheet.Menu("開くToolStripMenuItem"));
+                    Sheet.Answering(Sheet.Warned(dialog, null, text => shown = text), () => sheet.Menu("開くToolStripMenuItem"));
                     Assert.Equal("読込に失敗しました。", shown);
                     Assert.Same(changed, sheet.Canvas.Image);
                 }
@@ -68,18 +60,7 @@ namespace _3DPartsDraw.Tests
                     Rectangle ink = Sheet.Ink(drawn);
                     var dialog = sheet.Get<OpenFileDialog>("openFileDialog");
                     string shown = null;
-                    Sheet.Answering(() =>
-                    {
-                        Form box = Sheet.Open("警告");
-                        if (box == null)
-                        {
-                            Sheet.Answer(dialog, file);
-                            return false;
-                        }
-                        shown = Sheet.Message(box);
-                        box.Close();
-                        return true;
-                    }, () => sheet.Menu("開くToolStripMenuItem"));
+                    Sheet.Answering(Sheet.Warned(dialog, file, text => shown = text), () => sheet.Menu("開くToolStripMenuItem"));
                     Assert.Equal("図面サイズが小さいです。", shown);
                     Assert.Same(drawn, sheet.Canvas.Image);
                     Assert.Equal(ink, Sheet.Ink(drawn));
@@ -102,14 +83,7 @@ namespace _3DPartsDraw.Tests
                 Bitmap drawn = sheet.Click(400, 500);
                 var dialog = sheet.Get<SaveFileDialog>("saveFileDialog");
                 Sheet.Answering(() => Sheet.Answer(dialog, null), () => sheet.Menu("保存ToolStripMenuItem"));
-                Sheet.Answering(() =>
-                {
-                    Form box = Sheet.Open("警告");
-                    if (box == null)
-                        return Sheet.Answer(dialog, null);
-                    box.DialogResult = DialogResult.Yes;
-                    return false;
-                }, () => sheet.Menu("新規作成ToolStripMenuItem"));
+                Sheet.Answering(Sheet.SaveWhenAsked(dialog, null), () => sheet.Menu("新規作成ToolStripMenuItem"));
                 Assert.Same(drawn, sheet.Canvas.Image);
                 string shown = null;
                 Sheet.Answering(() =>

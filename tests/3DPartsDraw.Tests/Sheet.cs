@@ -71,8 +71,14 @@ namespace _3DPartsDraw.Tests
         /// <summary>Clicks a label or button, such as a direction arrow.</summary>
         public void ClickOn(string control)
         {
+            ClickOn(Get<Control>(control));
+        }
+
+        /// <summary>Clicks a label or button of any form.</summary>
+        public static void ClickOn(Control control)
+        {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(Get<Control>(control), new object[] { EventArgs.Empty });
+                .Invoke(control, new object[] { EventArgs.Empty });
         }
 
         /// <summary>
@@ -193,6 +199,42 @@ namespace _3DPartsDraw.Tests
             }
             form.DialogResult = file == null ? DialogResult.Cancel : DialogResult.OK;
             return true;
+        }
+
+        /// <summary>
+        /// An answer for Answering: はい to the question whether to save the drawing, then the file
+        /// (or Cancel when it is null) to the save dialog.
+        /// </summary>
+        public static Func<bool> SaveWhenAsked(FileDialog dialog, string file)
+        {
+            return () =>
+            {
+                Form box = Open("警告");
+                if (box == null)
+                    return Answer(dialog, file);
+                box.DialogResult = DialogResult.Yes;
+                return false;
+            };
+        }
+
+        /// <summary>
+        /// An answer for Answering: the file (or Cancel when it is null) to the dialog, then the
+        /// warning that follows, whose text goes to shown before it is closed.
+        /// </summary>
+        public static Func<bool> Warned(FileDialog dialog, string file, Action<string> shown)
+        {
+            return () =>
+            {
+                Form box = Open("警告");
+                if (box == null)
+                {
+                    Answer(dialog, file);
+                    return false;
+                }
+                shown(Message(box));
+                box.Close();
+                return true;
+            };
         }
 
         /// <summary>A new file name for a PNG in the temporary folder.</summary>
