@@ -2,10 +2,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using System.Drawing.Imaging;  //PixelFormat
-using System.Printing;
-using System.Runtime.InteropServices; //StructLayout
-using System.Threading;   //Thread
 
 namespace _3DPartsDraw
 {

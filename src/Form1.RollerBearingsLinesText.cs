@@ -1,8 +1,5 @@
 using System;
 using System.Drawing;
-using System.Windows.Forms;
-using System.Drawing.Imaging;
-using System.Drawing.Printing;
 using System.Drawing.Text;
 using System.Drawing.Drawing2D;
 

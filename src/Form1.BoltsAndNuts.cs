@@ -1,7 +1,5 @@
 using System;
 using System.Drawing;
-using System.Drawing.Printing;
-using System.Drawing.Imaging;
 using System.Windows.Forms;
 
 

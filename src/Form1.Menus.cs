@@ -5,9 +5,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Diagnostics;
 using System.IO;
-using System.Drawing.Text;
-using System.Drawing.Imaging;
-using System.Xml.Serialization;
 
 namespace _3DPartsDraw
 {

@@ -1,10 +1,4 @@
-using System.Collections.Generic;
-using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
-using System.Drawing.Printing;
 using System.Windows.Forms;
-using System.Data.SqlTypes;
-using System.Windows.Forms.VisualStyles;
 
 namespace _3DPartsDraw
 {
