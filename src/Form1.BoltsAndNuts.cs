@@ -133,7 +133,7 @@ namespace _3DPartsDraw
         }
 
         //I形ﾎﾞﾙﾄ
-        public void IBoltFront(Graphics partsGr)
+        public void EyeBoltFront(Graphics partsGr)
         {
             //捩れる部分の図形データ
             float[] buff2 = new float[] {
@@ -213,7 +213,7 @@ namespace _3DPartsDraw
         }
 
         //I形ﾎﾞﾙﾄ
-        public void IBoltRear(Graphics partsGr)
+        public void EyeBoltRear(Graphics partsGr)
         {
             //捩れる部分の図形データ
             float[] buff2 = new float[] {
@@ -501,12 +501,12 @@ namespace _3DPartsDraw
 
 
         //回り止めナット3個
-        public void RockNut3(Graphics partsGr)
+        public void LockNut3(Graphics partsGr)
         {
 
             //ボルト頭
             float k = (float)(0.49 * d);
-            // The head here is much smaller (0.49d) than in RockNut2 (0.82d), and k is reused for
+            // The head here is much smaller (0.49d) than in LockNut2 (0.82d), and k is reused for
             // the hole.
             BoltHead(partsGr, k);
 
@@ -525,7 +525,7 @@ namespace _3DPartsDraw
             //回り止め
 
             pointFXY.X = (float)d;
-            // The locking lines rise only 0.36d, against 0.69d in RockNut2.
+            // The locking lines rise only 0.36d, against 0.69d in LockNut2.
             pointFXY.Y = (float)(0.36 * d);
             DrawPixel(partsGr);
 
@@ -558,7 +558,7 @@ namespace _3DPartsDraw
         }
 
         //回り止めナット2個
-        public void RockNut2(Graphics partsGr)
+        public void LockNut2(Graphics partsGr)
         {
 
             //ボルト頭
@@ -610,7 +610,7 @@ namespace _3DPartsDraw
             //加工線
             if(treeView1.SelectedNode.Text!="袋ナット(裏)" && treeView1.SelectedNode.Text!="溝付ナット(裏)")
             {
-                // RockNut2 is also called from FukuroNutRear. When one of the two rear nut entries
+                // LockNut2 is also called from FukuroNutRear. When one of the two rear nut entries
                 // is selected in the tree, only the lower marking line is drawn.
                 GuideLine(partsGr, (float)(d));
             }
@@ -714,13 +714,13 @@ namespace _3DPartsDraw
             En(partsGr, k);
 
 
-            // ks is put back to 0.58 before RockNut2 so that its shapes do not keep the 1 used
+            // ks is put back to 0.58 before LockNut2 so that its shapes do not keep the 1 used
             // just above.
             ks = 0.58;
 
 
             //回り止めナット
-            RockNut2(partsGr);
+            LockNut2(partsGr);
 
         }
 
@@ -885,7 +885,7 @@ namespace _3DPartsDraw
 
 
         //溝付ナット
-        public void DrainNutFront(Graphics partsGr)
+        public void SlottedNutFront(Graphics partsGr)
         {
             //六角ナット
             NutFront(partsGr);
@@ -934,10 +934,10 @@ namespace _3DPartsDraw
         }
 
         //溝付ナット
-        public void DrainNutRear(Graphics partsGr)
+        public void SlottedNutRear(Graphics partsGr)
         {
             // The slots are on the underside; the three in the front faces show as notches up
-            // from the lower edge, which RockNut2 draws as the ellipse of radius d at 0.06d.
+            // from the lower edge, which LockNut2 draws as the ellipse of radius d at 0.06d.
             float w = (float)(0.14 * d);
             float depth = (float)(0.3 * d * 0.82);
             pointFxxyy.Y = pointFx0y0.Y;
@@ -960,7 +960,7 @@ namespace _3DPartsDraw
             }
 
             //六角ナット（裏）
-            RockNut2(partsGr);
+            LockNut2(partsGr);
         }
     }
 }

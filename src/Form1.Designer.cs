@@ -2825,7 +2825,7 @@ namespace _3DPartsDraw
             this.fontColorToolStripButton.Name = "fontColorToolStripButton";
             this.fontColorToolStripButton.Size = new System.Drawing.Size(23, 22);
             this.fontColorToolStripButton.Text = "toolStripButton9";
-            this.fontColorToolStripButton.Click += new System.EventHandler(this.fontColorToolStripButton_Click);
+            this.fontColorToolStripButton.Click += new System.EventHandler(this.FontColorToolStripButton_Click);
             // 
             // Form1
             // 

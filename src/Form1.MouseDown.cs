@@ -234,29 +234,29 @@ namespace _3DPartsDraw
                         break;
 
                     case "アイボルト(表)":
-                        IboltDSelect();
-                        IBoltFront(g);
+                        EyeBoltDSelect();
+                        EyeBoltFront(g);
                         break;
 
                     case "アイボルト(裏)":
-                        IboltDSelect();
-                        IBoltRear(g);
+                        EyeBoltDSelect();
+                        EyeBoltRear(g);
                         break;
 
                     case "ちょうボルト(表)":
-                        TnutDselect();
+                        TyouNutDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         TyouBoltFront(g);
                         break;
 
                     case "ちょうボルト(裏)":
-                        TnutDselect();
+                        TyouNutDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         TyouBoltRear(g);
                         break;
 
                     case "スタッドボルト":
-                        StudDselect();
+                        StudDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         Stud(g);
                         break;
@@ -273,136 +273,136 @@ namespace _3DPartsDraw
 
                     case "ロックナット３種":
                         BoltDSelect();
-                        RockNut3(g);
+                        LockNut3(g);
                         break;
 
                     case "ロックナット２種":
                         BoltDSelect();
-                        RockNut2(g);
+                        LockNut2(g);
                         break;
 
                     case "袋ナット(表)":
-                        FnutDselect();
+                        FukuroNutDSelect();
                         FukuroNutFront(g);
                         break;
 
                     case "袋ナット(裏)":
-                        FnutDselect();
+                        FukuroNutDSelect();
                         FukuroNutRear(g);
                         break;
 
                     case "ちょうナット(表)":
-                        TnutDselect();
+                        TyouNutDSelect();
                         TyouNutFront(g);
                         break;
 
                     case "ちょうナット(裏)":
-                        TnutDselect();
+                        TyouNutDSelect();
                         TyouNutRear(g);
                         break;
 
                     case "溝付ナット(表)":
-                        MnutDselect();
-                        DrainNutFront(g);
+                        SlottedNutDSelect();
+                        SlottedNutFront(g);
                         break;
 
                     case "溝付ナット(裏)":
-                        MnutDselect();
-                        DrainNutRear(g);
+                        SlottedNutDSelect();
+                        SlottedNutRear(g);
                         break;
 
                     case "＋さら小ネジ(表)":
-                        KonejiDselect();
+                        KonejiDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         PlusSaraScrewFront(g);
                         break;
 
                     case "＋さら小ネジ(裏)":
-                        KonejiDselect();
+                        KonejiDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         PlusSaraScrewRear(g);
                         break;
 
                     case "－さら小ネジ(表)":
-                        KonejiDselect();
+                        KonejiDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         MinusSaraScrewFront(g);
                         break;
 
                     case "－さら小ネジ(裏)":
-                        KonejiDselect();
+                        KonejiDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         MinusSaraScrewRear(g);
                         break;
 
                     case "＋丸さら小ネジ(表)":
-                        KonejiDselect();
+                        KonejiDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         PlusMaruScrewFront(g);
                         break;
 
                     case "＋丸さら小ネジ(裏)":
-                        KonejiDselect();
+                        KonejiDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         PlusMaruScrewRear(g);
                         break;
 
                     case "－丸さら小ネジ(表)":
-                        KonejiDselect();
+                        KonejiDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         MinusMaruScrewFront(g);
                         break;
 
                     case "－丸さら小ネジ(裏)":
-                        KonejiDselect();
+                        KonejiDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         MinusMaruScrewRear(g);
                         break;
 
                     case "＋なべ小ネジ(表)":
-                        KonejiDselect();
+                        KonejiDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         PlusNabeScrewFront(g);
                         break;
 
                     case "＋なべ小ネジ(裏)":
-                        KonejiDselect();
+                        KonejiDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         PlusNabeScrewRear(g);
                         break;
 
                     case "－なべ小ネジ(表)":
-                        KonejiDselect();
+                        KonejiDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         MinusNabeScrewFront(g);
                         break;
 
                     case "－なべ小ネジ(裏)":
-                        KonejiDselect();
+                        KonejiDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         MinusNabeScrewRear(g);
                         break;
 
                     case "－平小ネジ(表)":
-                        KonejiDselect();
+                        KonejiDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         MinusHiraScrewFront(g);
                         break;
 
                     case "－平小ネジ(裏)":
-                        KonejiDselect();
+                        KonejiDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         MinusHiraScrewRear(g);
                         break;
 
                     case "－丸平小ネジ(表)":
-                        KonejiDselect();
+                        KonejiDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         MinusMaruHiraFront(g);
                         break;
 
                     case "－丸平小ネジ(裏)":
-                        KonejiDselect();
+                        KonejiDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         MinusMaruHiraRear(g);
                         break;
@@ -432,7 +432,7 @@ namespace _3DPartsDraw
                         break;
 
                     case "割りピン":
-                        WariDselect();
+                        WariDSelect();
                         l = (double)nagasa1NumericUpDown.Value;
                         WariPin(g);
                         break;
@@ -440,7 +440,7 @@ namespace _3DPartsDraw
                     case "Oリング":
                         dl = (double)naikei2NumericUpDown.Value;
                         l = (double)hutosa2NumericUpDown.Value;
-                        OLing(g);
+                        ORing(g);
                         break;
 
                     case "平座金":
@@ -459,28 +459,28 @@ namespace _3DPartsDraw
                         break;
 
                     case "歯付座金(内歯形)":
-                        TnutDselect();
+                        TyouNutDSelect();
                         CogInWasher(g);
                         break;
 
                     case "歯付座金(外歯形)":
-                        TnutDselect();
+                        TyouNutDSelect();
                         CogOutWasher(g);
                         break;
 
                     case "E形止め輪":
-                        EtomeDselect();
-                        EstopRing(g);
+                        EtomeDSelect();
+                        EStopRing(g);
                         break;
 
                     case "軸用止め輪":
-                        JikuDselect();
+                        JikuDSelect();
                         SpindleStopRing(g);
                         break;
 
                     case "穴用止め輪":
-                        AnaDselect();
-                        HallStopRing(g);
+                        AnaDSelect();
+                        HoleStopRing(g);
                         break;
 
                     case "圧縮コイルばね":
@@ -502,14 +502,14 @@ namespace _3DPartsDraw
                         dl = (double)gaikeiNumericUpDown.Value;
                         l = (double)naikeiNumericUpDown.Value;
                         s = (double)nagasa3NumericUpDown.Value;
-                        Timber(g);
+                        Prism(g);
                         break;
 
                     case "多角錐":
                         dl = (double)gaikeiNumericUpDown.Value;
                         l = (double)naikeiNumericUpDown.Value;
                         s = (double)nagasa3NumericUpDown.Value;
-                        Corn(g);
+                        Pyramid(g);
                         break;
 
                     case "カラー・円柱":
@@ -562,7 +562,7 @@ namespace _3DPartsDraw
                         dl = (double)gaikeiNumericUpDown.Value;
                         l = (double)naikeiNumericUpDown.Value;
                         s = (double)nagasa3NumericUpDown.Value;
-                        AngleHole(g);
+                        SquareHole(g);
                         break;
 
                     case "角丸直方体":
@@ -570,7 +570,7 @@ namespace _3DPartsDraw
                         dl = (double)naikeiNumericUpDown.Value;
                         l = (double)nagasa3NumericUpDown.Value;
                         s = (double)hutosaNumericUpDown.Value;
-                        RondConerPanelF(g);
+                        RoundCornerPanelFront(g);
                         break;
 
                     case "直方体":
@@ -593,21 +593,21 @@ namespace _3DPartsDraw
                         dl = (double)gaikeiNumericUpDown.Value;
                         l = (double)naikeiNumericUpDown.Value;
                         s = (double)nagasa3NumericUpDown.Value;
-                        CutCorn(g);
+                        CutCone(g);
                         break;
 
                     case "スロープ(左)":
                         dl = (double)gaikeiNumericUpDown.Value;
                         l = (double)naikeiNumericUpDown.Value;
                         s = (double)nagasa3NumericUpDown.Value;
-                        PrizmLeft(g);
+                        SlopeLeft(g);
                         break;
 
                     case "スロープ(右)":
                         dl = (double)gaikeiNumericUpDown.Value;
                         l = (double)naikeiNumericUpDown.Value;
                         s = (double)nagasa3NumericUpDown.Value;
-                        PrizmRight(g);
+                        SlopeRight(g);
                         break;
 
                     case "長穴":
@@ -639,7 +639,7 @@ namespace _3DPartsDraw
                         break;
 
                     case "斜歯(平)歯車":
-                        ModuleDselect();
+                        ModuleDSelect();
                         l = (double)hakazuNumericUpDown.Value;
                         s = (double)atusa4NumericUpDown.Value;
                         kn = (double)nejireNumericUpDown.Value;
@@ -648,7 +648,7 @@ namespace _3DPartsDraw
                         break;
 
                     case "かさ歯車":
-                        ModuleDselect();
+                        ModuleDSelect();
                         l = (double)hakazuNumericUpDown.Value;
                         s = (double)ensuiNumericUpDown.Value;
                         sl = (double)hanonagasaNumericUpDown.Value;
@@ -656,27 +656,27 @@ namespace _3DPartsDraw
                         dn = (double)anakeiNumericUpDown.Value;
                         th = (double)hanotakasanumericUpDown.Value;
                         dh = (double)atusa4NumericUpDown.Value;
-                        ShadeGear(g);
+                        BevelGear(g);
                         break;
 
                     case "ウォームホイール":
-                        ModuleDselect();
+                        ModuleDSelect();
                         l = (double)hakazuNumericUpDown.Value;
                         s = (double)atusa4NumericUpDown.Value;
                         sl = (double)pitchNumericUpDown.Value;
                         kn = (double)makisuNumericUpDown.Value;
                         dn = (double)anakeiNumericUpDown.Value;
                         th = (double)tyoukakuNumericUpDown.Value;
-                        WarmWheel(g);
+                        WormWheel(g);
                         break;
 
                     case "ウォームギヤ":
-                        ModuleDselect();
+                        ModuleDSelect();
                         l = (double)nagasa4NumericUpDown.Value;
                         s = (double)pitchNumericUpDown.Value;
                         kn = (double)makisuNumericUpDown.Value;
                         dn = (double)anakeiNumericUpDown.Value;
-                        Warm(g);
+                        Worm(g);
                         break;
 
                     case "ラチェットホイール":
@@ -705,7 +705,7 @@ namespace _3DPartsDraw
                         dl = (double)gaikeiNumericUpDown.Value;
                         l = (double)naikeiNumericUpDown.Value;
                         s = (double)nagasa3NumericUpDown.Value;
-                        Thrustball(g);
+                        ThrustBall(g);
                         break;
 
                     case "ラジアルころ軸受":
@@ -719,14 +719,14 @@ namespace _3DPartsDraw
                         dl = (double)gaikeiNumericUpDown.Value;
                         l = (double)naikeiNumericUpDown.Value;
                         s = (double)nagasa3NumericUpDown.Value;
-                        ThrustRollerO(g);
+                        TaperRollerFront(g);
                         break;
 
                     case "円錐ころ軸受(裏)":
                         dl = (double)gaikeiNumericUpDown.Value;
                         l = (double)naikeiNumericUpDown.Value;
                         s = (double)nagasa3NumericUpDown.Value;
-                        ThrustRollerU(g);
+                        TaperRollerRear(g);
                         break;
 
                     case "針状ころ軸受":
@@ -896,7 +896,7 @@ namespace _3DPartsDraw
             }
         }
 
-        private void fontColorToolStripButton_Click(object sender, EventArgs e)
+        private void FontColorToolStripButton_Click(object sender, EventArgs e)
         {
             // The dialog opens on the current color. Its result is copied back even if the dialog
             // is cancelled, which leaves the color unchanged. It is also copied to the font dialog

@@ -98,7 +98,7 @@ namespace _3DPartsDraw
             g2.DrawLine(cursorPen, 0, (float)cursorY, bCanvas2.Width, (float)cursorY);
             g2.DrawLine(cursorPen, (float)cursorX, 0, (float)cursorX, bCanvas2.Height);
 
-            linePen.Color = guidColor;
+            linePen.Color = guideColor;
 
             // The same offset is drawn four times with the signs of X and Y flipped, which gives a
             // guide that is symmetric in all four quadrants around the cursor. Each DrawPixel sets
@@ -263,7 +263,7 @@ namespace _3DPartsDraw
             switch (aa)
             {
                 case "ボルト(表)":
-                    // BoltDSelect and the other *Dselect calls come before the drawer because they
+                    // BoltDSelect and the other *DSelect calls come before the drawer because they
                     // set up the size fields the drawer reads.
                     BoltDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
@@ -300,29 +300,29 @@ namespace _3DPartsDraw
                     break;
 
                 case "アイボルト(表)":
-                    IboltDSelect();
-                    IBoltFront(g2);
+                    EyeBoltDSelect();
+                    EyeBoltFront(g2);
                     break;
 
                 case "アイボルト(裏)":
-                    IboltDSelect();
-                    IBoltRear(g2);
+                    EyeBoltDSelect();
+                    EyeBoltRear(g2);
                     break;
 
                 case "ちょうボルト(表)":
-                    TnutDselect();
+                    TyouNutDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     TyouBoltFront(g2);
                     break;
 
                 case "ちょうボルト(裏)":
-                    TnutDselect();
+                    TyouNutDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     TyouBoltRear(g2);
                     break;
 
                 case "スタッドボルト":
-                    StudDselect();
+                    StudDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     Stud(g2);
                     break;
@@ -339,136 +339,136 @@ namespace _3DPartsDraw
 
                 case "ロックナット３種":
                     BoltDSelect();
-                    RockNut3(g2);
+                    LockNut3(g2);
                     break;
 
                 case "ロックナット２種":
                     BoltDSelect();
-                    RockNut2(g2);
+                    LockNut2(g2);
                     break;
 
                 case "袋ナット(表)":
-                    FnutDselect();
+                    FukuroNutDSelect();
                     FukuroNutFront(g2);
                     break;
 
                 case "袋ナット(裏)":
-                    FnutDselect();
+                    FukuroNutDSelect();
                     FukuroNutRear(g2);
                     break;
 
                 case "ちょうナット(表)":
-                    TnutDselect();
+                    TyouNutDSelect();
                     TyouNutFront(g2);
                     break;
 
                 case "ちょうナット(裏)":
-                    TnutDselect();
+                    TyouNutDSelect();
                     TyouNutRear(g2);
                     break;
 
                 case "溝付ナット(表)":
-                    MnutDselect();
-                    DrainNutFront(g2);
+                    SlottedNutDSelect();
+                    SlottedNutFront(g2);
                     break;
 
                 case "溝付ナット(裏)":
-                    MnutDselect();
-                    DrainNutRear(g2);
+                    SlottedNutDSelect();
+                    SlottedNutRear(g2);
                     break;
 
                 case "＋さら小ネジ(表)":
-                    KonejiDselect();
+                    KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     PlusSaraScrewFront(g2);
                     break;
 
                 case "＋さら小ネジ(裏)":
-                    KonejiDselect();
+                    KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     PlusSaraScrewRear(g2);
                     break;
 
                 case "－さら小ネジ(表)":
-                    KonejiDselect();
+                    KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     MinusSaraScrewFront(g2);
                     break;
 
                 case "－さら小ネジ(裏)":
-                    KonejiDselect();
+                    KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     MinusSaraScrewRear(g2);
                     break;
 
                 case "＋丸さら小ネジ(表)":
-                    KonejiDselect();
+                    KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     PlusMaruScrewFront(g2);
                     break;
 
                 case "＋丸さら小ネジ(裏)":
-                    KonejiDselect();
+                    KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     PlusMaruScrewRear(g2);
                     break;
 
                 case "－丸さら小ネジ(表)":
-                    KonejiDselect();
+                    KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     MinusMaruScrewFront(g2);
                     break;
 
                 case "－丸さら小ネジ(裏)":
-                    KonejiDselect();
+                    KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     MinusMaruScrewRear(g2);
                     break;
 
                 case "＋なべ小ネジ(表)":
-                    KonejiDselect();
+                    KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     PlusNabeScrewFront(g2);
                     break;
 
                 case "＋なべ小ネジ(裏)":
-                    KonejiDselect();
+                    KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     PlusNabeScrewRear(g2);
                     break;
 
                 case "－なべ小ネジ(表)":
-                    KonejiDselect();
+                    KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     MinusNabeScrewFront(g2);
                     break;
 
                 case "－なべ小ネジ(裏)":
-                    KonejiDselect();
+                    KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     MinusNabeScrewRear(g2);
                     break;
 
                 case "－平小ネジ(表)":
-                    KonejiDselect();
+                    KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     MinusHiraScrewFront(g2);
                     break;
 
                 case "－平小ネジ(裏)":
-                    KonejiDselect();
+                    KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     MinusHiraScrewRear(g2);
                     break;
 
                 case "－丸平小ネジ(表)":
-                    KonejiDselect();
+                    KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     MinusMaruHiraFront(g2);
                     break;
 
                 case "－丸平小ネジ(裏)":
-                    KonejiDselect();
+                    KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     MinusMaruHiraRear(g2);
                     break;
@@ -498,14 +498,14 @@ namespace _3DPartsDraw
                     break;
 
                 case "割りピン":
-                    WariDselect();
+                    WariDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     WariPin(g2);
                     break;
                 case "Oリング":
                     dl = (double)naikei2NumericUpDown.Value;
                     l = (double)hutosa2NumericUpDown.Value;
-                    OLing(g2);
+                    ORing(g2);
                     break;
 
                 case "平座金":
@@ -524,28 +524,28 @@ namespace _3DPartsDraw
                     break;
 
                 case "歯付座金(内歯形)":
-                    TnutDselect();
+                    TyouNutDSelect();
                     CogInWasher(g2);
                     break;
 
                 case "歯付座金(外歯形)":
-                    TnutDselect();
+                    TyouNutDSelect();
                     CogOutWasher(g2);
                     break;
 
                 case "E形止め輪":
-                    EtomeDselect();
-                    EstopRing(g2);
+                    EtomeDSelect();
+                    EStopRing(g2);
                     break;
 
                 case "軸用止め輪":
-                    JikuDselect();
+                    JikuDSelect();
                     SpindleStopRing(g2);
                     break;
 
                 case "穴用止め輪":
-                    AnaDselect();
-                    HallStopRing(g2);
+                    AnaDSelect();
+                    HoleStopRing(g2);
                     break;
 
                 case "圧縮コイルばね":
@@ -567,14 +567,14 @@ namespace _3DPartsDraw
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    Timber(g2);
+                    Prism(g2);
                     break;
 
                 case "多角錐":
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    Corn(g2);
+                    Pyramid(g2);
                     break;
 
                 case "カラー・円柱":
@@ -633,7 +633,7 @@ namespace _3DPartsDraw
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    AngleHole(g2);
+                    SquareHole(g2);
                     break;
 
                 case "角丸直方体":
@@ -641,7 +641,7 @@ namespace _3DPartsDraw
                     dl = (double)naikeiNumericUpDown.Value;
                     l = (double)nagasa3NumericUpDown.Value;
                     s = (double)hutosaNumericUpDown.Value;
-                    RondConerPanelF(g2);
+                    RoundCornerPanelFront(g2);
                     break;
 
                 case "直方体":
@@ -664,21 +664,21 @@ namespace _3DPartsDraw
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    CutCorn(g2);
+                    CutCone(g2);
                     break;
 
                 case "スロープ(左)":
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    PrizmLeft(g2);
+                    SlopeLeft(g2);
                     break;
 
                 case "スロープ(右)":
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    PrizmRight(g2);
+                    SlopeRight(g2);
                     break;
 
                 case "長穴":
@@ -705,7 +705,7 @@ namespace _3DPartsDraw
                     break;
 
                 case "斜歯(平)歯車":
-                    ModuleDselect();
+                    ModuleDSelect();
                     l = (double)hakazuNumericUpDown.Value;
                     s = (double)atusa4NumericUpDown.Value;
                     kn = (double)nejireNumericUpDown.Value;
@@ -714,7 +714,7 @@ namespace _3DPartsDraw
                     break;
 
                 case "かさ歯車":
-                    ModuleDselect();
+                    ModuleDSelect();
                     l = (double)hakazuNumericUpDown.Value;
                     s = (double)ensuiNumericUpDown.Value;
                     sl = (double)hanonagasaNumericUpDown.Value;
@@ -722,27 +722,27 @@ namespace _3DPartsDraw
                     dn = (double)anakeiNumericUpDown.Value;
                     th = (double)hanotakasanumericUpDown.Value;
                     dh = (double)atusa4NumericUpDown.Value;
-                    ShadeGear(g2);
+                    BevelGear(g2);
                     break;
 
                 case "ウォームホイール":
-                    ModuleDselect();
+                    ModuleDSelect();
                     l = (double)hakazuNumericUpDown.Value;
                     s = (double)atusa4NumericUpDown.Value;
                     sl = (double)pitchNumericUpDown.Value;
                     kn = (double)makisuNumericUpDown.Value;
                     dn = (double)anakeiNumericUpDown.Value;
                     th = (double)tyoukakuNumericUpDown.Value;
-                    WarmWheel(g2);
+                    WormWheel(g2);
                     break;
 
                 case "ウォームギヤ":
-                    ModuleDselect();
+                    ModuleDSelect();
                     l = (double)nagasa4NumericUpDown.Value;
                     s = (double)pitchNumericUpDown.Value;
                     kn = (double)makisuNumericUpDown.Value;
                     dn = (double)anakeiNumericUpDown.Value;
-                    Warm(g2);
+                    Worm(g2);
                     break;
 
                 case "ラチェットホイール":
@@ -771,7 +771,7 @@ namespace _3DPartsDraw
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    Thrustball(g2);
+                    ThrustBall(g2);
                     break;
 
                 case "ラジアルころ軸受":
@@ -785,14 +785,14 @@ namespace _3DPartsDraw
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    ThrustRollerO(g2);
+                    TaperRollerFront(g2);
                     break;
 
                 case "円錐ころ軸受(裏)":
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    ThrustRollerU(g2);
+                    TaperRollerRear(g2);
                     break;
 
                 case "針状ころ軸受":

@@ -189,7 +189,7 @@ namespace _3DPartsDraw
 
         #region 両スラスト平面グラフ ニードルローラ図(Double Thrust Roller / One Side Bearing) ====
         // スラストローラの詳細図 ▽
-        public void ThrustRollerO(Graphics partsGr)
+        public void TaperRollerFront(Graphics partsGr)
         {
             #region 変数定義 ====
             double proj = 0.8165f;
@@ -381,7 +381,7 @@ namespace _3DPartsDraw
         }
         // スラストローラの詳細図 △
         // スラストローラの詳細図 ▽
-        public void ThrustRollerU(Graphics partsGr)
+        public void TaperRollerRear(Graphics partsGr)
         {
             #region 変数定義 ====
             double proj = 0.8165f;
@@ -435,7 +435,7 @@ namespace _3DPartsDraw
             plateHeight = s * 0.92f;
             plateStepHeight = plateHeight - 0.06f * rollerDia;
             rollerBaseHeight = s * 0.77f;
-            // Unlike ThrustRollerO, rollerPitch here shrinks as rollerHeight rises above s / 2.
+            // Unlike TaperRollerFront, rollerPitch here shrinks as rollerHeight rises above s / 2.
             rollerHeight = rollerBaseHeight + 0.3f * rollerDia * Math.Tan(0.262f);
             rollerPitch = pitchRadius - (rollerHeight - midHeight) * Math.Tan(0.262f);
             outerEdge = (float)(pitchRadius - 0.5 * s * Math.Tan(0.262f) + 0.5 * rollerDia / Math.Cos(0.262f));
@@ -515,7 +515,7 @@ namespace _3DPartsDraw
             apexOffset = (float)(rollerPitch / Math.Tan(0.262f) * proj);
             coneLength = rollerPitch / Math.Sin(0.262f);
 
-            // Same order rules as in ThrustRollerO: ks is read at the top of each pass and
+            // Same order rules as in TaperRollerFront: ks is read at the top of each pass and
             // restored at the bottom, and pointFxxyy is advanced and then reset.
             for (double angle = 1.571f; angle <= 7.854f; angle += 6.283f / rollerCount)
             {
@@ -525,7 +525,7 @@ namespace _3DPartsDraw
                 pointFXY.X = (float)(rollerPitch * Math.Cos(angle));
                 pointFXY.Y = (float)(rollerPitch * Math.Sin(angle) * ks);
 
-                // The signs mirror ThrustRollerO: apexOffset - Y here against Y + apexOffset
+                // The signs mirror TaperRollerFront: apexOffset - Y here against Y + apexOffset
                 // there, and rollerPitch shrinks with height instead of growing. Change the two
                 // methods together.
                 sinRatio = Math.Sqrt(pointFXY.X * pointFXY.X + (apexOffset - pointFXY.Y) * (apexOffset - pointFXY.Y)) / coneLength;
@@ -1063,7 +1063,7 @@ namespace _3DPartsDraw
 
         #region 面取り(CUTCORN)
         // CUTCORN
-        public void CutCorn(Graphics partsGr)
+        public void CutCone(Graphics partsGr)
         {
 
             //ローラ部 CUTCORN①

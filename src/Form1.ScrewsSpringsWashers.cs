@@ -982,7 +982,7 @@ namespace _3DPartsDraw
 		///<summary>
 		///Oリングの図形のための関数
 		///</summary>
-		public void OLing(Graphics partsGr)
+		public void ORing(Graphics partsGr)
 		{
 			// XArc averages dl and l, and YArc is half of l. For dl = 20, l = 4, XArc is 12 and
 			// YArc is 2. The second call repeats the ring with -YArc.
@@ -1817,7 +1817,7 @@ namespace _3DPartsDraw
 		///<summary>
 		///E形止め輪の図形のための関数。d は溝の径。開口は手前、3 つの爪が溝に掛かる。
 		///</summary>
-		public void EstopRing(Graphics partsGr)
+		public void EStopRing(Graphics partsGr)
 		{
 			// Arcs of the outline: radius (×d), from, to (rad), joined by straight lines.
 			float[] arcs = {
@@ -1848,7 +1848,7 @@ namespace _3DPartsDraw
 		///<summary>
 		///穴用止め輪の図形のための関数。d は穴の径。耳は開口の両側で内へ出て、穴がある。
 		///</summary>
-		public void HallStopRing(Graphics partsGr)
+		public void HoleStopRing(Graphics partsGr)
 		{
 			float[] arcs = {
 				0.54f,  4.962f,  10.746f,   //外周

@@ -222,7 +222,7 @@ namespace _3DPartsDraw
             }
         }
 
-        public void IboltDSelect()
+        public void EyeBoltDSelect()
         {
             int n = yobi1ComboBox.SelectedIndex;
             switch (n)
@@ -269,7 +269,7 @@ namespace _3DPartsDraw
             }
         }
 
-        public void FnutDselect()
+        public void FukuroNutDSelect()
         {
             int n = yobi1ComboBox.SelectedIndex;
             switch (n)
@@ -313,7 +313,7 @@ namespace _3DPartsDraw
             }
         }
 
-        public void TnutDselect()
+        public void TyouNutDSelect()
         {
             int n = yobi1ComboBox.SelectedIndex;
             switch (n)
@@ -360,7 +360,7 @@ namespace _3DPartsDraw
             }
         }
 
-        public void MnutDselect()
+        public void SlottedNutDSelect()
         {
             int n = yobi1ComboBox.SelectedIndex;
             switch (n)
@@ -416,7 +416,7 @@ namespace _3DPartsDraw
             }
         }
 
-        public void EtomeDselect()
+        public void EtomeDSelect()
         {
             int n = yobi1ComboBox.SelectedIndex;
             switch (n)
@@ -481,7 +481,7 @@ namespace _3DPartsDraw
             }
         }
 
-        public void JikuDselect()
+        public void JikuDSelect()
         {
             int n = yobi1ComboBox.SelectedIndex;
             switch (n)
@@ -580,7 +580,7 @@ namespace _3DPartsDraw
             }
         }
 
-        public void AnaDselect()
+        public void AnaDSelect()
         {
             int n = yobi1ComboBox.SelectedIndex;
             switch (n)
@@ -691,7 +691,7 @@ namespace _3DPartsDraw
             }
         }
 
-        public void KonejiDselect()
+        public void KonejiDSelect()
         {
             int n = yobi1ComboBox.SelectedIndex;
             switch (n)
@@ -779,7 +779,7 @@ namespace _3DPartsDraw
             }
         }
 
-        public void StudDselect()
+        public void StudDSelect()
         {
             int n = yobi1ComboBox.SelectedIndex;
             switch (n)
@@ -826,7 +826,7 @@ namespace _3DPartsDraw
             }
         }
 
-        public void WariDselect()
+        public void WariDSelect()
         {
             int n = yobi1ComboBox.SelectedIndex;
             switch (n)
@@ -886,9 +886,9 @@ namespace _3DPartsDraw
             }
         }
 
-        public void ModuleDselect()
+        public void ModuleDSelect()
         {
-            // Writes dl rather than d. Cases 0–16 use the same values as EtomeDselect.
+            // Writes dl rather than d. Cases 0–16 use the same values as EtomeDSelect.
             int n = mojyuruComboBox.SelectedIndex;
             switch (n)
             {
@@ -1376,8 +1376,8 @@ namespace _3DPartsDraw
         /// ガイド線
         /// </summary>
         /// <param name="partsGr"></param>
-        /// <param name="guidL"></param>
-        void GuideLine(Graphics partsGr, float guidL)
+        /// <param name="guideLength"></param>
+        void GuideLine(Graphics partsGr, float guideLength)
         {
             // This local d is the pen's DashStyle and hides the diameter field d inside this
             // method.
@@ -1388,12 +1388,12 @@ namespace _3DPartsDraw
             // switches the pen to a custom dash style.
             using (Pen old = linePen) linePen = new Pen(old.Color, lineSize)
             { DashPattern = dashValues };
-            // A vertical centre line on x = 0 from −guidL to −2 · guidL, relative to pointFxxyy.
+            // A vertical centre line on x = 0 from −guideLength to −2 · guideLength, relative to pointFxxyy.
             // BoltRear passes −l, so its line runs from l to 2l.
             pointFXY.X = 0;
-            pointFXY.Y = -1f * guidL;
+            pointFXY.Y = -1f * guideLength;
             DrawPixel(partsGr);
-            pointFXY.Y = -1f * guidL * 2;
+            pointFXY.Y = -1f * guideLength * 2;
             DrawLine(partsGr);
             using (Pen old = linePen) linePen = new Pen(old.Color, lineSize)
             { DashStyle = d };

@@ -62,7 +62,7 @@ namespace _3DPartsDraw
         }
 
         // ReSharper disable once UnusedMember.Global
-        public void PrizmLeft(Graphics partsGr)
+        public void SlopeLeft(Graphics partsGr)
         {
             var dlt1 = dl * 0.82f * 0.87f;
             var dlt2 = Math.Sqrt(dl * 0.82f * dl * 0.82f - dlt1 * dlt1);
@@ -78,7 +78,7 @@ namespace _3DPartsDraw
             DrawLine(partsGr);
 
             pointFXY.X += (float) ll1;
-            // Adding s*0.82 to the l edge offsets the far side by the thickness; PrizmRight
+            // Adding s*0.82 to the l edge offsets the far side by the thickness; SlopeRight
             // subtracts it instead.
             pointFXY.Y += (float) (ll2 + s * 0.82f);
             DrawLine(partsGr);
@@ -100,7 +100,7 @@ namespace _3DPartsDraw
         }
 
         // ReSharper disable once UnusedMember.Global
-        public void PrizmRight(Graphics partsGr)
+        public void SlopeRight(Graphics partsGr)
         {
             var dlt1 = dl * 0.82f * 0.87f;
             var dlt2 = Math.Sqrt(dl * 0.82f * dl * 0.82f - dlt1 * dlt1);
@@ -527,7 +527,7 @@ namespace _3DPartsDraw
         }
 
         // ReSharper disable once UnusedMember.Global
-        public void ShadeGear(Graphics partsGr)
+        public void BevelGear(Graphics partsGr)
         {
             double fzp = 0.6154090762138367;
             var sin1 = Math.Sin(fzp);
@@ -698,7 +698,7 @@ namespace _3DPartsDraw
         }
 
         // ReSharper disable once UnusedMember.Global
-        public void WarmWheel(Graphics partsGr)
+        public void WormWheel(Graphics partsGr)
         {
             double num = 35.267f;
             var dl2 = (float) (sl * 0.5);
@@ -891,7 +891,7 @@ namespace _3DPartsDraw
         // 多角柱: dl is the corner radius of the base, l the height and s the number of sides.
         // The base's centre is at the origin and a corner points to the front.
         // ReSharper disable once UnusedMember.Global
-        public void Timber(Graphics partsGr)
+        public void Prism(Graphics partsGr)
         {
             var n = (int) s;
             var points = new double[2 * n, 3];
@@ -920,7 +920,7 @@ namespace _3DPartsDraw
 
         // 多角錐: as the prism, with the apex l above the base's centre.
         // ReSharper disable once UnusedMember.Global
-        public void Corn(Graphics partsGr)
+        public void Pyramid(Graphics partsGr)
         {
             var n = (int) s;
             var points = new double[n + 1, 3];
@@ -1166,7 +1166,7 @@ namespace _3DPartsDraw
         // its front corner at the origin, s deep. Its far walls and floor show through the
         // opening.
         // ReSharper disable once UnusedMember.Global
-        public void AngleHole(Graphics partsGr)
+        public void SquareHole(Graphics partsGr)
         {
             var dlt1 = (float) (dl * 0.82f * 0.87f);
             var dlt2 = (float) Math.Sqrt(dl * 0.82f * dl * 0.82f - dlt1 * dlt1);
@@ -1210,7 +1210,7 @@ namespace _3DPartsDraw
         // high below its top face, with its upright edges rounded to the radius sl. The origin is
         // the top front corner of the box before rounding, as in PanelFront.
         // ReSharper disable once UnusedMember.Global
-        public void RondConerPanelF(Graphics partsGr)
+        public void RoundCornerPanelFront(Graphics partsGr)
         {
             var r = Math.Min(sl, Math.Min(dl, l) * 0.5);
             var c = r * 1.4142;

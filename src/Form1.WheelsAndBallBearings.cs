@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace _3DPartsDraw {
     public partial class Form1 : Form {
-        public void Warm(System.Drawing.Graphics partsGr) {
+        public void Worm(System.Drawing.Graphics partsGr) {
             // This angle is in degrees and is turned into radians by 0.017453, which is π/180. Its
             // sine, about 0.5774, flattens circles in Y. Its cosine, about 0.8165, shortens
             // lengths along the axis, so l = 20 puts the ends at ±8.165.
@@ -188,7 +188,7 @@ namespace _3DPartsDraw {
             }
         }
         public void Ratchet(System.Drawing.Graphics partsGr) {
-            // 0.6154 rad is the same angle as the 35.267 degrees used in Warm.
+            // 0.6154 rad is the same angle as the 35.267 degrees used in Worm.
             double isoAngle = 0.6154090762138367;
             float outerRadius = (float)dl * 0.5f;
             float boreRadius = (float)dn * 0.5f;
@@ -582,7 +582,7 @@ namespace _3DPartsDraw {
                 En(partsGr, radius);
             }
         }
-        public void Thrustball(System.Drawing.Graphics partsGr) {
+        public void ThrustBall(System.Drawing.Graphics partsGr) {
             double heightScale = 0.8165000081062317;
             double ballDiameter;
             double ballCenterHeight;

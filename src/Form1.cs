@@ -72,7 +72,7 @@ namespace _3DPartsDraw {
         //'材料記号
         Color lineColor = Color.Black;
 
-        readonly Color guidColor = Color.Green;
+        readonly Color guideColor = Color.Green;
 
         //'直線 - Line
         Pen linePen = new Pen(Color.Black, 1);

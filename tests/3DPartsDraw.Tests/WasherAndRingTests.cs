@@ -71,7 +71,7 @@ namespace _3DPartsDraw.Tests
             }
         }
 
-        // RockNut2, which draws the body of the slotted nut's rear view, leaves out the centre
+        // LockNut2, which draws the body of the slotted nut's rear view, leaves out the centre
         // line below the nut when 溝付ナット(裏) is selected; the front view keeps it.
         [Theory]
         [InlineData("溝付ナット(表)", true)]
