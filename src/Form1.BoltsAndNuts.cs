@@ -28,17 +28,17 @@ namespace _3DPartsDraw
             ke = 2 * Math.PI;
             // This offset is the same 0.82d that the bundle outline uses further down. Change both
             // together.
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.82 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 0.82 * d);
             En(partsGr, k);
 
             k = (float)(0.8 * d);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.774 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 0.774 * d);
             En(partsGr, k);
 
             // Only kh changes here. ke is still 2π from the first ring, so this copy covers π..2π.
             kh = Math.PI;
             // The second 0.8d ring sits back on the origin, below the one drawn 0.774d up.
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             En(partsGr, k);
 
             // This loop depends on the shared fields left by the steps above: k is still 0.8d and
@@ -50,23 +50,23 @@ namespace _3DPartsDraw
                 // The 0.58 factor flattens the circle into an ellipse. With d = 10 the semi-axes
                 // are 8 and 4.64.
                 pointFXY.Y = (float)(k * Math.Sin(x) * 0.58);
-                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.7 * d);
+                pointFCentre.Y = (float)(pointFx0y0.Y + 0.7 * d);
                 DrawPixel(partsGr);
 
-                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.15 * d);
+                pointFCentre.Y = (float)(pointFx0y0.Y + 0.15 * d);
                 DrawLine(partsGr);
 
             }
 
 
             //束ねる部分
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.82 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 0.82 * d);
             // The offset is set again just before this call because the loop above left it at
             // +0.15d.
             DrawData(partsGr, buff2);
            
             //溶接棒描画
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             // The origin offset was reset to the part origin just before this, so these X/Y values
             // are absolute to it.
             pointFXY.X = (float)(-0.5 * d);
@@ -94,7 +94,7 @@ namespace _3DPartsDraw
         {
 
             //軸ボルト部分
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             RearScrew(partsGr);
 
             //ギヤケース
@@ -109,7 +109,7 @@ namespace _3DPartsDraw
             kh = (float)Math.PI;
             ke = 2 * (float)Math.PI;
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.77 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y - 0.77 * d);
             En(partsGr, k);
 
             // This is the same sweep as the front view, but below the origin and with 0.577
@@ -118,10 +118,10 @@ namespace _3DPartsDraw
             {
                 pointFXY.X = (float)(k * Math.Cos(x));
                 pointFXY.Y = (float)(k * Math.Sin(x) * 0.577);
-                pointFxxyy.Y = (float)(pointFx0y0.Y - 0.7 * d);
+                pointFCentre.Y = (float)(pointFx0y0.Y - 0.7 * d);
                 DrawPixel(partsGr);
 
-                pointFxxyy.Y = (float)(pointFx0y0.Y - 0.15 * d);
+                pointFCentre.Y = (float)(pointFx0y0.Y - 0.15 * d);
                 DrawLine(partsGr);
             }
 
@@ -155,7 +155,7 @@ namespace _3DPartsDraw
             En(partsGr, k);
 
             //溶接棒
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.58 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 0.58 * d);
             k = (float)(0.8 * d);
             kh = 1.25f;
             ke = 2.68f;
@@ -166,11 +166,11 @@ namespace _3DPartsDraw
             En(partsGr, k);
 
             //捩れる部分
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             DrawData(partsGr, buff2);
 
             //前ボルト部分
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 1.68 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 1.68 * d);
             // kt stays 1.05 for both Enkan calls and must be put back to 0 before the screw is
             // drawn.
             kt = 1.05;
@@ -229,17 +229,17 @@ namespace _3DPartsDraw
             l = (1.6 * d);
 
             //捩れる部分
-            pointFxxyy.Y = (float)(pointFx0y0.Y -0.58 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y -0.58 * d);
             float k = (float)(0.8 * d);
             kh = 4.43f;
             ke = 6.07f;
             En(partsGr, k);
 
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             DrawData(partsGr, buff2);
 
             //前ボルト部分
-            pointFxxyy.Y = (float)(pointFx0y0.Y -1.63 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y -1.63 * d);
             kt = 1.05;
             float px = (float)(1.6 * d);
             float py = (float)(0.4 * d);
@@ -254,7 +254,7 @@ namespace _3DPartsDraw
 
             //軸ボルト部分
             kt = 0;
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             // ks is left at 0.58 for every later call until something sets it again.
             ks = 0.58;
             k = (float)(1 * d);
@@ -264,7 +264,7 @@ namespace _3DPartsDraw
 
             //ネジ部分
             s = l - (0.1 * d);
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             RearScrew(partsGr);
 
             //加工線
@@ -304,15 +304,15 @@ namespace _3DPartsDraw
 
 
             //捩れる部分
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.98 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 0.98 * d);
             float k = (float)(0.76 * d);
             kh = 4.25f;
             ke = 8.76f;
             En(partsGr, k);
 
             //前ボルト部分
-            pointFxxyy.X = (float)(pointFx0y0.X + 1.05 * d);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 2.17 * d);
+            pointFCentre.X = (float)(pointFx0y0.X + 1.05 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 2.17 * d);
             k = (float)(0.8 * d);
             kh = 0;
             ke = 2.09f;
@@ -321,27 +321,27 @@ namespace _3DPartsDraw
             kt = 1.05;
             En(partsGr, k);
 
-            pointFxxyy.X = (float)(pointFx0y0.X + 1.33 * d);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 2 * d);
+            pointFCentre.X = (float)(pointFx0y0.X + 1.33 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 2 * d);
             // Only kh changes, so this arc runs from -1.57 to the ke of 2.09 set above.
             kh = -1.57f;
             En(partsGr, k);
 
-            pointFxxyy.X = (float)(pointFx0y0.X - 1.05 * d);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.6 * d);
+            pointFCentre.X = (float)(pointFx0y0.X - 1.05 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 0.6 * d);
             kh = -0.55f;
             ke = (float)Math.PI;
             En(partsGr, k);
 
-            pointFxxyy.X = (float)(pointFx0y0.X - 1.33 * d);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.76 * d);
+            pointFCentre.X = (float)(pointFx0y0.X - 1.33 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 0.76 * d);
             // ke stays π from the previous arc, so this arc covers 0..π.
             kh = 0;
             En(partsGr, k);
 
 
             // X is reset as well as Y because the wing arcs above moved the offset sideways.
-            pointFxxyy = pointFx0y0;
+            pointFCentre = pointFx0y0;
             k = (float)(1 * d);
             kh = 4.19f;
             ke = 6.48f;
@@ -375,7 +375,7 @@ namespace _3DPartsDraw
 
             //軸ボルト部分
             s = l;
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             RearScrew(partsGr);
 
             //捩れる部分
@@ -384,29 +384,29 @@ namespace _3DPartsDraw
             ke = 7.33f;
             En(partsGr,k);
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y -0.98 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y -0.98 * d);
             k = (float)(0.76 * d);
             kh = 4.23f;
             ke = 6.27f;
             En(partsGr, k);
 
             //前ボルト部分
-            pointFxxyy.X = (float)(pointFx0y0.X - 1.32 * d);
-            pointFxxyy.Y = (float)(pointFx0y0.Y - 2 * d);
+            pointFCentre.X = (float)(pointFx0y0.X - 1.32 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y - 2 * d);
             k = (float)(0.8 * d);
             kh = 1.57f;
             ke = (float)Math.PI;
             kt = 1.05;
             En(partsGr, k);
 
-            pointFxxyy.X = (float)(pointFx0y0.X - 1.05 * d);
-            pointFxxyy.Y = (float)(pointFx0y0.Y - 2.16 * d);         
+            pointFCentre.X = (float)(pointFx0y0.X - 1.05 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y - 2.16 * d);         
             kh = 1.577f;
             ke = 5.24f;
             En(partsGr, k);
 
-            pointFxxyy.X = (float)(pointFx0y0.X + 1.35 * d);
-            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.72 * d);
+            pointFCentre.X = (float)(pointFx0y0.X + 1.35 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y - 0.72 * d);
             kh = (float)Math.PI;
             ke = 2 * (float)Math.PI;
             En(partsGr, k);
@@ -415,7 +415,7 @@ namespace _3DPartsDraw
             kt = 0;
             // The wing arcs shifted X and set kt. Both are restored before the outline is drawn so
             // that it starts from the origin.
-            pointFxxyy = pointFx0y0;
+            pointFCentre = pointFx0y0;
 
             //図形データ描画
             DrawData(partsGr, buff2);
@@ -446,7 +446,7 @@ namespace _3DPartsDraw
             BoltHead(partsGr,k);
 
             //背面のナット
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
                         
             //図形データ描画
             DrawData(partsGr, buff2);
@@ -486,7 +486,7 @@ namespace _3DPartsDraw
             DrawData(partsGr, buff2);
 
             //背面のナット
-            pointFxxyy.Y = (float)(pointFx0y0.Y -0.75*d);
+            pointFCentre.Y = (float)(pointFx0y0.Y -0.75*d);
             // Only the lower half (π..2π) of the back face is drawn, 0.75d below the origin.
             k = (float)(1 * d);
             kh = (float)Math.PI;
@@ -515,7 +515,7 @@ namespace _3DPartsDraw
             ScrewHole(partsGr, k);
 
             //背面のナット
-            pointFxxyy.Y = (float)(pointFx0y0.Y +0.06 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y +0.06 * d);
             k = (float)(1 * d);
             kh = (float)Math.PI;
             ke = 2 * (float)Math.PI;
@@ -570,7 +570,7 @@ namespace _3DPartsDraw
             ScrewHole(partsGr, k);
 
             //背面のナット
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.06 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 0.06 * d);
             k = (float)(1 * d);
             kh = (float)Math.PI;
             ke = 2 * (float)Math.PI;
@@ -637,7 +637,7 @@ namespace _3DPartsDraw
 
             //ボルト
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.82 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 0.82 * d);
 
             float k = (float)(0.8 * d);
             kh = 0;
@@ -661,7 +661,7 @@ namespace _3DPartsDraw
 
 
             //穴部
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.06 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 0.06 * d);
             k = (float)(1 * d);
             kh = (float)Math.PI;
             ke = 2 * (float)Math.PI;
@@ -742,63 +742,63 @@ namespace _3DPartsDraw
             kh = 3.71f;
             ke = 9.14f;
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y +0.98 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y +0.98 * d);
             En(partsGr, k);
 
             // Each step moves the centre down a further 0.16d from +0.98d, giving 0.82d, 0.66d and
             // 0.50d. With d = 10 that is 9.8, 8.2, 6.6 and 5.0.
-            pointFxxyy.Y -= (float)(0.16 * d);
+            pointFCentre.Y -= (float)(0.16 * d);
             // The three ranges narrow step by step and all stay centred on 1.57 (π/2). For example
             // (0.28 + 2.86) / 2 = 1.57.
             kh = 0.28f;
             ke = 2.86f;
             En(partsGr, k);
 
-            pointFxxyy.Y -= (float)(0.16 * d);
+            pointFCentre.Y -= (float)(0.16 * d);
             kh = 0.61f;
             ke = 2.53f;
             En(partsGr, k);
 
-            pointFxxyy.Y -= (float)(0.16 * d);
+            pointFCentre.Y -= (float)(0.16 * d);
             kh = 1.02f;
             ke = 2.12f;
             En(partsGr, k);
 
             //捩れる部分
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.98 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 0.98 * d);
             k = (float)(0.76 * d);
 
             kh = 4.25f;
             ke = 8.76f;
             En(partsGr, k);
 
-            pointFxxyy.X = (float)(pointFx0y0.X + 1.05 * d);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 2.17 * d);
+            pointFCentre.X = (float)(pointFx0y0.X + 1.05 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 2.17 * d);
             k = (float)(0.8 * d);
             kh = 0;
             ke = 2.09f;
             kt = 1.05;
             En(partsGr, k);
 
-            pointFxxyy.X = (float)(pointFx0y0.X + 1.33 * d);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 2 * d);
+            pointFCentre.X = (float)(pointFx0y0.X + 1.33 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 2 * d);
             kh = -1.57f;
             En(partsGr, k);
 
-            pointFxxyy.X = (float)(pointFx0y0.X - 1.05 * d);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.6 * d);
+            pointFCentre.X = (float)(pointFx0y0.X - 1.05 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 0.6 * d);
             kh = -0.55f;
             ke = (float)Math.PI;
             En(partsGr, k);
 
-            pointFxxyy.X = (float)(pointFx0y0.X - 1.33 * d);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.76 * d);
+            pointFCentre.X = (float)(pointFx0y0.X - 1.33 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 0.76 * d);
             kh = 0;
             En(partsGr, k);
 
 
             // X and Y are both reset because the wing arcs moved X.
-            pointFxxyy = pointFx0y0;
+            pointFCentre = pointFx0y0;
             k = (float)(1 * d);
             kh = 4.19f;
             ke = 6.48f;
@@ -842,29 +842,29 @@ namespace _3DPartsDraw
             ke = 2 * (float)Math.PI  ;
             En(partsGr,k);
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y -0.98 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y -0.98 * d);
             k = (float)(0.76 * d);
             kh = 4.23f;
             ke = 6.27f;
             En(partsGr, k);
 
             //前ボルト部分
-            pointFxxyy.X = (float)(pointFx0y0.X - 1.32 * d);
-            pointFxxyy.Y = (float)(pointFx0y0.Y - 2 * d);
+            pointFCentre.X = (float)(pointFx0y0.X - 1.32 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y - 2 * d);
             k = (float)(0.8 * d);
             kh = 1.57f;
             ke = (float)Math.PI;
             kt = 1.05;
             En(partsGr, k);
 
-            pointFxxyy.X = (float)(pointFx0y0.X - 1.05 * d);
-            pointFxxyy.Y = (float)(pointFx0y0.Y - 2.16 * d);
+            pointFCentre.X = (float)(pointFx0y0.X - 1.05 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y - 2.16 * d);
             kh = 1.577f;
             ke = 5.24f;
             En(partsGr, k);
 
-            pointFxxyy.X = (float)(pointFx0y0.X + 1.35 * d);
-            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.72 * d);
+            pointFCentre.X = (float)(pointFx0y0.X + 1.35 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y - 0.72 * d);
             kh = (float)Math.PI;
             ke = 2 * (float)Math.PI;
             En(partsGr, k);
@@ -873,7 +873,7 @@ namespace _3DPartsDraw
             kt = 0;
             // The wing arcs shifted X and set kt. Both are restored before the outline below is
             // drawn.
-            pointFxxyy = pointFx0y0;
+            pointFCentre = pointFx0y0;
 
             //図形データ描画
             DrawData(partsGr, buff2);
@@ -895,7 +895,7 @@ namespace _3DPartsDraw
             float depth = (float)(0.3 * d * 0.82);
             float rin = (float)Math.Sqrt(0.25 * d * d - w * w);
             float rout = (float)(0.866 * d);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.82 * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 0.82 * d);
             for (int k = 0; k < 6; k++)
             {
                 double a = Math.PI / 6 + k * Math.PI / 3;
@@ -930,7 +930,7 @@ namespace _3DPartsDraw
                 pointFXY.Y = (float)((rin * sn + w * c) * ks);
                 DrawLine(partsGr);
             }
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
         }
 
         //溝付ナット
@@ -940,7 +940,7 @@ namespace _3DPartsDraw
             // from the lower edge, which LockNut2 draws as the ellipse of radius d at 0.06d.
             float w = (float)(0.14 * d);
             float depth = (float)(0.3 * d * 0.82);
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             for (int k = 3; k < 6; k++)
             {
                 double a = Math.PI / 6 + k * Math.PI / 3;

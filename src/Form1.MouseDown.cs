@@ -185,14 +185,14 @@ namespace _3DPartsDraw
                     partsFlag = false;
                 }
 
-                // pointFStart keeps the click point in screen coordinates. pointFxxyy and
+                // pointFStart keeps the click point in screen coordinates. pointFCentre and
                 // pointFx0y0 store Y measured up from the bottom edge. On a canvas 600 high, a
                 // click at Y=100 becomes 500.
                 pointFx0y0.X = cursorX;
                 pointFx0y0.Y = cursorY;
                 pointFStart = pointFx0y0;
-                pointFxxyy.X = pointFx0y0.X;
-                pointFxxyy.Y = pointSize.Y - pointFx0y0.Y;
+                pointFCentre.X = pointFx0y0.X;
+                pointFCentre.Y = pointSize.Y - pointFx0y0.Y;
                 pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
 
                 //選択項目の分岐

@@ -75,10 +75,10 @@ namespace _3DPartsDraw
             pointFx0y0.Y = cursorY;
             pointFStart = pointFx0y0;
 
-            pointFxxyy.X = pointFx0y0.X;
+            pointFCentre.X = pointFx0y0.X;
             // Mirrors Y against the canvas height so the part routines can work with Y pointing up
             // while the cursor uses screen coordinates with Y pointing down.
-            pointFxxyy.Y = pointSize.Y - pointFx0y0.Y;
+            pointFCentre.Y = pointSize.Y - pointFx0y0.Y;
 
             pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
 
@@ -142,8 +142,8 @@ namespace _3DPartsDraw
             pointFx0y0.Y = cursorY;
             pointFStart = pointFx0y0;
 
-            pointFxxyy.X = pointFx0y0.X;
-            pointFxxyy.Y = pointSize.Y - pointFx0y0.Y;
+            pointFCentre.X = pointFx0y0.X;
+            pointFCentre.Y = pointSize.Y - pointFx0y0.Y;
 
             pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
 
@@ -824,8 +824,8 @@ namespace _3DPartsDraw
                     pointFx0y0.Y = cursorY;
                     pointFStart = pointFx0y0;
 
-                    pointFxxyy.X = pointFx0y0.X;
-                    pointFxxyy.Y = pointSize.Y - pointFx0y0.Y;
+                    pointFCentre.X = pointFx0y0.X;
+                    pointFCentre.Y = pointSize.Y - pointFx0y0.Y;
 
                     pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
 

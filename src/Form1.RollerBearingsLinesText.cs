@@ -74,9 +74,9 @@ namespace _3DPartsDraw
             rollerInner = (float)(pitchRadius - 0.4f * rollerDia);
 
             #region 斜線作図
-            // Only Y is set here, and pointFxxyy.X keeps its earlier value. Heights are multiplied
+            // Only Y is set here, and pointFCentre.X keeps its earlier value. Heights are multiplied
             // by proj before being added to the origin's Y.
-            pointFxxyy.Y = (float)(pointFx0y0.Y + s * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + s * proj);
 
             radius = outerStepRadius;
             kh = 0;
@@ -84,34 +84,34 @@ namespace _3DPartsDraw
             En(partsGr, radius);
             // This is a relative move from the Y set above, so it depends on that assignment. The
             // next block sets Y absolutely again.
-            pointFxxyy.Y -= (float)(0.06f * innerRadius * proj);
+            pointFCentre.Y -= (float)(0.06f * innerRadius * proj);
 
             radius = outerRadius;
             kh = 2;
             ke = 7.42f;
             En(partsGr, radius);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + s * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + s * proj);
 
             radius = innerStepRadius;
             kh = 0;
             ke = 6.283f;
             En(partsGr, radius);
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y + upperHeight * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + upperHeight * proj);
 
             radius = innerRadius;
             kh = -0.07f;
             ke = 3.842f;
             En(partsGr, radius);
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y + lowerHeight * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + lowerHeight * proj);
 
             radius = outerRadius;
             kh = 3.142f;
             ke = 6.283f;
             En(partsGr, radius);
 
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
 
             radius = innerRadius;
             kh = 0.52f;
@@ -130,7 +130,7 @@ namespace _3DPartsDraw
             pointFXY.Y = (float)(lowerHeight * proj);
             DrawLine(partsGr);
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y + s * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + s * proj);
 
             radius = rollerOuter;
             kh = 0;
@@ -142,7 +142,7 @@ namespace _3DPartsDraw
             // here.
             En(partsGr, radius);
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y + rollerHeight * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + rollerHeight * proj);
 
             radius = rollerInner;
             // ke is still 6.283 from above. Only kh changes.
@@ -168,8 +168,8 @@ namespace _3DPartsDraw
                 // past the 7.85 limit, and the start position is not drawn twice.
                 radius = (float)(rollerDia * 0.5);
 
-                pointFxxyy.X = (float)(rollerCenter.X + pitchRadius * Math.Cos(angle));
-                pointFxxyy.Y = (float)(rollerCenter.Y + pitchRadius * Math.Sin(angle) * Math.Sin(35.267f * Math.PI / 180));
+                pointFCentre.X = (float)(rollerCenter.X + pitchRadius * Math.Cos(angle));
+                pointFCentre.Y = (float)(rollerCenter.Y + pitchRadius * Math.Sin(angle) * Math.Sin(35.267f * Math.PI / 180));
 
                 kh = 0;
                 ke = 6.283f;
@@ -258,7 +258,7 @@ namespace _3DPartsDraw
             DrawLine(partsGr);
 
             #region 外輪下部描画 ====
-            pointFxxyy.Y = (float)(pointFx0y0.Y + rollerHeight * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + rollerHeight * proj);
 
             radius = rollerOuter;
             kh = 0;
@@ -270,38 +270,38 @@ namespace _3DPartsDraw
             ke = 6.283f;
             En(partsGr, radius);
 
-            pointFxxyy.Y -= (float)(0.06f * innerRadius * proj);
+            pointFCentre.Y -= (float)(0.06f * innerRadius * proj);
             radius = outerRadius;
             kh = 2;
             ke = 7.42f;
             En(partsGr, radius);
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y + s * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + s * proj);
             radius = innerStepRadius;
             kh = 0;
             ke = 6.283f;
             En(partsGr, radius);
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y + upperHeight * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + upperHeight * proj);
             radius = innerRadius;
             kh = -0.07f;
             ke = 3.842f;
             En(partsGr, radius);
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y + lowerHeight * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + lowerHeight * proj);
             radius = outerRadius;
             kh = 3.142f;
             ke = 6.283f;
             En(partsGr, radius);
 
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             radius = innerRadius;
             kh = 0.52f;
             ke = 2.62f;
             En(partsGr, radius);
 
             radius = rollerInner;
-            pointFxxyy.Y = (float)(pointFx0y0.Y + s * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + s * proj);
             kh = 0;
             ke = 6.283f;
             En(partsGr, radius);
@@ -309,14 +309,14 @@ namespace _3DPartsDraw
 
             #region 内輪中央部上突端-角度円半径決定-角度円下突端描画 ====
             rollerTopHeight = rollerHeight + 0.3f * rollerDia * Math.Tan(0.262f);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + rollerTopHeight * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + rollerTopHeight * proj);
             kh = 3.142f;
             // radius still holds rollerInner from the call above, and ke is still 6.283. Only kh
             // changes.
             En(partsGr, radius);
 
-            pointFxxyy.X = pointFx0y0.X;
-            pointFxxyy.Y = (float)(pointFx0y0.Y + rollerHeight * proj);
+            pointFCentre.X = pointFx0y0.X;
+            pointFCentre.Y = (float)(pointFx0y0.Y + rollerHeight * proj);
             #endregion
 
             #region 角度円線 ====
@@ -346,8 +346,8 @@ namespace _3DPartsDraw
                 sinRatio = Math.Sqrt(pointFXY.X * pointFXY.X + (pointFXY.Y + apexOffset) * (pointFXY.Y + apexOffset)) / coneLength;
                 cosRatio = Math.Sqrt(1 - sinRatio * sinRatio);
 
-                pointFxxyy.X += pointFXY.X;
-                pointFxxyy.Y += pointFXY.Y;      // 角度線の投影線
+                pointFCentre.X += pointFXY.X;
+                pointFCentre.Y += pointFXY.Y;      // 角度線の投影線
 
                 radius = (float)(rollerDia * 0.5);
 
@@ -367,10 +367,10 @@ namespace _3DPartsDraw
                 pointFXY.Y += (float)(rollerDia * 0.5);
                 DrawLine(partsGr);
 
-                // pointFxxyy was advanced with += above, so it must go back to the ring centre
+                // pointFCentre was advanced with += above, so it must go back to the ring centre
                 // before the next pass, or the offsets would add up from roller to roller.
-                pointFxxyy.X = pointFx0y0.X;
-                pointFxxyy.Y = (float)(pointFx0y0.Y + rollerHeight * proj);
+                pointFCentre.X = pointFx0y0.X;
+                pointFCentre.Y = (float)(pointFx0y0.Y + rollerHeight * proj);
 
                 // Restores ks after En used cosRatio. The next pass computes its position with ks
                 // and would otherwise be scaled by this roller's ratio.
@@ -443,7 +443,7 @@ namespace _3DPartsDraw
             #endregion
 
             #region 外輪下部描画 ====
-            pointFxxyy.Y = (float)(pointFx0y0.Y + s * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + s * proj);
 
             radius = outerStepRadius;
             kh = 0;
@@ -453,14 +453,14 @@ namespace _3DPartsDraw
             radius = outerEdge;
             // This reuses kh = 0 and ke = 6.283 from the call above.
             En(partsGr, radius);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + upperHeight * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + upperHeight * proj);
 
             radius = outerRadius;
             kh = 2;
             ke = 7.42f;
             En(partsGr, radius);
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y + plateHeight * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + plateHeight * proj);
 
             radius = rollerInner;
             kh = 0;
@@ -470,28 +470,28 @@ namespace _3DPartsDraw
             // This reuses kh = 0 and ke = 6.283, so both rings at plateHeight are full ellipses.
             En(partsGr, radius);
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y + plateStepHeight * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + plateStepHeight * proj);
             radius = innerRadius;
             En(partsGr, radius);
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y + rollerBaseHeight * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + rollerBaseHeight * proj);
             radius = rollerInner;
             kh = 3.142f;
             En(partsGr, radius);
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y + ringTopHeight * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + ringTopHeight * proj);
             radius = outerRadius;
             kh = 3.14f;
             ke = 6.283f;
             En(partsGr, radius);
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y + lowerHeight * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + lowerHeight * proj);
             radius = innerRadius;
             kh = 0.52f;
             ke = 2.62f;
             En(partsGr, radius);
 
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             #endregion
 
             #region 内輪中央部上突端-角度円半径決定-角度円下突端描画 ====
@@ -510,13 +510,13 @@ namespace _3DPartsDraw
 
             #region 角度円線 ====
 
-            pointFxxyy.X = pointFx0y0.X;
-            pointFxxyy.Y = (float)(pointFx0y0.Y + rollerHeight * proj);
+            pointFCentre.X = pointFx0y0.X;
+            pointFCentre.Y = (float)(pointFx0y0.Y + rollerHeight * proj);
             apexOffset = (float)(rollerPitch / Math.Tan(0.262f) * proj);
             coneLength = rollerPitch / Math.Sin(0.262f);
 
             // Same order rules as in TaperRollerFront: ks is read at the top of each pass and
-            // restored at the bottom, and pointFxxyy is advanced and then reset.
+            // restored at the bottom, and pointFCentre is advanced and then reset.
             for (double angle = 1.571f; angle <= 7.854f; angle += 6.283f / rollerCount)
             {
                 #region 角度線作図=====
@@ -531,8 +531,8 @@ namespace _3DPartsDraw
                 sinRatio = Math.Sqrt(pointFXY.X * pointFXY.X + (apexOffset - pointFXY.Y) * (apexOffset - pointFXY.Y)) / coneLength;
                 cosRatio = Math.Sqrt(1 - sinRatio * sinRatio);
 
-                pointFxxyy.X += pointFXY.X;
-                pointFxxyy.Y += pointFXY.Y;    // 角度線の投影
+                pointFCentre.X += pointFXY.X;
+                pointFCentre.Y += pointFXY.Y;    // 角度線の投影
 
                 radius = (float)(rollerDia * 0.5);
                 kh = 0;
@@ -550,8 +550,8 @@ namespace _3DPartsDraw
                 pointFXY.Y += (float)(rollerDia * 0.5);
                 DrawLine(partsGr);
 
-                pointFxxyy.X = pointFx0y0.X;
-                pointFxxyy.Y = (float)(pointFx0y0.Y + rollerHeight * proj);
+                pointFCentre.X = pointFx0y0.X;
+                pointFCentre.Y = (float)(pointFx0y0.Y + rollerHeight * proj);
 
                 ks = 0.577f;
                 #endregion
@@ -623,7 +623,7 @@ namespace _3DPartsDraw
             // rollerCount (25 * 3.142 / 10 = 7 for the numbers above) is not clamped here. It is 0
             // when the outer diameter leaves no room for rollers; at 0, the angle step becomes
             // infinite and the roller loop runs once.
-            pointFxxyy.Y = (float)(pointFx0y0.Y + s * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + s * proj);
             radius = outerRadius;
             kh = 0;
             ke = 6.283f;
@@ -632,23 +632,23 @@ namespace _3DPartsDraw
             radius = pitchRadius;
             En(partsGr, radius);
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y + holderTop * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + holderTop * proj);
             kh = 0.1f;
             ke = 3.04f;
             En(partsGr, radius);
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y + holderStep * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + holderStep * proj);
             En(partsGr, radius);
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y + holderLowStep * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + holderLowStep * proj);
             kh = 0.52f;
             ke = 2.61f;
             En(partsGr, radius);
 
-            pointFxxyy.Y = (float)(pointFx0y0.Y + holderBottom * proj);
+            pointFCentre.Y = (float)(pointFx0y0.Y + holderBottom * proj);
             En(partsGr, radius);
 
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             kh = 0.62f;
             ke = 2.51f;
             En(partsGr, radius);
@@ -675,8 +675,8 @@ namespace _3DPartsDraw
 
                 // Only angles from 0.3 to 2.84 rad are visited. Of the rollerCount positions
                 // spaced around a full turn, only those in that range are drawn.
-                pointFxxyy.X = (float)(rollerCenter.X + pitchRadius * Math.Cos(angle));
-                pointFxxyy.Y = (float)(rollerCenter.Y + pitchRadius * Math.Sin(angle) * ks);
+                pointFCentre.X = (float)(rollerCenter.X + pitchRadius * Math.Cos(angle));
+                pointFCentre.Y = (float)(rollerCenter.Y + pitchRadius * Math.Sin(angle) * ks);
 
                 // Walks half a circle (3.142 rad) downward from angle - 1.571 in 0.314 steps. The
                 // first point starts the outline and is kept in firstPoint so the outline can be
@@ -702,21 +702,21 @@ namespace _3DPartsDraw
                 pointFXY = firstPoint;
                 DrawLine(partsGr);
                 // Rollers past 1.571 rad draw the side line from +rollerRadius; the others
-                // continue from firstPoint. Both branches move pointFxxyy by rollerLength to
+                // continue from firstPoint. Both branches move pointFCentre by rollerLength to
                 // rollerBase level for the back arc.
                 if (angle > 1.571f)
                 {
                     pointFXY.X = (float)rollerRadius;
                     pointFXY.Y = 0;
                     DrawPixel(partsGr);
-                    pointFxxyy.Y -= (float)(rollerLength * proj);
+                    pointFCentre.Y -= (float)(rollerLength * proj);
                     DrawLine(partsGr);
                 }
                 else
                 {
                     pointFXY.Y = (float)(firstPoint.Y - rollerLength * proj);
                     DrawLine(partsGr);
-                    pointFxxyy.Y -= (float)(rollerLength * proj);
+                    pointFCentre.Y -= (float)(rollerLength * proj);
                 }
                 // For rollers past 1.571 rad, the arc stops once backAngle falls below angle -
                 // 4.8, so less of the back edge is drawn.
@@ -1086,11 +1086,11 @@ namespace _3DPartsDraw
             pointFXY.X = (float)(10 / scope);
             DrawLine(partsGr);
             // pointFx0y0 is taken from pointFStart with its Y mirrored against pointSize.Y, and
-            // pointFxxyy starts at the same mirrored point.
+            // pointFCentre starts at the same mirrored point.
             pointFx0y0 = pointFStart;
 
-            pointFxxyy.X = pointFx0y0.X;
-            pointFxxyy.Y = pointSize.Y - pointFx0y0.Y;
+            pointFCentre.X = pointFx0y0.X;
+            pointFCentre.Y = pointSize.Y - pointFx0y0.Y;
 
             pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
 
@@ -1107,13 +1107,13 @@ namespace _3DPartsDraw
             // Copies pointFStart again instead of reusing pointFx0y0, because mirroring the
             // already mirrored Y would undo it.
             pointFx0y0 = pointFStart;
-            pointFxxyy.X = pointFx0y0.X;
-            pointFxxyy.Y = pointSize.Y - pointFx0y0.Y;
+            pointFCentre.X = pointFx0y0.X;
+            pointFCentre.Y = pointSize.Y - pointFx0y0.Y;
             pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
 
             pointFXY.X = 0;
-            // Shifts pointFxxyy by s * 0.82, the same height used for the axis lines above.
-            pointFxxyy.Y = pointFxxyy.Y + (float)(s * 0.82f);
+            // Shifts pointFCentre by s * 0.82, the same height used for the axis lines above.
+            pointFCentre.Y = pointFCentre.Y + (float)(s * 0.82f);
             DrawLine(partsGr);
 
             kh = 0;

@@ -27,7 +27,7 @@ namespace _3DPartsDraw
 				20,  -0.6f, -0.58f
 			};
 			
-			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.64f * d);
+			pointFCentre.Y = (float)(pointFx0y0.Y + 0.64f * d);
 			DrawData(partsGr, dd);
 			
 			pointFXY.X = (float)(-1 * d);
@@ -49,7 +49,7 @@ namespace _3DPartsDraw
 			ke = 6.93f;
 			En(partsGr, Arc1);   //円弧(D/2のR)
 			
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			// ks is set only after the head arcs, so those arcs use whatever ks the previous
 			// drawing left. From here on the depth ellipse uses 0.58.
 			ks = 0.58f;
@@ -90,7 +90,7 @@ namespace _3DPartsDraw
 			float Arc1 = (float)(0.43f * d);
 
 			s = l;
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			kh = 0;
 			ke=  2 * Math.PI;
 			
@@ -99,7 +99,7 @@ namespace _3DPartsDraw
 			Arc1 = (float)(0.5 * d);
 			kh = 2.6f;
 			ke = 6.8f;
-			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.15f * d * 0.82f);
+			pointFCentre.Y = (float)(pointFx0y0.Y - 0.15f * d * 0.82f);
 			
 			En(partsGr, Arc1);   //奥行き楕円(0.5DのR)
 			
@@ -113,17 +113,17 @@ namespace _3DPartsDraw
 			ke=  2 * Math.PI;
 			float Yg = (float)(pointFx0y0.Y - (l - s) * 0.82f);
 			float Y3 = (float)(0.2f * d * 0.82f);
-			pointFxxyy.Y = (float)(pointFx0y0.Y - (l - 0.35f *d) * 0.82f);
+			pointFCentre.Y = (float)(pointFx0y0.Y - (l - 0.35f *d) * 0.82f);
 			// Y3 must be positive, so d must be above zero; with d = 0 the step is zero and the
 			// loop never ends. For d = 10, l = 40 it walks from base Y minus 29.93 to base Y minus
 			// 0.82 in 1.64 steps, about 18 ellipses. If l is under 0.45d, none are drawn.
-			for (; pointFxxyy.Y <=Yg + Y3 * 2; pointFxxyy.Y += Y3)
+			for (; pointFCentre.Y <=Yg + Y3 * 2; pointFCentre.Y += Y3)
 			{
 				En(partsGr, Arc1);   //並行に書く楕円のループ
 			}
 			
 			// This restores the base Y, which the loop left moved.
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 
 			pointFXY.X = (float)(-0.5 * d);
 			pointFXY.Y = (float)(-0.15f * d * 0.82f);
@@ -144,14 +144,14 @@ namespace _3DPartsDraw
 		///</summary>
 		public void MinusHiraScrewRear(Graphics partsGr, float head = 0.64f)
 		{
-			pointFxxyy.Y = (float)(pointFx0y0.Y - head * d);
+			pointFCentre.Y = (float)(pointFx0y0.Y - head * d);
 			
 			pointFXY.X = (float)(-d);
 			pointFXY.Y = 0;
 			DrawPixel(partsGr);
-			// This evaluates to the head height, the offset given to pointFxxyy.Y above; keep the
+			// This evaluates to the head height, the offset given to pointFCentre.Y above; keep the
 			// two in step.
-			pointFXY.Y = pointFx0y0.Y - pointFxxyy.Y;
+			pointFXY.Y = pointFx0y0.Y - pointFCentre.Y;
 			DrawLine(partsGr);
 			
 			pointFXY.X = (float)(d);
@@ -179,7 +179,7 @@ namespace _3DPartsDraw
 			ke = 6.28f;
 			En(partsGr, Arc1);   //円弧(Dのr)
 			
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			
 			ks = 0.58f;
 			
@@ -191,7 +191,7 @@ namespace _3DPartsDraw
 			// s is read by RearScrew. For d = 4, l = 10 it is 9.6.
 			s = l - 0.1f * d;   //ねじ込む深さ
 
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			
 			RearScrew(partsGr);
 			
@@ -232,7 +232,7 @@ namespace _3DPartsDraw
 				20,  0.8f,     0.36f
 			};
 			
-			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.45f * d);
+			pointFCentre.Y = (float)(pointFx0y0.Y + 0.45f * d);
 			DrawData(partsGr, dd);
 			
 			pointFXY.X = (float)(-d);
@@ -254,7 +254,7 @@ namespace _3DPartsDraw
 			ke = 6.93f;
 			En(partsGr, Arc1);   //円弧(D/2のR)
 			
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			// As in MinusHiraScrewFront, the arcs above use the ks left by earlier drawing.
 			ks = 0.58f;
 			
@@ -297,7 +297,7 @@ namespace _3DPartsDraw
 		///</summary>
 		public void PlusSaraScrewFront(Graphics partsGr)
 		{
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			PlusHole(partsGr, (float)d, 0);
 			SaraHead(partsGr);
 		}
@@ -314,7 +314,7 @@ namespace _3DPartsDraw
 				20,   0.5f,   0.53f
 			};
 			
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			kh = 2.36f;
 			ke = 7.06f;
 			En(partsGr, (float)d);   //頭の縁（奥は円すいに隠れる）
@@ -323,7 +323,7 @@ namespace _3DPartsDraw
 			// RearScrew measures the shank from the small end of the cone, 0.5d above the face.
 			l = l - 0.5 * d;
 			s = l - 0.1 * d;
-			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.41f * d);
+			pointFCentre.Y = (float)(pointFx0y0.Y + 0.41f * d);
 			RearScrew(partsGr);
 			
 			GuideLine(partsGr, -(float)l);
@@ -334,7 +334,7 @@ namespace _3DPartsDraw
 		///</summary>
 		public void MinusSaraScrewFront(Graphics partsGr)
 		{
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			MinusHole(partsGr, (float)d, 0, true);
 			SaraHead(partsGr);
 		}
@@ -351,7 +351,7 @@ namespace _3DPartsDraw
 				20,  -0.6f,  -0.46f
 			};
 			
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			DrawData(partsGr, dd);   //すり割りの切欠き
 			PlusSaraScrewRear(partsGr);
 		}
@@ -361,7 +361,7 @@ namespace _3DPartsDraw
 		///</summary>
 		public void PlusMaruScrewFront(Graphics partsGr)
 		{
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			PlusHole(partsGr, (float)d, (float)(0.25 * d));
 			SaraHead(partsGr);
 		}
@@ -379,7 +379,7 @@ namespace _3DPartsDraw
 		///</summary>
 		public void MinusMaruScrewFront(Graphics partsGr)
 		{
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			MinusHole(partsGr, (float)d, (float)(0.25 * d), true);
 			SaraHead(partsGr);
 		}
@@ -398,9 +398,9 @@ namespace _3DPartsDraw
 		public void PlusNabeScrewFront(Graphics partsGr)
 		{
 			NabeHead(partsGr);
-			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.57f * d);
+			pointFCentre.Y = (float)(pointFx0y0.Y + 0.57f * d);
 			PlusHole(partsGr, (float)(0.75f * d), 0);
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 		}
 		
 		///<summary>
@@ -419,20 +419,20 @@ namespace _3DPartsDraw
 				20,   0.88f, -0.54f
 			};
 			
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			DrawData(partsGr, dd);   //頭の丸み
 			
 			kh = 2.09f;
 			ke = 7.33f;
 			En(partsGr, (float)d);   //座面（奥は軸に隠れる）
 			
-			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.54f * d);
+			pointFCentre.Y = (float)(pointFx0y0.Y - 0.54f * d);
 			kh = Math.PI;
 			ke = 2 * Math.PI;
 			En(partsGr, (float)(0.88f * d));   //頭の丸みの下端
 			
 			s = l - 0.1f * d;
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			RearScrew(partsGr);
 			
 			GuideLine(partsGr, -(float)l);
@@ -444,9 +444,9 @@ namespace _3DPartsDraw
 		public void MinusNabeScrewFront(Graphics partsGr)
 		{
 			NabeHead(partsGr);
-			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.57f * d);
+			pointFCentre.Y = (float)(pointFx0y0.Y + 0.57f * d);
 			MinusHole(partsGr, (float)(0.75f * d), 0, false);
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 		}
 		
 		///<summary>
@@ -461,7 +461,7 @@ namespace _3DPartsDraw
 				20,  -0.52f, -0.95f
 			};
 			
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			DrawData(partsGr, dd);   //すり割りの切欠き
 			PlusNabeScrewRear(partsGr);
 		}
@@ -481,14 +481,14 @@ namespace _3DPartsDraw
 				20,   0.36f, -0.61f
 			};
 			
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			DrawData(partsGr, dd);   //円すいの輪郭
 			
-			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.41f * d);
+			pointFCentre.Y = (float)(pointFx0y0.Y - 0.41f * d);
 			kh = 3.92f;
 			ke = 5.5f;
 			En(partsGr, (float)(0.5 * d));   //円すいと軸の境目
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			
 			// The length of a countersunk screw includes the head.
 			KonejiShank(partsGr, -0.53f);
@@ -512,7 +512,7 @@ namespace _3DPartsDraw
 				20,   0.75f,  0.57f
 			};
 			
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			DrawData(partsGr, dd);   //頭の丸み
 			
 			kh = Math.PI;
@@ -520,11 +520,11 @@ namespace _3DPartsDraw
 			En(partsGr, (float)d);   //座面の手前
 			
 			// The rounded shoulder rises above the top face at the back.
-			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.54f * d);
+			pointFCentre.Y = (float)(pointFx0y0.Y + 0.54f * d);
 			kh = 0;
 			ke = Math.PI;
 			En(partsGr, (float)(0.88f * d));   //頭の丸みの奥
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			
 			KonejiShank(partsGr, -0.5f);
 		}
@@ -552,7 +552,7 @@ namespace _3DPartsDraw
 		}
 		
 		///<summary>
-		///頭の上面の十字穴と縁。pointFxxyy を中心とする半径 r の面に描く。
+		///頭の上面の十字穴と縁。pointFCentre を中心とする半径 r の面に描く。
 		///f は丸さら頭の盛り上がり（平らな頭は 0）。
 		///</summary>
 		private void PlusHole(Graphics partsGr, float r, float f)
@@ -671,29 +671,29 @@ namespace _3DPartsDraw
 			ke = (float)(2 * Math.PI);
 			En(partsGr, Arc1);   //円弧(0.43DのR)
 			
-			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.04f * d);
+			pointFCentre.Y = (float)(pointFx0y0.Y - 0.04f * d);
 			Arc1 = (float)(0.5 * d);
 			En(partsGr, Arc1);   //円弧(0.5DのR)
 			
 			float Yg = (float)(pointFx0y0.Y - (l - 0.3f * d) * 0.82f);
 			float Y3 = (float)(-0.163f * d);
-			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.2f * d);
+			pointFCentre.Y = (float)(pointFx0y0.Y - 0.2f * d);
 			// Y3 is negative, so the loop walks down, and d must be above zero or it never ends.
 			// For d = 10, l = 20 it starts at base Y minus 2, draws 8 ellipses 1.63 apart and
 			// stops before base Y minus 13.94.
-			for (; pointFxxyy.Y >= Yg; pointFxxyy.Y += Y3)
+			for (; pointFCentre.Y >= Yg; pointFCentre.Y += Y3)
 			{
 				kh = (float)Math.PI;
 				ke = (float)(2 * Math.PI);
 				En(partsGr, Arc1);   //円弧(0.5DのR)
 			}
 			//凸部と頭部をつなぐ膨らみを描く
-			pointFxxyy.Y = (float)(pointFx0y0.Y - (l - 0.3f * d) * 0.82f);
+			pointFCentre.Y = (float)(pointFx0y0.Y - (l - 0.3f * d) * 0.82f);
 			
 			// This call takes kh and ke from the loop above (π to 2π). If the loop body never ran,
 			// they are still 0 and 2π from before the loop.
 			En(partsGr, Arc1);   //指定側弧(0.5DのR)
-			pointFxxyy.Y = (float)(pointFx0y0.Y - l * 0.82f);
+			pointFCentre.Y = (float)(pointFx0y0.Y - l * 0.82f);
 			
 			Arc1 = (float)(0.2f * d);
 			kh = 3.84f;
@@ -714,7 +714,7 @@ namespace _3DPartsDraw
 			pointFXY.Y = (float)(-0.07f * d);
 			DrawLine(partsGr);
 			
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			
 			pointFXY.X = (float)(-0.5 * d);
 			pointFXY.Y = (float)(-0.04f * d);
@@ -738,14 +738,14 @@ namespace _3DPartsDraw
 		{
 			// Rear offsets take the opposite sign of the front view's; here it is +(l - 0.3d) *
 			// 0.82.
-			pointFxxyy.Y = (float)(pointFx0y0.Y + (l - 0.3f * d) * 0.82f);
+			pointFCentre.Y = (float)(pointFx0y0.Y + (l - 0.3f * d) * 0.82f);
 			
 			float Arc1 = (float) (0.5 * d);
 			kh = 2.44f;
 			ke = 6.98f;
 			En(partsGr, Arc1);   //ねじ込む長さの底の楕円
 			
-			pointFxxyy.Y = (float)(pointFx0y0.Y + l * 0.82f);
+			pointFCentre.Y = (float)(pointFx0y0.Y + l * 0.82f);
 			Arc1 = (float)(0.2f * d);
 			
 			kh = 0;
@@ -756,18 +756,18 @@ namespace _3DPartsDraw
 				Yg = (float)(pointFx0y0.Y + (l-0.3f * d)* 0.82f),
 				Y3 = (float)(0.163f * d);
 			
-			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.04f *d);
+			pointFCentre.Y = (float)(pointFx0y0.Y + 0.04f *d);
 			// The loop walks up in 0.163d steps and only reassigns kh, so ke stays 6.28 from
 			// above. d must be positive or it never ends. For d = 10, l = 20 it draws 9 ellipses,
 			// from base Y plus 0.4 to base Y plus 13.44.
-			for (; pointFxxyy.Y <= Yg;pointFxxyy.Y += Y3)
+			for (; pointFCentre.Y <= Yg;pointFCentre.Y += Y3)
 			{
 				Arc1 = (float)(0.5 * d);
 				kh = Math.PI;
 				En(partsGr, Arc1);   //ネジ込みの長さの底の楕円
 				
 			}
-			pointFxxyy.Y = (float)(pointFx0y0.Y + l *0.82f);
+			pointFCentre.Y = (float)(pointFx0y0.Y + l *0.82f);
 			
 			pointFXY.X = (float)(-0.16f * d);
 			pointFXY.Y = (float)(0.08f * d);
@@ -781,7 +781,7 @@ namespace _3DPartsDraw
 			pointFXY.Y = (float)(0.08f * d);
 			DrawLine(partsGr);
 			
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			
 			pointFXY.X = (float)(-0.5 *d);
 			pointFXY.Y = (float)(0.04f * d);
@@ -821,29 +821,29 @@ namespace _3DPartsDraw
 			ke = 10.02f;
 			En(partsGr, Arc1);   //円弧(0.43DのR)
 
-			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.04f * d);
+			pointFCentre.Y = (float)(pointFx0y0.Y - 0.04f * d);
 			Arc1 = (float)(0.5 * d);
 			En(partsGr, Arc1);   //円弧(0.5DのR)
 			
 			float Yg = (float)(pointFx0y0.Y - (l-0.3f * d)* 0.82f );
 			
 			float Y3 = (float)(-0.163f * d);
-			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.2f * d);
+			pointFCentre.Y = (float)(pointFx0y0.Y - 0.2f * d);
 			// This is the same downward walk as the hex-socket front view; d must be positive or
 			// the loop never ends.
-			for (; pointFxxyy.Y >= Yg; pointFxxyy.Y += Y3)
+			for (; pointFCentre.Y >= Yg; pointFCentre.Y += Y3)
 			{
 				kh = (float)Math.PI;
 				ke = (float)(2 * Math.PI);
 				En(partsGr, Arc1);   //円弧(0.5DのR)
 			}
-			pointFxxyy.Y = (float)(pointFx0y0.Y - (l-0.3f * d)* 0.82f );
+			pointFCentre.Y = (float)(pointFx0y0.Y - (l-0.3f * d)* 0.82f );
 			
 			// As in the hex-socket front view, kh and ke come from the loop. They stay 4.19 and
 			// 10.02 when the loop draws nothing.
 			En(partsGr, Arc1);   //円弧(0.5DのR)
 			
-			pointFxxyy.Y = (float)(pointFx0y0.Y - l * 0.82f);
+			pointFCentre.Y = (float)(pointFx0y0.Y - l * 0.82f);
 			Arc1 = (float)(0.2f * d);
 			kh = 3.84f;
 			ke = 5.58f;
@@ -861,7 +861,7 @@ namespace _3DPartsDraw
 			pointFXY.Y = (float)(-0.07f * d);
 			DrawLine(partsGr);
 			
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			
 			pointFXY.X = (float)(-0.5 * d);
 			pointFXY.Y = (float)(-0.04f * d);
@@ -930,8 +930,8 @@ namespace _3DPartsDraw
 			En(partsGr, Arc1);   //割りピン半分
 			
 			ks = 0.58f;
-			pointFxxyy.X = (float)(pointFx0y0.X - 0.35f * d);
-			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.2f * d);
+			pointFCentre.X = (float)(pointFx0y0.X - 0.35f * d);
+			pointFCentre.Y = (float)(pointFx0y0.Y - 0.2f * d);
 			
 			Arc1 = (float)(0.5 * d);
 			kh = -3.75;
@@ -942,14 +942,14 @@ namespace _3DPartsDraw
 			kt = 0;
 			// This restores X after the shift to -0.35d, so the rest of this drawing is centred on
 			// the base X again.
-			pointFxxyy.X = pointFx0y0.X;
-			pointFxxyy.Y = (float)(pointFx0y0.Y - (l - d) * 0.82f);
+			pointFCentre.X = pointFx0y0.X;
+			pointFCentre.Y = (float)(pointFx0y0.Y - (l - d) * 0.82f);
 			
 			Arc1 = (float)(0.5 * d);
 			kh = 3.7f;
 			ke = 2 * Math.PI;
 			En(partsGr, Arc1);   //割りピン半分
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			
 			DrawData(partsGr, dd);   //割りピン形状
 			
@@ -1504,7 +1504,7 @@ namespace _3DPartsDraw
 			kh = 0f;
 			// Arc2 is scaled by 0.82 like other lengths along the axis. For d = 10 medium, Arc2 =
 			// 2 gives an offset of 1.64. ke is still 6.3 from above.
-			pointFxxyy.Y = (float)(pointFx0y0.Y + Arc2 * 0.82f);
+			pointFCentre.Y = (float)(pointFx0y0.Y + Arc2 * 0.82f);
 			En(partsGr, Arc);		//円弧(1.05DのR)
 			
 			Arc = R1;
@@ -1512,7 +1512,7 @@ namespace _3DPartsDraw
 			
 			kh = 0.2f;
 			ke = 2.9f;
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			En(partsGr, Arc);	//セット座金の形
 
 			float Yg = (float)d;
@@ -1532,7 +1532,7 @@ namespace _3DPartsDraw
 			ke = 6.37f;
 			En(partsGr, Arc);   //小座金リングの筒型外周寸法
 			
-			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.2f * d);
+			pointFCentre.Y = (float)(pointFx0y0.Y + 0.2f * d);
 			En(partsGr, Arc);   //小座金リングの筒型外周寸法（Ｔ面側の右側外周線）
 			
 			Arc = (float)(0.55f * d);
@@ -1553,7 +1553,7 @@ namespace _3DPartsDraw
 			DrawLine(partsGr);   //小座金の座とＴ面側ねじ山端の線
 			
 			Arc = (float)(0.55f * d);
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			kh = 0.35f;
 			ke = 1.4f;
 			En(partsGr, Arc);   //小座金リングの筒型内側（Ｔ面側の内径線）
@@ -1563,7 +1563,7 @@ namespace _3DPartsDraw
 			ke = 2.9f;
 			En(partsGr, Arc);   //ねじ面側ねじ山端の線
 			
-			pointFxxyy.Y = (float)(pointFx0y0.Y + 0.2f * d);
+			pointFCentre.Y = (float)(pointFx0y0.Y + 0.2f * d);
 			ke = (float)Math.PI;
 			En(partsGr, Arc);   //小座金リングの筒型外周寸法（Ｔ面側の右側外周線）
 			
@@ -1571,7 +1571,7 @@ namespace _3DPartsDraw
 			kh = 1.68f;
 			En(partsGr, Arc);   //小座金の座
 			
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			pointFXY.X = (float)(-0.1f * d);
 			pointFXY.Y = (float)(0.81f * d);
 			DrawPixel(partsGr);
@@ -1602,7 +1602,7 @@ namespace _3DPartsDraw
 			
 			DrawData(partsGr, dd);
 			
-			pointFxxyy.Y = (float)(pointFx0y0.Y - 0.14f * d);
+			pointFCentre.Y = (float)(pointFx0y0.Y - 0.14f * d);
 			
 			float Arc = (float)(0.52f * d);  //小座金リングの筒型（左側の座の内径線）
 			kh = 0.2f;
@@ -1614,7 +1614,7 @@ namespace _3DPartsDraw
 			ke = 6.32f;
 			En(partsGr, Arc);   //小座金リングの筒型内側（Ｔ面側の内側径線）
 			
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 			kh = 0;
 			En(partsGr, Arc);   //小座金リングの筒型内側（Ｔ面側の右側内径線）
 			
@@ -1705,7 +1705,7 @@ namespace _3DPartsDraw
 			ke = 2 * Math.PI;
 			En(partsGr, (float)(0.9 * d));   //外周の手前（下面）
 			
-			pointFxxyy.Y = (float)(pointFx0y0.Y + ts);
+			pointFCentre.Y = (float)(pointFx0y0.Y + ts);
 			kh = 0;
 			En(partsGr, (float)(0.9 * d));   //外周（上面）
 			
@@ -1728,7 +1728,7 @@ namespace _3DPartsDraw
 			ke = 2.9f;
 			En(partsGr, (float)(0.53 * d));   //穴の奥（下面）
 			
-			pointFxxyy.Y = (float)(pointFx0y0.Y + ts);
+			pointFCentre.Y = (float)(pointFx0y0.Y + ts);
 			kh = 0;
 			ke = 2 * Math.PI;
 			En(partsGr, (float)(0.53 * d));   //穴（上面）
@@ -1742,13 +1742,13 @@ namespace _3DPartsDraw
 		}
 		
 		///<summary>
-		///歯付座金の歯を CalcIn で 9 枚描く。上面の歯形は pointFxxyy（上面）に描き、下面の縁と縦の稜は
+		///歯付座金の歯を CalcIn で 9 枚描く。上面の歯形は pointFCentre（上面）に描き、下面の縁と縦の稜は
 		///手前を向く側面の、上面（歯形と半径 round の丸い縁の間）に隠れない所だけ描く。
 		///</summary>
 		private void CogTeeth(Graphics partsGr, float r1, float r2, float round, float ts)
 		{
 			const int n = 9;
-			float top = pointFxxyy.Y;
+			float top = pointFCentre.Y;
 			// The corners of each tooth as CalcIn takes them (the fourth is the middle of the tip),
 			// and the top face on the sheet, between them and the round edge, as DrawPixel maps it.
 			float[] radius = { r1, r1, r2, r2, r2 };
@@ -1792,7 +1792,7 @@ namespace _3DPartsDraw
 			edge.Reset();
 			edge.AddPolygon(circle);
 			partsGr.SetClip(edge, CombineMode.Xor);
-			pointFxxyy.Y = top - ts;
+			pointFCentre.Y = top - ts;
 			for (int c = 0; c < 5 * n; c++)
 			{
 				bool front = (corner[c + 1].X - corner[c].X) * (r2 - r1) > 0;
@@ -1801,9 +1801,9 @@ namespace _3DPartsDraw
 				DrawPixel(partsGr);
 				if (c % 5 == 3 ? front != before : front || before)
 				{
-					pointFxxyy.Y = top;
+					pointFCentre.Y = top;
 					DrawLine(partsGr);
-					pointFxxyy.Y = top - ts;
+					pointFCentre.Y = top - ts;
 					DrawPixel(partsGr);
 				}
 				pointFXY = corner[c + 1];
@@ -1811,7 +1811,7 @@ namespace _3DPartsDraw
 					DrawLine(partsGr);
 			}
 			partsGr.ResetClip();
-			pointFxxyy.Y = pointFx0y0.Y;
+			pointFCentre.Y = pointFx0y0.Y;
 		}
 		
 		///<summary>
@@ -1891,7 +1891,7 @@ namespace _3DPartsDraw
 				En(partsGr, (float)(inner * d));
 			}
 			
-			pointFxxyy.Y = (float)(pointFx0y0.Y + ts);
+			pointFCentre.Y = (float)(pointFx0y0.Y + ts);
 			for (int i = 0; i < arcs.Length; i += 3)
 			{
 				if (i > 0)
@@ -1914,13 +1914,13 @@ namespace _3DPartsDraw
 				ke = 2 * Math.PI;
 				for (int side = -1; side <= 1; side += 2)
 				{
-					pointFxxyy.X = (float)(pointFx0y0.X + hole * d * Math.Cos(Math.PI * 1.5 + side * lug));
-					pointFxxyy.Y = (float)(pointFx0y0.Y + ts + hole * d * Math.Sin(Math.PI * 1.5 + side * lug) * ks);
+					pointFCentre.X = (float)(pointFx0y0.X + hole * d * Math.Cos(Math.PI * 1.5 + side * lug));
+					pointFCentre.Y = (float)(pointFx0y0.Y + ts + hole * d * Math.Sin(Math.PI * 1.5 + side * lug) * ks);
 					En(partsGr, (float)(0.06 * d));   //耳の穴
 				}
 			}
 			
-			pointFxxyy = pointFx0y0;
+			pointFCentre = pointFx0y0;
 			GuideLine(partsGr, (float)d);
 			GuideLine(partsGr, -1 * (float)d);
 		}

@@ -960,7 +960,7 @@ namespace _3DPartsDraw
         {
             // グラフィック オブジェクトの状態を保存する
             System.Drawing.Drawing2D.GraphicsState gs1 = partsGr.Save();
-            // Maps the model point pointFXY, which is relative to pointFxxyy, to the screen and
+            // Maps the model point pointFXY, which is relative to pointFCentre, to the screen and
             // stores it in pointFStart. The next DrawLine starts from there, so this method serves
             // as a move-to.
             float fx = pointFXY.X;
@@ -979,23 +979,23 @@ namespace _3DPartsDraw
             if (rotary != 0)
             {
                 // a1 and a2 are the point's offset from pointFx0y0. They are turned by rotary
-                // (radians), then the pointFxxyy offset is taken back off because the scaling step
+                // (radians), then the pointFCentre offset is taken back off because the scaling step
                 // below adds it again. The net effect is a rotation about pointFx0y0. Example:
-                // rotary = π/2, pointFxxyy − pointFx0y0 = (0, 30), point (5, 0): the offset (5,
+                // rotary = π/2, pointFCentre − pointFx0y0 = (0, 30), point (5, 0): the offset (5,
                 // 30) turns to (−30, 5), giving fx = −30 and fy = −25.
-                float a1 = pointFxxyy.X - pointFx0y0.X + fx;
-                float a2 = pointFxxyy.Y - pointFx0y0.Y + fy;
+                float a1 = pointFCentre.X - pointFx0y0.X + fx;
+                float a2 = pointFCentre.Y - pointFx0y0.Y + fy;
                 fx = (float)(a1 * Math.Cos(rotary) - a2 * Math.Sin(rotary)
-                    - pointFxxyy.X + pointFx0y0.X);
+                    - pointFCentre.X + pointFx0y0.X);
                 fy = (float)(a1 * Math.Sin(rotary) + a2 * Math.Cos(rotary)
-                    - pointFxxyy.Y + pointFx0y0.Y);
+                    - pointFCentre.Y + pointFx0y0.Y);
             }
 
             //x、y平行移動させる計算
-            float pfX = (float)(pointFx0y0.X + (pointFxxyy.X - pointFx0y0.X + fx) * scope);
-            // Scales about pointFx0y0 by scope. Example: pointFx0y0 = (100, 50), pointFxxyy =
+            float pfX = (float)(pointFx0y0.X + (pointFCentre.X - pointFx0y0.X + fx) * scope);
+            // Scales about pointFx0y0 by scope. Example: pointFx0y0 = (100, 50), pointFCentre =
             // (100, 80), point (5, −10) and scope = 2 give (110, 90).
-            float pfY = (float)(pointFx0y0.Y + (pointFxxyy.Y - pointFx0y0.Y + fy) * scope);
+            float pfY = (float)(pointFx0y0.Y + (pointFCentre.Y - pointFx0y0.Y + fy) * scope);
             partsGr.FillRectangle(pixelBrush, pfX, pointSize.Y - pfY, 0, 0);
             pointFStart.X = pfX;
             // Screen y grows downward, so y is flipped against pointSize.Y. pointFStart holds
@@ -1029,17 +1029,17 @@ namespace _3DPartsDraw
             //Z軸を中心に回転させる計算
             if (rotary != 0)
             {
-                float a1 = pointFxxyy.X - pointFx0y0.X + x;
-                float a2 = pointFxxyy.Y - pointFx0y0.Y + y;
+                float a1 = pointFCentre.X - pointFx0y0.X + x;
+                float a2 = pointFCentre.Y - pointFx0y0.Y + y;
                 x = (float)(a1 * Math.Cos(rotary) - a2 * Math.Sin(rotary)
-                    - pointFxxyy.X + pointFx0y0.X);
+                    - pointFCentre.X + pointFx0y0.X);
                 y = (float)(a1 * Math.Sin(rotary) + a2 * Math.Cos(rotary)
-                    - pointFxxyy.Y + pointFx0y0.Y);
+                    - pointFCentre.Y + pointFx0y0.Y);
             }
 
             //次のポイント座標変換
-            float pfX = (float)(pointFx0y0.X + (pointFxxyy.X - pointFx0y0.X + x) * scope);
-            float pfY = (float)(pointFx0y0.Y + (pointFxxyy.Y - pointFx0y0.Y + y) * scope);
+            float pfX = (float)(pointFx0y0.X + (pointFCentre.X - pointFx0y0.X + x) * scope);
+            float pfY = (float)(pointFx0y0.Y + (pointFCentre.Y - pointFx0y0.Y + y) * scope);
             straightChkX = Math.Abs(pointFStart.X) - Math.Abs(pfX);
             straightChkY = Math.Abs(pointFStart.Y) - Math.Abs(pointSize.Y - pfY);
             // With smoothOff set, lines that change in both x and y are drawn without
@@ -1104,8 +1104,8 @@ namespace _3DPartsDraw
         /// <param name="r"></param>
         public void En(Graphics partsGr, float r)
         {
-            // Draws an arc of radius r about pointFxxyy, from angle kh to ke in radians, with the
-            // y part scaled by ks. Callers set kh, ke and pointFxxyy first. The first point is a
+            // Draws an arc of radius r about pointFCentre, from angle kh to ke in radians, with the
+            // y part scaled by ks. Callers set kh, ke and pointFCentre first. The first point is a
             // move, so the arc never joins what was drawn before it.
             pointFXY.X = (float)(r * Math.Cos(kh));
             pointFXY.Y = (float)(r * Math.Sin(kh) * ks);
@@ -1238,17 +1238,17 @@ namespace _3DPartsDraw
             ke = (float)(2 * Math.PI);
             float pfY = (float)(pointFx0y0.Y - (l - s) * 0.82f);//小ねじの静止位置
             float ymove = (float)(0.2f * d * 0.82f);//分割の移動速度
-            pointFxxyy.Y = (float)(pointFx0y0.Y - (l - 0.2f * d) * 0.82f);
-            // pointFxxyy.Y climbs in steps of 0.2 d · 0.82, from (l − 0.2 d) · 0.82 below the
+            pointFCentre.Y = (float)(pointFx0y0.Y - (l - 0.2f * d) * 0.82f);
+            // pointFCentre.Y climbs in steps of 0.2 d · 0.82, from (l − 0.2 d) · 0.82 below the
             // origin up to (l − s) · 0.82, drawing a lower half circle (π to 2π) each time. That
             // is about s / (0.2 d) arcs, e.g. 5 for d = 8 and s = 8.
-            while (pointFxxyy.Y <= pfY)
+            while (pointFCentre.Y <= pfY)
             {
                 En(partsGr, r);
-                pointFxxyy.Y += ymove;
+                pointFCentre.Y += ymove;
             }
-            // Restored because the later steps measure from pointFxxyy.
-            pointFxxyy.Y = pointFx0y0.Y;
+            // Restored because the later steps measure from pointFCentre.
+            pointFCentre.Y = pointFx0y0.Y;
         }
 
         /// <summary>
@@ -1257,35 +1257,35 @@ namespace _3DPartsDraw
         /// <param name="partsGr"></param>
         public void RearScrew(Graphics partsGr)
         {
-            // Unlike FrontScrew, this measures everything from the pointFxxyy.Y it is called with
+            // Unlike FrontScrew, this measures everything from the pointFCentre.Y it is called with
             // and puts that value back at the end. s is not clamped here.
             screwD = d;
             float r = (float)(0.43f * d);
-            float pfY = pointFxxyy.Y;
+            float pfY = pointFCentre.Y;
             kh = (float)(0);
             ke = (float)(2 * Math.PI);
-            pointFxxyy.Y = (float)(pfY + l * 0.82f);
+            pointFCentre.Y = (float)(pfY + l * 0.82f);
             En(partsGr, r);
             r = (float)(0.5 * d);
             // The range 2.6 to 6.8 rad passes 2π. Cos and Sin wrap, so the arc crosses angle 0
             // without a split.
             kh = (float)(2.6);
             ke = (float)(6.8);
-            pointFxxyy.Y = (float)(pfY + (l - 0.15f * d) * 0.82f);
+            pointFCentre.Y = (float)(pfY + (l - 0.15f * d) * 0.82f);
             En(partsGr, r);
             kh = (float)Math.PI;
             ke = (float)(2 * Math.PI);
             float ed = (float)(pfY + (l - s) * 0.82f); //小ねじの静止位置
             float md = (float)(-0.2f * d * 0.82f);//小ねじの移動速度
-            pointFxxyy.Y = (float)(pfY + (l - 0.35f * d) * 0.82f);
+            pointFCentre.Y = (float)(pfY + (l - 0.35f * d) * 0.82f);
             // Steps downward from (l − 0.35 d) · 0.82 to (l − s) · 0.82. If s < 0.35 d the start
             // is already below the stop and no arcs are drawn.
-            while (pointFxxyy.Y >= ed)
+            while (pointFCentre.Y >= ed)
             {
                 En(partsGr, r);
-                pointFxxyy.Y += md;
+                pointFCentre.Y += md;
             }
-            pointFxxyy.Y = pfY;
+            pointFCentre.Y = pfY;
             En(partsGr, r);
             // The last En left pointFXY at angle 2π, i.e. (0.5 d, 0), so this draws the right side
             // up to (l − 0.15 d) · 0.82. The next steps draw the left side at −0.5 d.
@@ -1327,17 +1327,17 @@ namespace _3DPartsDraw
             // The half circle of radius d sits 0.06 d below hl, so its ends, (±d, −0.06 d) from
             // hl, meet the first and last points of dataBoltHead.
             float r = (float)d;
-            pointFxxyy.Y = pointFx0y0.Y + hl;
-            pointFxxyy.Y -= (float)(0.06f * d);
+            pointFCentre.Y = pointFx0y0.Y + hl;
+            pointFCentre.Y -= (float)(0.06f * d);
             kh = (float)(0);
             ke = (float)Math.PI;
             En(partsGr, r);
-            pointFxxyy.Y = pointFx0y0.Y + hl;
+            pointFCentre.Y = pointFx0y0.Y + hl;
             // A second ellipse of radius 0.87 d centred on hl. kh stays 0, so it is a full turn.
             r = (float)(0.87f * d);
             ke = (float)(2 * Math.PI);
             En(partsGr, r);
-            // dataBoltHead coordinates are relative to pointFxxyy, which is still at hl here.
+            // dataBoltHead coordinates are relative to pointFCentre, which is still at hl here.
             DrawData(partsGr, dataBoltHead);
         }
 
@@ -1353,23 +1353,23 @@ namespace _3DPartsDraw
             // Draws one full circle at hl, then three arcs each 0.16 d lower. Each angle pair sums
             // to about π, so the arcs are centred on π/2 and get shorter going down.
             float r = (float)(0.5 * d);
-            pointFxxyy.Y = pointFx0y0.Y + hl;
+            pointFCentre.Y = pointFx0y0.Y + hl;
             kh = (float)(0);
             ke = (float)(2 * Math.PI);
             En(partsGr, r);
-            pointFxxyy.Y -= (float)(0.16f * d);
+            pointFCentre.Y -= (float)(0.16f * d);
             kh = (float)(0.28);
             ke = (float)(2.86);
             En(partsGr, r);
-            pointFxxyy.Y -= (float)(0.16f * d);
+            pointFCentre.Y -= (float)(0.16f * d);
             kh = (float)(0.610);
             ke = (float)(2.530);
             En(partsGr, r);
-            pointFxxyy.Y -= (float)(0.16f * d);
+            pointFCentre.Y -= (float)(0.16f * d);
             kh = (float)(1.020);
             ke = (float)(2.120);
             En(partsGr, r);
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
         }
 
         /// <summary>
@@ -1388,7 +1388,7 @@ namespace _3DPartsDraw
             // switches the pen to a custom dash style.
             using (Pen old = linePen) linePen = new Pen(old.Color, lineSize)
             { DashPattern = dashValues };
-            // A vertical centre line on x = 0 from −guideLength to −2 · guideLength, relative to pointFxxyy.
+            // A vertical centre line on x = 0 from −guideLength to −2 · guideLength, relative to pointFCentre.
             // BoltRear passes −l, so its line runs from l to 2l.
             pointFXY.X = 0;
             pointFXY.Y = -1f * guideLength;
@@ -1417,14 +1417,14 @@ namespace _3DPartsDraw
 	    20,0.5f,-0.5f};
 
             // FrontScrew runs first because it clamps s and records screwD, and it leaves
-            // pointFxxyy.Y at the origin.
+            // pointFCentre.Y at the origin.
             FrontScrew(partsGr);
             // The head height is 0.49 d. PlusHoleBoltFront uses the same offset, so its cross
             // lands on this head.
             float hl = (float)(0.49f * d);
             BoltHead(partsGr, hl);
-            // BoltHead leaves pointFxxyy.Y at hl, but dataScrew2 is relative to the origin.
-            pointFxxyy.Y = pointFx0y0.Y;
+            // BoltHead leaves pointFCentre.Y at hl, but dataScrew2 is relative to the origin.
+            pointFCentre.Y = pointFx0y0.Y;
             DrawData(partsGr, dataScrew2);
             // X is still the last dataScrew2 point, 0.5 d · sign, so this extends that side
             // downward. The pixel below then moves to −0.5 d for the other side.
@@ -1443,18 +1443,18 @@ namespace _3DPartsDraw
         /// <param name="partsGr"></param>
         public void BoltRear(Graphics partsGr)
         {
-            // RearScrew uses the incoming pointFxxyy.Y as its base, so it is set to the origin
+            // RearScrew uses the incoming pointFCentre.Y as its base, so it is set to the origin
             // first.
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             RearScrew(partsGr);
             // A circle of radius d centred 0.43 d below the origin.
-            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.43f * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y - 0.43f * d);
             float r = (float)d;
             En(partsGr, r);
-            // The circle ended at angle 2π, leaving pointFXY.X = d. With pointFxxyy back at the
+            // The circle ended at angle 2π, leaving pointFXY.X = d. With pointFCentre back at the
             // origin, this line runs from (d, −0.43 d) to (d, 0).
             pointFXY.Y = (float)(0);
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
 
             DrawLine(partsGr);
             pointFXY.X = (float)(0.5 * d);
@@ -1521,9 +1521,9 @@ namespace _3DPartsDraw
 		20, -0.2f,-0.22f,
 		10, 0.2f,-0.22f,
 		20, 0.28f,0.28f};
-            // Drawn before BoltFront because BoltFront moves pointFxxyy. 0.49 d matches
+            // Drawn before BoltFront because BoltFront moves pointFCentre. 0.49 d matches
             // BoltFront's head height hl.
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.49f * d);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 0.49f * d);
             DrawData(partsGr, dataPlusHole);
             BoltFront(partsGr);
         }

@@ -159,10 +159,10 @@ namespace _3DPartsDraw
             pointF.Y = (float) (dlt2 / 2.0);
             pointF2.X = (float) (ll1 / 2.0);
             pointF2.Y = (float) (ll2 / 2.0);
-            // This moves pointFxxyy back by half the l edge for the first En call only. The later
+            // This moves pointFCentre back by half the l edge for the first En call only. The later
             // calls reset it from pointFStart, with Y taken from pointSize.Y.
-            pointFxxyy.X -= (float) pointF2.X;
-            pointFxxyy.Y -= (float) pointF2.Y;
+            pointFCentre.X -= (float) pointF2.X;
+            pointFCentre.Y -= (float) pointF2.Y;
             DrawPixel(partsGr);
             kst = 120.0;
             ken = 330.0;
@@ -184,11 +184,11 @@ namespace _3DPartsDraw
             pointFXY.Y -= (float) pointF.Y;
             DrawPixel(partsGr);
             pointFx0y0 = pointFStart;
-            pointFxxyy.X = pointFx0y0.X;
+            pointFCentre.X = pointFx0y0.X;
             // This must run before the next line, which overwrites pointFx0y0.Y. Swapped,
-            // pointFxxyy.Y would be pointSize.Y minus the flipped value, which is pointFStart's
+            // pointFCentre.Y would be pointSize.Y minus the flipped value, which is pointFStart's
             // own Y.
-            pointFxxyy.Y = (float) pointSize.Y - pointFx0y0.Y;
+            pointFCentre.Y = (float) pointSize.Y - pointFx0y0.Y;
             pointFx0y0.Y = (float) pointSize.Y - pointFx0y0.Y;
             kst = -60.0;
             ken = 150.0;
@@ -212,8 +212,8 @@ namespace _3DPartsDraw
             pointFXY.Y = (float) (-s * 0.82f);
             DrawPixel(partsGr);
             pointFx0y0 = pointFStart;
-            pointFxxyy.X = pointFx0y0.X;
-            pointFxxyy.Y = (float) pointSize.Y - pointFx0y0.Y;
+            pointFCentre.X = pointFx0y0.X;
+            pointFCentre.Y = (float) pointSize.Y - pointFx0y0.Y;
             pointFx0y0.Y = (float) pointSize.Y - pointFx0y0.Y;
             kst = 0.0;
             ken = 136.0;
@@ -228,8 +228,8 @@ namespace _3DPartsDraw
             pointFXY.Y -= (float) pointF.Y;
             DrawPixel(partsGr);
             pointFx0y0 = pointFStart;
-            pointFxxyy.X = pointFx0y0.X;
-            pointFxxyy.Y = (float) pointSize.Y - pointFx0y0.Y;
+            pointFCentre.X = pointFx0y0.X;
+            pointFCentre.Y = (float) pointSize.Y - pointFx0y0.Y;
             pointFx0y0.Y = (float) pointSize.Y - pointFx0y0.Y;
             kst = 120.0;
             ken = 178.0;
@@ -247,9 +247,9 @@ namespace _3DPartsDraw
             kh = 0.0;
             ke = 6.2831854820251465;
             En(partsGr, rad);
-            // cos of 0.6154 is 0.8165, so l 10 moves pointFxxyy.Y by -8.165 from pointFx0y0.Y. The
+            // cos of 0.6154 is 0.8165, so l 10 moves pointFCentre.Y by -8.165 from pointFx0y0.Y. The
             // second span, 0.2 to 2.95, is 2.75, less than π.
-            pointFxxyy.Y = (float) ((double) pointFx0y0.Y - l * Math.Cos(num));
+            pointFCentre.Y = (float) ((double) pointFx0y0.Y - l * Math.Cos(num));
             kh = 0.20000000298023224;
             ke = 2.950000047683716;
             En(partsGr, rad);
@@ -365,7 +365,7 @@ namespace _3DPartsDraw
             kn *= 0.01745f;
             // ReSharper disable once InconsistentNaming
             var kns = s * (Math.Tan(kn) + 0.001f) / dlt;
-            pointFxxyy.Y = (float) (pointFx0y0.Y + num2);
+            pointFCentre.Y = (float) (pointFx0y0.Y + num2);
             float rad = hol;
             kh = Math.PI;
             // The first tooth loop reuses the kh and ke set for this En call. With kn above zero
@@ -395,17 +395,17 @@ namespace _3DPartsDraw
                 {
                     x = pointFXY.X;
                     y = pointFXY.Y;
-                    pointFxxyy.Y = (float) (pointFx0y0.Y + num2);
+                    pointFCentre.Y = (float) (pointFx0y0.Y + num2);
                     for (var num5 = num4 + kns * 1.01f; num5 >= num4; num5 -= kns / 20.0)
                     {
                         pointFXY.X = (float) (rad1 * Math.Cos(num5));
                         pointFXY.Y = (float) (rad1 * Math.Sin(num5) * Math.Sin(Fef));
                         if (num5 == num4 + kns * 1.01f) DrawPixel(partsGr);
                         DrawLine(partsGr);
-                        pointFxxyy.Y -= (float) (num2 / 20.0);
+                        pointFCentre.Y -= (float) (num2 / 20.0);
                     }
 
-                    pointFxxyy.Y = pointFx0y0.Y;
+                    pointFCentre.Y = pointFx0y0.Y;
                     pointFXY.X = x;
                     pointFXY.Y = y;
                     DrawPixel(partsGr);
@@ -419,17 +419,17 @@ namespace _3DPartsDraw
                 {
                     x = pointFXY.X;
                     y = pointFXY.Y;
-                    pointFxxyy.Y = (float) (pointFx0y0.Y + num2);
+                    pointFCentre.Y = (float) (pointFx0y0.Y + num2);
                     for (var num5 = num4 + kns * 1.01f; num5 >= num4; num5 -= kns / 20.0)
                     {
                         pointFXY.X = (float) (rad1 * Math.Cos(num5));
                         pointFXY.Y = (float) (rad1 * Math.Sin(num5) * Math.Sin(Fef));
                         if (num5 == num4 + kns * 1.01f) DrawPixel(partsGr);
                         DrawLine(partsGr);
-                        pointFxxyy.Y -= (float) (num2 / 20.0);
+                        pointFCentre.Y -= (float) (num2 / 20.0);
                     }
 
-                    pointFxxyy.Y = pointFx0y0.Y;
+                    pointFCentre.Y = pointFx0y0.Y;
                     pointFXY.X = x;
                     pointFXY.Y = y;
                     DrawPixel(partsGr);
@@ -441,7 +441,7 @@ namespace _3DPartsDraw
                 DrawLine(partsGr);
             }
 
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             // Only this second pass, at pointFx0y0.Y, has reverse set. It covers about half a
             // turn, from near π to 6.3, and kns shifts the start or the end depending on the sign
             // of kn.
@@ -471,11 +471,11 @@ namespace _3DPartsDraw
                 {
                     x = pointFXY.X;
                     y = pointFXY.Y;
-                    pointFxxyy.Y = (float) (pointFx0y0.Y + num2);
+                    pointFCentre.Y = (float) (pointFx0y0.Y + num2);
                     // If kns is zero, for example with s zero, the step kns/20 is zero and this
                     // loop never ends; with kns negative it does not run at all. Angles fall from
                     // num4+1.01*kns in 20ths of kns, giving 21 points, the last at num4+0.01*kns.
-                    // pointFxxyy.Y drops by num2/20 after each drawn point, so the last point
+                    // pointFCentre.Y drops by num2/20 after each drawn point, so the last point
                     // lands at pointFx0y0.Y.
                     for (var num5 = num4 + kns * 1.01f; num5 >= num4; num5 -= kns / 20.0)
                     {
@@ -483,12 +483,12 @@ namespace _3DPartsDraw
                         pointFXY.Y = (float) (rad1 * Math.Sin(num5) * Math.Sin(Fef));
                         if (num5 == num4 + kns * 1.01f) DrawPixel(partsGr);
                         DrawLine(partsGr);
-                        pointFxxyy.Y -= (float) (num2 / 20.0);
+                        pointFCentre.Y -= (float) (num2 / 20.0);
                     }
 
                     // Restoring the height and the saved tip corner makes the profile continue
                     // from the corner, not from the arc's last point.
-                    pointFxxyy.Y = pointFx0y0.Y;
+                    pointFCentre.Y = pointFx0y0.Y;
                     pointFXY.X = x;
                     pointFXY.Y = y;
                     DrawPixel(partsGr);
@@ -502,7 +502,7 @@ namespace _3DPartsDraw
                 {
                     x = pointFXY.X;
                     y = pointFXY.Y;
-                    pointFxxyy.Y = (float) (pointFx0y0.Y + num2);
+                    pointFCentre.Y = (float) (pointFx0y0.Y + num2);
                     // Same sweep as above, starting from the second tip corner at d1*0.5.
                     for (var num5 = num4 + kns * 1.01f; num5 >= num4; num5 -= kns / 20.0)
                     {
@@ -510,10 +510,10 @@ namespace _3DPartsDraw
                         pointFXY.Y = (float) (rad1 * Math.Sin(num5) * Math.Sin(Fef));
                         if (num5 == num4 + kns * 1.01f) DrawPixel(partsGr);
                         DrawLine(partsGr);
-                        pointFxxyy.Y -= (float) (num2 / 20.0);
+                        pointFCentre.Y -= (float) (num2 / 20.0);
                     }
 
-                    pointFxxyy.Y = pointFx0y0.Y;
+                    pointFCentre.Y = pointFx0y0.Y;
                     pointFXY.X = x;
                     pointFXY.Y = y;
                     DrawPixel(partsGr);
@@ -584,14 +584,14 @@ namespace _3DPartsDraw
             DrawPixel(partsGr);
             pointFXY.Y = 0.0f;
             DrawLine(partsGr);
-            pointFxxyy.Y = (float) (pointFx0y0.Y + ky8s * cos1);
+            pointFCentre.Y = (float) (pointFx0y0.Y + ky8s * cos1);
             rad = ky4s;
             kh = 0.0;
             ke = 6.2831854820251465;
             En(partsGr, rad);
             rad = (float) (dn * 0.5);
             En(partsGr, rad);
-            pointFxxyy.Y = (float) (pointFx0y0.Y + ky8 * cos1);
+            pointFCentre.Y = (float) (pointFx0y0.Y + ky8 * cos1);
             En(partsGr, rad);
             rad = ky4;
             En(partsGr, rad);
@@ -609,12 +609,12 @@ namespace _3DPartsDraw
             var pitch = Math.PI * 2.0 / l;
             for (var angle = kh; angle <= kh + Math.PI * 2.0; angle += pitch)
             {
-                pointFxxyy.Y = ky10;
+                pointFCentre.Y = ky10;
                 pointFXY.X = (float) (radIn * Math.Cos(angle));
                 pointFXY.Y = (float) (radIn * Math.Sin(angle) * sin1);
                 if (angle == kh) DrawPixel(partsGr);
                 DrawLine(partsGr);
-                pointFxxyy.Y = ky9;
+                pointFCentre.Y = ky9;
                 var angle2 = angle + pitch * 0.167f * cos1;
                 pointFXY.X = (float) (radOut * Math.Cos(angle2));
                 pointFXY.Y = (float) (radOut * Math.Sin(angle2) * sin1);
@@ -623,7 +623,7 @@ namespace _3DPartsDraw
                 pointFXY.X = (float) (radOut * Math.Cos(angle2));
                 pointFXY.Y = (float) (radOut * Math.Sin(angle2) * sin1);
                 DrawLine(partsGr);
-                pointFxxyy.Y = ky10;
+                pointFCentre.Y = ky10;
                 angle2 = angle + pitch * 0.667f;
                 pointFXY.X = (float) (radIn * Math.Cos(angle2));
                 pointFXY.Y = (float) (radIn * Math.Sin(angle2) * sin1);
@@ -640,12 +640,12 @@ namespace _3DPartsDraw
             pitch = Math.PI * 2.0 / l;
             for (var angle = kh; angle <= kh + Math.PI * 2.0; angle += pitch)
             {
-                pointFxxyy.Y = ky10;
+                pointFCentre.Y = ky10;
                 pointFXY.X = (float) (radIn * Math.Cos(angle));
                 pointFXY.Y = (float) (radIn * Math.Sin(angle) * sin1);
                 if (angle == kh) DrawPixel(partsGr);
                 DrawLine(partsGr);
-                pointFxxyy.Y = ky9;
+                pointFCentre.Y = ky9;
                 var angle2 = angle + pitch * 0.167f * cos1;
                 pointFXY.X = (float) (radOut * Math.Cos(angle2));
                 pointFXY.Y = (float) (radOut * Math.Sin(angle2) * sin1);
@@ -653,7 +653,7 @@ namespace _3DPartsDraw
                 var x = pointFXY.X;
                 var y = pointFXY.Y;
                 var radius = radOut;
-                pointFxxyy.Y = (float) (pointFx0y0.Y + ky6 * cos1);
+                pointFCentre.Y = (float) (pointFx0y0.Y + ky6 * cos1);
                 // Angle, height and radius move in the same 20 steps, from ky6 to ky6s and from
                 // ky2 to ky2s. The 21st point therefore sits at ky9 and radius ky2s, the tip ring
                 // of the first loop. The 1.01 margin keeps the last step from being lost to
@@ -664,11 +664,11 @@ namespace _3DPartsDraw
                     pointFXY.Y = (float) (radius * Math.Sin(angle3) * sin1);
                     if (angle3 == angle2) DrawPixel(partsGr);
                     DrawLine(partsGr);
-                    pointFxxyy.Y += (float) ((ky6s - ky6) * cos1 / 20.0);
+                    pointFCentre.Y += (float) ((ky6s - ky6) * cos1 / 20.0);
                     radius -= (ky2 - ky2s) / 20f;
                 }
 
-                pointFxxyy.Y = ky9;
+                pointFCentre.Y = ky9;
                 pointFXY.X = x;
                 pointFXY.Y = y;
                 DrawPixel(partsGr);
@@ -679,18 +679,18 @@ namespace _3DPartsDraw
                 x = pointFXY.X;
                 y = pointFXY.Y;
                 radius = radOut;
-                pointFxxyy.Y = (float) (pointFx0y0.Y + ky6 * cos1);
+                pointFCentre.Y = (float) (pointFx0y0.Y + ky6 * cos1);
                 for (var angle3 = angle2; angle3 <= angle2 + twist * 1.01f; angle3 += twist / 20.0)
                 {
                     pointFXY.X = (float) (radius * Math.Cos(angle3));
                     pointFXY.Y = (float) (radius * Math.Sin(angle3) * sin1);
                     if (angle3 == angle2) DrawPixel(partsGr);
                     DrawLine(partsGr);
-                    pointFxxyy.Y += (float) ((ky6s - ky6) * cos1 / 20.0);
+                    pointFCentre.Y += (float) ((ky6s - ky6) * cos1 / 20.0);
                     radius -= (ky2 - ky2s) / 20f;
                 }
 
-                pointFxxyy.Y = ky9;
+                pointFCentre.Y = ky9;
                 pointFXY.X = x;
                 pointFXY.Y = y;
                 DrawPixel(partsGr);
@@ -741,7 +741,7 @@ namespace _3DPartsDraw
             DrawPixel(partsGr);
             pointFXY.X = (float) (10.0 / scope);
             DrawLine(partsGr);
-            pointFxxyy.Y = (float) (pointFx0y0.Y + rad2 * coskt);
+            pointFCentre.Y = (float) (pointFx0y0.Y + rad2 * coskt);
             rad = ly1;
             kh = 0.0;
             ke = 6.2831854820251465;
@@ -750,7 +750,7 @@ namespace _3DPartsDraw
             En(partsGr, rad);
             if (th * 0.5 > num)
             {
-                pointFxxyy.Y = (float) (pointFx0y0.Y - rad2 * coskt);
+                pointFCentre.Y = (float) (pointFx0y0.Y - rad2 * coskt);
                 rad = ly1;
                 kh = 3.66f;
                 ke = 5.76f;
@@ -764,7 +764,7 @@ namespace _3DPartsDraw
             ke = 8.9f + verth;
             for (var angle = kh; angle <= ke; angle += Math.PI * 2.0 / l)
             {
-                pointFxxyy.Y = (float) (pointFx0y0.Y + tan4 * coskt);
+                pointFCentre.Y = (float) (pointFx0y0.Y + tan4 * coskt);
                 // The 0.02 window admits only the first pass while 2π/l exceeds 0.02, which needs
                 // l below 314.16. For larger l, later passes also go to DrawPixel.
                 if ((double) angle <= kh + 0.02f)
@@ -776,7 +776,7 @@ namespace _3DPartsDraw
                     DrawPixel(partsGr);
                 }
 
-                pointFxxyy.Y = (float) (pointFx0y0.Y + tan3 * coskt);
+                pointFCentre.Y = (float) (pointFx0y0.Y + tan3 * coskt);
                 var num8 = (float) (dl3 * Math.Cos(angle + 1.22f / l));
                 var num9 = (float) (dl3 * Math.Sin(angle + 1.22f / l) * siqkt);
                 pointFXY.X = num8;
@@ -787,7 +787,7 @@ namespace _3DPartsDraw
                 pointFXY.X = num8;
                 pointFXY.Y = num9;
                 DrawLine(partsGr);
-                pointFxxyy.Y = (float) (pointFx0y0.Y + tan4 * coskt);
+                pointFCentre.Y = (float) (pointFx0y0.Y + tan4 * coskt);
                 num8 = (float) (dl4 * Math.Cos(angle + 4.36f / l));
                 num9 = (float) (dl4 * Math.Sin(angle + 4.36f / l) * siqkt);
                 pointFXY.X = num8;
@@ -800,7 +800,7 @@ namespace _3DPartsDraw
                 DrawLine(partsGr);
             }
 
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             kh = 2.62f - verth;
             ke = 6.81f - verth;
             // Negated heights with kh at 2.62-verth match the rim arcs at -gqtan.
@@ -808,7 +808,7 @@ namespace _3DPartsDraw
             tan4 = -tan4;
             for (var angle = kh; angle <= ke; angle += Math.PI * 2.0 / l)
             {
-                pointFxxyy.Y = (float) (pointFx0y0.Y + tan4 * coskt);
+                pointFCentre.Y = (float) (pointFx0y0.Y + tan4 * coskt);
                 if ((double) angle <= kh + 0.02f)
                 {
                     var radius = (float) (dl4 * Math.Cos(angle));
@@ -818,7 +818,7 @@ namespace _3DPartsDraw
                     DrawPixel(partsGr);
                 }
 
-                pointFxxyy.Y = (float) (pointFx0y0.Y + tan3 * coskt);
+                pointFCentre.Y = (float) (pointFx0y0.Y + tan3 * coskt);
                 var num8 = (float) (dl3 * Math.Cos(angle + 1.22f / l));
                 var num9 = (float) (dl3 * Math.Sin(angle + 1.22f / l) * siqkt);
                 pointFXY.X = num8;
@@ -829,7 +829,7 @@ namespace _3DPartsDraw
                 pointFXY.X = num8;
                 pointFXY.Y = num9;
                 DrawLine(partsGr);
-                pointFxxyy.Y = (float) (pointFx0y0.Y + tan4 * coskt);
+                pointFCentre.Y = (float) (pointFx0y0.Y + tan4 * coskt);
                 num8 = (float) (dl4 * Math.Cos(angle + 4.36f / l));
                 num9 = (float) (dl4 * Math.Sin(angle + 4.36f / l) * siqkt);
                 pointFXY.X = num8;
@@ -842,7 +842,7 @@ namespace _3DPartsDraw
                 DrawLine(partsGr);
             }
 
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             rad = tawing;
             kh = 2.62f;
             ke = 6.81f;
@@ -859,7 +859,7 @@ namespace _3DPartsDraw
                 {
                     var radius = (float) (tarqkl - rad * Math.Cos(num7));
                     var num8 = num7 * kn / l;
-                    pointFxxyy.Y = (float) (pointFx0y0.Y + rad * Math.Sin(num7) * coskt);
+                    pointFCentre.Y = (float) (pointFx0y0.Y + rad * Math.Sin(num7) * coskt);
                     pointFXY.X = (float) (radius * Math.Cos(num10 + num8));
                     pointFXY.Y = (float) (radius * Math.Sin(num10 + num8) * siqkt);
                     if (num7 == gqtan) DrawPixel(partsGr);
@@ -867,7 +867,7 @@ namespace _3DPartsDraw
                 }
             }
 
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             rad = ing;
             kh = 2.62f + 1.22f / l;
             ke = 6.81f + 1.22f / l;
@@ -879,7 +879,7 @@ namespace _3DPartsDraw
                 {
                     var radius = (float) (tarqkl - rad * Math.Cos(num12));
                     var num8 = num12 * kn / l;
-                    pointFxxyy.Y = (float) (pointFx0y0.Y + rad * Math.Sin(num12) * coskt);
+                    pointFCentre.Y = (float) (pointFx0y0.Y + rad * Math.Sin(num12) * coskt);
                     pointFXY.X = (float) (radius * Math.Cos(num11 + num8));
                     pointFXY.Y = (float) (radius * Math.Sin(num11 + num8) * siqkt);
                     if (num12 == gqtan) DrawPixel(partsGr);
@@ -1046,7 +1046,7 @@ namespace _3DPartsDraw
                 DrawLine(partsGr);
             }
 
-            pointFxxyy.Y = pointFx0y0.Y + height;
+            pointFCentre.Y = pointFx0y0.Y + height;
             kh = 0.0;
             En(partsGr, outer);
             if (inner > 0)
@@ -1057,14 +1057,14 @@ namespace _3DPartsDraw
                 var half = height / (2 * inner * ks);
                 if (half < 1)
                 {
-                    pointFxxyy.Y = pointFx0y0.Y;
+                    pointFCentre.Y = pointFx0y0.Y;
                     kh = Math.Asin(half);
                     ke = Math.PI - kh;
                     En(partsGr, inner);
                 }
             }
 
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             GuideLine(partsGr, (float) dl);
             GuideLine(partsGr, (float) -(l + dl));
         }
@@ -1097,7 +1097,7 @@ namespace _3DPartsDraw
 
             // The shoulder: the large part's upper edge, except behind the small part, and the
             // front of the small part's foot.
-            pointFxxyy.Y = pointFx0y0.Y + step;
+            pointFCentre.Y = pointFx0y0.Y + step;
             var behind = Math.Acos(Math.Min(small / large, 1.0));
             kh = Math.PI - behind;
             ke = 2 * Math.PI + behind;
@@ -1106,11 +1106,11 @@ namespace _3DPartsDraw
             ke = 2 * Math.PI;
             En(partsGr, small);
 
-            pointFxxyy.Y = pointFx0y0.Y + top;
+            pointFCentre.Y = pointFx0y0.Y + top;
             kh = 0.0;
             En(partsGr, small);
 
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             GuideLine(partsGr, (float) dl);
             GuideLine(partsGr, (float) -s);
         }

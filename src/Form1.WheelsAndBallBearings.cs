@@ -27,7 +27,7 @@ namespace _3DPartsDraw {
             DrawPixel(partsGr);
             pointFXY.X = (float)(10 / scope);
             DrawLine(partsGr);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * l * cosIso);
+            pointFCentre.Y = (float)(pointFx0y0.Y + 0.5 * l * cosIso);
             pointFXY.X = (float)(-0.5 * s);
             pointFXY.Y = 0;
             DrawPixel(partsGr);
@@ -37,13 +37,13 @@ namespace _3DPartsDraw {
             kh = 0;
             ke = 6.28000020980835;
             En(partsGr, radius);
-            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.5 * l * cosIso);
+            pointFCentre.Y = (float)(pointFx0y0.Y - 0.5 * l * cosIso);
             En(partsGr, radius);
             // Example: s = 20 and dl = 1 give a root radius of 8.8 and a crest radius of 11. The
             // root sits 1.2·dl inside half of s, and the crest sits dl outside it.
             float rootRadius = (float)(0.5 * s - 1.2000000476837158 * dl);
             float outerRadius = (float)(0.5 * s + dl);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + l * 0.5 * cosIso);
+            pointFCentre.Y = (float)(pointFx0y0.Y + l * 0.5 * cosIso);
             double startAngle = 0;
             // The bound 6.284 sits just past one full turn of 6.283, so the loop runs kn + 1 times
             // and the last tooth lands on the first, closing the outline. With kn = 4 the angles
@@ -94,7 +94,7 @@ namespace _3DPartsDraw {
             // same amount over the same length.
             leadLength = 3.1415998935699463 * dl * kn;
             startAngle = l / leadLength * -6.283199787139893;
-            pointFxxyy.Y = (float)(pointFx0y0.Y - l * 0.5 * cosIso);
+            pointFCentre.Y = (float)(pointFx0y0.Y - l * 0.5 * cosIso);
             for (double toothAngle = startAngle; toothAngle >= startAngle - 6.283999919891357; toothAngle -= 6.2829999923706055 / kn) {
                 radius = outerRadius;
                 kh = toothAngle;
@@ -133,15 +133,15 @@ namespace _3DPartsDraw {
             for (double helixStart = 0; helixStart >= -6.28000020980835; helixStart -= 6.283199787139893 / kn) {
                 radius = outerRadius;
                 double helixAngle = helixStart;
-                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * l * cosIso);
+                pointFCentre.Y = (float)(pointFx0y0.Y + 0.5 * l * cosIso);
                 // Each step lowers the section by leadLength·cos/50 while the angle turns by
                 // 0.1257 rad, about 2π/50, so one full turn spans one lead. dl and kn must be
                 // positive: a leadLength of zero or below makes this step zero or upward, and the
                 // loop never reaches the bottom end.
-                for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * l * cosIso; pointFxxyy.Y -= (float)(leadLength * cosIso / 50)) {
+                for (; pointFCentre.Y >= pointFx0y0.Y - 0.5 * l * cosIso; pointFCentre.Y -= (float)(leadLength * cosIso / 50)) {
                     pointFXY.X = (float)(radius * Math.Cos(helixAngle));
                     pointFXY.Y = (float)(radius * Math.Sin(helixAngle) * sinIso);
-                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * l * cosIso) || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
+                    if (pointFCentre.Y == (float)(pointFx0y0.Y + 0.5 * l * cosIso) || (pointFCentre.Y < pointFx0y0.Y && pointFXY.Y > pointFCentre.Y)) {
                         DrawPixel(partsGr);
                     } else {
                         DrawLine(partsGr);
@@ -149,11 +149,11 @@ namespace _3DPartsDraw {
                     helixAngle -= 0.1256999969482422;
                 }
                 helixAngle = helixStart - 1.9500000476837158 / kn;
-                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * l * cosIso);
-                for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * l * cosIso; pointFxxyy.Y -= (float)(leadLength * cosIso / 50)) {
+                pointFCentre.Y = (float)(pointFx0y0.Y + 0.5 * l * cosIso);
+                for (; pointFCentre.Y >= pointFx0y0.Y - 0.5 * l * cosIso; pointFCentre.Y -= (float)(leadLength * cosIso / 50)) {
                     pointFXY.X = (float)(radius * Math.Cos(helixAngle));
                     pointFXY.Y = (float)(radius * Math.Sin(helixAngle) * sinIso);
-                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * l * cosIso) || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
+                    if (pointFCentre.Y == (float)(pointFx0y0.Y + 0.5 * l * cosIso) || (pointFCentre.Y < pointFx0y0.Y && pointFXY.Y > pointFCentre.Y)) {
                         DrawPixel(partsGr);
                     } else {
                         DrawLine(partsGr);
@@ -162,11 +162,11 @@ namespace _3DPartsDraw {
                 }
                 radius = rootRadius;
                 helixAngle = helixStart - 3 / kn;
-                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * l * cosIso);
-                for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * l * cosIso; pointFxxyy.Y -= (float)(leadLength * cosIso / 50)) {
+                pointFCentre.Y = (float)(pointFx0y0.Y + 0.5 * l * cosIso);
+                for (; pointFCentre.Y >= pointFx0y0.Y - 0.5 * l * cosIso; pointFCentre.Y -= (float)(leadLength * cosIso / 50)) {
                     pointFXY.X = (float)(radius * Math.Cos(helixAngle));
                     pointFXY.Y = (float)(radius * Math.Sin(helixAngle) * sinIso);
-                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * l * cosIso) || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
+                    if (pointFCentre.Y == (float)(pointFx0y0.Y + 0.5 * l * cosIso) || (pointFCentre.Y < pointFx0y0.Y && pointFXY.Y > pointFCentre.Y)) {
                         DrawPixel(partsGr);
                     } else {
                         DrawLine(partsGr);
@@ -174,11 +174,11 @@ namespace _3DPartsDraw {
                     helixAngle -= 0.1256999969482422;
                 }
                 helixAngle = helixStart - 5.099999904632568 / kn;
-                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * l * cosIso);
-                for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * l * cosIso; pointFxxyy.Y -= (float)(leadLength * cosIso / 50)) {
+                pointFCentre.Y = (float)(pointFx0y0.Y + 0.5 * l * cosIso);
+                for (; pointFCentre.Y >= pointFx0y0.Y - 0.5 * l * cosIso; pointFCentre.Y -= (float)(leadLength * cosIso / 50)) {
                     pointFXY.X = (float)(radius * Math.Cos(helixAngle));
                     pointFXY.Y = (float)(radius * Math.Sin(helixAngle) * sinIso);
-                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * l * cosIso) || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
+                    if (pointFCentre.Y == (float)(pointFx0y0.Y + 0.5 * l * cosIso) || (pointFCentre.Y < pointFx0y0.Y && pointFXY.Y > pointFCentre.Y)) {
                         DrawPixel(partsGr);
                     } else {
                         DrawLine(partsGr);
@@ -212,17 +212,17 @@ namespace _3DPartsDraw {
             DrawPixel(partsGr);
             pointFXY.Y = 0;
             DrawLine(partsGr);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + s * cosIso);
+            pointFCentre.Y = (float)(pointFx0y0.Y + s * cosIso);
             float radius = boreRadius;
             kh = 0;
             ke = 6.2831854820251465;
             En(partsGr, radius);
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             kh = 0.4000000059604645;
             ke = 2.740000009536743;
             En(partsGr, radius);
             ke = 9.319999694824219;
-            pointFxxyy.Y = (float)(pointFx0y0.Y + s * cosIso);
+            pointFCentre.Y = (float)(pointFx0y0.Y + s * cosIso);
             // The top face runs from 3.04 to 9.32 rad, one full turn. The bottom face pass below
             // stops at 6.283, covering only about half a turn.
             for (double toothAngle = 3.0399999618530273; toothAngle <= ke; toothAngle += 6.2829999923706055 / l) {
@@ -255,14 +255,14 @@ namespace _3DPartsDraw {
                 // In this top pass the test is true only when s·cos rounds to nothing, because the
                 // center was raised by s·cos just before the loop. In the bottom pass it is always
                 // true.
-                if (pointFxxyy.Y == pointFx0y0.Y) {
+                if (pointFCentre.Y == pointFx0y0.Y) {
                     pointFXY.Y += (float)(s * cosIso);
                     DrawLine(partsGr);
                     pointFXY.Y = (float)(outerRadius * Math.Sin(toothAngle + 6.2829999923706055 / l) * sinIso);
                     DrawPixel(partsGr);
                 }
             }
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             ke = 6.2831854820251465;
             for (double toothAngle = 3.0399999618530273; toothAngle <= ke; toothAngle += 6.2829999923706055 / l) {
                 float startX = (float)(outerRadius * Math.Cos(toothAngle));
@@ -283,7 +283,7 @@ namespace _3DPartsDraw {
                 pointFXY.X = (float)(outerRadius * Math.Cos(toothAngle + 6.2829999923706055 / l));
                 pointFXY.Y = (float)(outerRadius * Math.Sin(toothAngle + 6.2829999923706055 / l) * sinIso);
                 DrawLine(partsGr);
-                if (pointFxxyy.Y == pointFx0y0.Y) {
+                if (pointFCentre.Y == pointFx0y0.Y) {
                     pointFXY.Y += (float)(s * cosIso);
                     DrawLine(partsGr);
                     pointFXY.Y = (float)(outerRadius * Math.Sin(toothAngle + 6.2829999923706055 / l) * sinIso);
@@ -325,7 +325,7 @@ namespace _3DPartsDraw {
             DrawPixel(partsGr);
             pointFXY.Y = 0;
             DrawLine(partsGr);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + thickness * cosIso);
+            pointFCentre.Y = (float)(pointFx0y0.Y + thickness * cosIso);
             // kh still holds 0.3, so 0.3 to 6.583 is one full turn at the top face. The bottom
             // face above gets only 0.3 to 2.84.
             ke = 6.583000183105469;
@@ -337,7 +337,7 @@ namespace _3DPartsDraw {
             DrawLine(partsGr);
             // Both X and Y are reset, because the roller seat below moves the center's X off the
             // axis.
-            pointFxxyy = pointFx0y0;
+            pointFCentre = pointFx0y0;
             // The bottom face pass runs from 0.7 down to -3.64, about 0.69 of a turn. The top face
             // pass below runs to -5.6, about a full turn.
             for (double toothAngle = 0.699999988079071; toothAngle >= -3.640000104904175; toothAngle += -6.2829999923706055 / l) {
@@ -357,7 +357,7 @@ namespace _3DPartsDraw {
                 }
                 // The tip is drawn 0.2·thickness above the bottom face, and at 0.8·thickness in
                 // the top pass. This slopes the flanks in toward the tip flat.
-                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.20000000298023224 * thickness * cosIso);
+                pointFCentre.Y = (float)(pointFx0y0.Y + 0.20000000298023224 * thickness * cosIso);
                 radius = (float)tipRadius;
                 offset = -2.8299999237060547 / l;
                 pointFXY.X = (float)(radius * Math.Cos(toothAngle + offset));
@@ -367,7 +367,7 @@ namespace _3DPartsDraw {
                 pointFXY.X = (float)(radius * Math.Cos(toothAngle + offset));
                 pointFXY.Y = (float)(radius * Math.Sin(toothAngle + offset) * sinIso);
                 DrawLine(partsGr);
-                pointFxxyy.Y = pointFx0y0.Y;
+                pointFCentre.Y = pointFx0y0.Y;
                 radius = (float)shoulderRadius;
                 offset = -4.079999923706055 / l;
                 pointFXY.X = (float)(radius * Math.Cos(toothAngle + offset));
@@ -375,8 +375,8 @@ namespace _3DPartsDraw {
                 DrawLine(partsGr);
                 // The seat is centred on the pitch circle one pitch on. That is the middle of the
                 // gap between this tooth's -4.08/l shoulder and the next tooth's -8.48/l shoulder.
-                pointFxxyy.X = (float)(pointFx0y0.X + pitchRadius * Math.Cos(toothAngle - 6.2829999923706055 / l));
-                pointFxxyy.Y = (float)(pointFx0y0.Y + pitchRadius * Math.Sin(toothAngle - 6.2829999923706055 / l) * sinIso);
+                pointFCentre.X = (float)(pointFx0y0.X + pitchRadius * Math.Cos(toothAngle - 6.2829999923706055 / l));
+                pointFCentre.Y = (float)(pointFx0y0.Y + pitchRadius * Math.Sin(toothAngle - 6.2829999923706055 / l) * sinIso);
                 // The arc runs from toothAngle + 2.2 to toothAngle + 3.85, about π ± 0.83, so it
                 // faces back toward the wheel centre. The step 0.1 + 0.5/(rollerRadius·scope) gets
                 // finer for larger rollers or a larger scope. With rollerRadius 4.69 and scope 1
@@ -388,12 +388,12 @@ namespace _3DPartsDraw {
                 }
                 // The center is restored so the next tooth's shoulder and tip points are placed
                 // about the origin again.
-                pointFxxyy = pointFx0y0;
+                pointFCentre = pointFx0y0;
             }
-            pointFxxyy.X = pointFx0y0.X;
-            pointFxxyy.Y = (float)(pointFx0y0.Y + thickness * cosIso);
+            pointFCentre.X = pointFx0y0.X;
+            pointFCentre.Y = (float)(pointFx0y0.Y + thickness * cosIso);
             for (double toothAngle = 0.699999988079071; toothAngle >= -5.599999904632568; toothAngle += -6.2829999923706055 / l) {
-                pointFxxyy.Y = (float)(pointFx0y0.Y + thickness * cosIso);
+                pointFCentre.Y = (float)(pointFx0y0.Y + thickness * cosIso);
                 radius = (float)shoulderRadius;
                 offset = -2.200000047683716 / l;
                 if (toothAngle == 0.699999988079071) {
@@ -405,7 +405,7 @@ namespace _3DPartsDraw {
                     pointFXY.Y = (float)(radius * Math.Sin(toothAngle + offset) * sinIso);
                     DrawLine(partsGr);
                 }
-                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.800000011920929 * thickness * cosIso);
+                pointFCentre.Y = (float)(pointFx0y0.Y + 0.800000011920929 * thickness * cosIso);
                 radius = (float)tipRadius;
                 offset = -2.8299999237060547 / l;
                 pointFXY.X = (float)(radius * Math.Cos(toothAngle + offset));
@@ -415,24 +415,24 @@ namespace _3DPartsDraw {
                 pointFXY.X = (float)(radius * Math.Cos(toothAngle + offset));
                 pointFXY.Y = (float)(radius * Math.Sin(toothAngle + offset) * sinIso);
                 DrawLine(partsGr);
-                pointFxxyy.Y = (float)(pointFx0y0.Y + thickness * cosIso);
+                pointFCentre.Y = (float)(pointFx0y0.Y + thickness * cosIso);
                 radius = (float)shoulderRadius;
                 offset = -4.079999923706055 / l;
                 pointFXY.X = (float)(radius * Math.Cos(toothAngle + offset));
                 pointFXY.Y = (float)(radius * Math.Sin(toothAngle + offset) * sinIso);
                 DrawLine(partsGr);
-                pointFxxyy.X = (float)(pointFx0y0.X + pitchRadius * Math.Cos(toothAngle - 6.2829999923706055 / l));
+                pointFCentre.X = (float)(pointFx0y0.X + pitchRadius * Math.Cos(toothAngle - 6.2829999923706055 / l));
                 // This is the same seat as in the bottom pass, lifted by the full thickness.
-                pointFxxyy.Y = (float)(pointFx0y0.Y + thickness * cosIso + pitchRadius * Math.Sin(toothAngle - 6.2829999923706055 / l) * sinIso);
+                pointFCentre.Y = (float)(pointFx0y0.Y + thickness * cosIso + pitchRadius * Math.Sin(toothAngle - 6.2829999923706055 / l) * sinIso);
                 for (double arcAngle = 2.200000047683716 + toothAngle; arcAngle <= 3.8499999046325684 + toothAngle; arcAngle += 0.10000000149011612 + 0.5 / rollerRadius / scope) {
                     pointFXY.X = (float)(rollerRadius * Math.Cos(arcAngle));
                     pointFXY.Y = (float)(rollerRadius * Math.Sin(arcAngle) * sinIso);
                     DrawLine(partsGr);
                 }
-                pointFxxyy = pointFx0y0;
+                pointFCentre = pointFx0y0;
             }
-            pointFxxyy.X = pointFx0y0.X;
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.20000000298023224 * thickness * cosIso);
+            pointFCentre.X = pointFx0y0.X;
+            pointFCentre.Y = (float)(pointFx0y0.Y + 0.20000000298023224 * thickness * cosIso);
             radius = (float)tipRadius;
             for (double toothAngle = 0.699999988079071; toothAngle >= -3.640000104904175; toothAngle += -6.2829999923706055 / l) {
                 offset = -2.8299999237060547 / l;
@@ -521,44 +521,44 @@ namespace _3DPartsDraw {
             DrawPixel(partsGr);
             pointFXY.Y = (float)(topHeight * heightScale);
             DrawLine(partsGr);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + s * heightScale);
+            pointFCentre.Y = (float)(pointFx0y0.Y + s * heightScale);
             radius = outerLip;
             kh = 0;
             ke = 6.2829999923706055;
             En(partsGr, radius);
-            pointFxxyy.Y -= ((float)(0.06f * innerRadius * heightScale));
+            pointFCentre.Y -= ((float)(0.06f * innerRadius * heightScale));
             radius = outerRadius;
             kh = 2;
             ke = 7.420000076293945;
             En(partsGr, radius);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + (s * heightScale));
+            pointFCentre.Y = (float)(pointFx0y0.Y + (s * heightScale));
             radius = innerLip;
             kh = 0;
             ke = 6.2829999923706055;
             En(partsGr, radius);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + (topHeight * heightScale));
+            pointFCentre.Y = (float)(pointFx0y0.Y + (topHeight * heightScale));
             radius = innerRadius;
             kh = -0.07000000029802322;
             ke = 3.8420000076293945;
             En(partsGr, radius);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + (bottomHeight * heightScale));
+            pointFCentre.Y = (float)(pointFx0y0.Y + (bottomHeight * heightScale));
             radius = outerRadius;
             kh = 3.1419999599456787;
             ke = 6.2829999923706055;
             En(partsGr, radius);
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             radius = innerRadius;
             kh = 0.5199999809265137;
             ke = 2.619999885559082;
             En(partsGr, radius);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + (s * heightScale));
+            pointFCentre.Y = (float)(pointFx0y0.Y + (s * heightScale));
             radius = raceOuter;
             kh = 0;
             ke = 6.2829999923706055;
             En(partsGr, radius);
             radius = raceInner;
             En(partsGr, radius);
-            pointFxxyy.Y = ((float)(pointFx0y0.Y + (ballTopHeight * heightScale)));
+            pointFCentre.Y = ((float)(pointFx0y0.Y + (ballTopHeight * heightScale)));
             kh = 3.1400001049041748;
             En(partsGr, radius);
             radius = raceOuter;
@@ -575,10 +575,10 @@ namespace _3DPartsDraw {
             // rad.
             for (double ballAngle = 1.5709999799728394; ballAngle <= 7.849999904632568; ballAngle += ((6.283f / ballCount))) {
                 radius = ((float)(ballDiameter * 0.5));
-                pointFxxyy.X = ((float)(ballCenter.X + pitchRadius * Math.Cos(ballAngle)));
+                pointFCentre.X = ((float)(ballCenter.X + pitchRadius * Math.Cos(ballAngle)));
                 // This is the same sine as the face ellipses, about 0.577, so the ball centres
                 // follow the pitch circle as it is drawn.
-                pointFxxyy.Y = ((float)(ballCenter.Y + pitchRadius * Math.Sin(ballAngle) * Math.Sin(0.6154090762138367)));
+                pointFCentre.Y = ((float)(ballCenter.Y + pitchRadius * Math.Sin(ballAngle) * Math.Sin(0.6154090762138367)));
                 En(partsGr, radius);
             }
         }
@@ -636,39 +636,39 @@ namespace _3DPartsDraw {
             ballCenterHeight = s * 0.5;
             upperRaceHeight = ballCenterHeight + 0.3499999940395355 * ballDiameter;
             lowerRaceHeight = ballCenterHeight - 0.3499999940395355 * ballDiameter;
-            pointFxxyy.Y = (float)(pointFx0y0.Y + s * heightScale);
+            pointFCentre.Y = (float)(pointFx0y0.Y + s * heightScale);
             radius = outerLip;
             kh = 0;
             ke = 6.2829999923706055;
             En(partsGr, radius);
-            pointFxxyy.Y -= ((float)(0.06f * innerRadius * heightScale));
+            pointFCentre.Y -= ((float)(0.06f * innerRadius * heightScale));
             radius = outerRadius;
             kh = 2;
             ke = 7.420000076293945;
             En(partsGr, radius);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + (s * heightScale));
+            pointFCentre.Y = (float)(pointFx0y0.Y + (s * heightScale));
             radius = innerLip;
             kh = 0;
             ke = 6.2829999923706055;
             En(partsGr, radius);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + (topHeight * heightScale));
+            pointFCentre.Y = (float)(pointFx0y0.Y + (topHeight * heightScale));
             radius = innerRadius;
             kh = -0.07000000029802322;
             ke = 3.8420000076293945;
             En(partsGr, radius);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + (bottomHeight * heightScale));
+            pointFCentre.Y = (float)(pointFx0y0.Y + (bottomHeight * heightScale));
             radius = outerRadius;
             kh = 3.1419999599456787;
             ke = 6.2829999923706055;
             En(partsGr, radius);
-            pointFxxyy.Y = pointFx0y0.Y;
+            pointFCentre.Y = pointFx0y0.Y;
             radius = innerRadius;
             kh = 0.5199999809265137;
             ke = 2.619999885559082;
             En(partsGr, radius);
             raceOuter = (float)(pitchRadius + 0.35 * ballDiameter);
             raceInner = (float)(pitchRadius - 0.35 * ballDiameter);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + upperRaceHeight * heightScale);
+            pointFCentre.Y = (float)(pointFx0y0.Y + upperRaceHeight * heightScale);
             radius = outerRadius;
             kh = 3.0399999618530273;
             ke = 6.293000221252441;
@@ -677,7 +677,7 @@ namespace _3DPartsDraw {
             kh = 0.2199999988079071;
             ke = 2.9200000762939453;
             En(partsGr, radius);
-            pointFxxyy.Y = ((float)(pointFx0y0.Y + lowerRaceHeight * heightScale));
+            pointFCentre.Y = ((float)(pointFx0y0.Y + lowerRaceHeight * heightScale));
             En(partsGr, radius);
             radius = raceInner;
             En(partsGr, radius);
@@ -696,8 +696,8 @@ namespace _3DPartsDraw {
             ks = 1;
             for (double ballAngle = 1.5709999799728394; ballAngle <= 7.849999904632568; ballAngle += ((6.283f / ballCount))) {
                 radius = ((float)(ballDiameter * 0.5));
-                pointFxxyy.X = ((float)(ballCenter.X + pitchRadius * Math.Cos(ballAngle)));
-                pointFxxyy.Y = ((float)(ballCenter.Y + pitchRadius * Math.Sin(ballAngle) * Math.Sin(0.6154090762138367)));
+                pointFCentre.X = ((float)(ballCenter.X + pitchRadius * Math.Cos(ballAngle)));
+                pointFCentre.Y = ((float)(ballCenter.Y + pitchRadius * Math.Sin(ballAngle) * Math.Sin(0.6154090762138367)));
                 En(partsGr, radius);
             }
         }

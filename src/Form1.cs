@@ -9,56 +9,57 @@ namespace _3DPartsDraw {
         double straightChkX;
         double straightChkY;
 
-        //'表示倍率(%) / Scaling ratio
+        //表示倍率 / Scaling ratio
         double scope = 4;
-        //'回転角度(°) / Rotation angle 
+        //回転角度(ラジアン) / Rotation angle
         double rotary = 0.0;
-        //'ドット径(mm) - materpitch / Spring Dot diameter (mm)
+        //呼び径(mm) / Nominal diameter (mm)
         double d = 1.6;
-        //'細線の線太(mm) - screwpitch
+        //最後にねじ部を描いた呼び径(mm) - screwD
         double screwD = 1.6;
 
-        //'=========================================
-        //'入力パラメータ
-        //'Input parameter
-        //'=========================================
-        //'長さ１(自由長) / 'Length 1(free length)
+        //=========================================
+        //入力パラメータ (部品ごとに意味が変わる)
+        //Input parameter
+        //=========================================
+        //長さ1 / Length 1
         double l = 10;
-        //'長さ2 / Length 2 (SL - L)
+        //長さ2 / Length 2
         double s = 8;
-        //'旧長さ３ - shorty / Free length (mm)
-        double sl = 30;//'長さＬ / Neji length(SL)
-        //'バー経 / Neji diameter
+        //長さ3 / Length 3
+        double sl = 30;
+        //径 / Diameter
         double dl = 0.0;
-        //'線径 / Antigaikei (mm)
+        //天面幅 / Top width
         double dt = 0.0;
-        //'旧長さ４ - longx / Gairyou length 
+        //天面長さ / Top length
         double lt = 0.0;
 
-        //'外径 / Antigaikei 2
+        //歯の捩れ角・巻数 / Twist or turns
         double kn = 45;
-        //'内経 / Naikei kn
+        //軸穴径 / Bore
         double dn = 20;
-        //'はの中心距離 / Haba no Kokan
+        //歯の下高さ・頂角 / Tooth depth or apex angle
         double th = 20;
 
-        //'はの内径 / Polly
+        //厚さ / Thickness
         double dh = 30;
-        //'コイル新, Body diagram value
+        //Y軸回りの回転角 / Turn about Y
         double kt = 0.0;
-        //'はの幅 'Cavity
+        //円弧の開始角(ラジアン) / Arc start
         double kh = 0.0;
-        //'テ―パ量 headdia
+        //円弧の終了角(ラジアン) / Arc end
         double ke = 0.0;
-        //'そり率 / Warping rate
+        //楕円の縦横比 / Ellipse ratio
         double ks = 0.577f;
 
-        //'ねじれ 'twist
+        //円弧の開始角(度) / Arc start
         double kst = 0.0;
-        //'編線径(mm) 
+        //円弧の終了角(度) / Arc end
         double ken = 0.0;
 
-        PointF pointFxxyy;
+        //図形の中心 - pointFCentre
+        PointF pointFCentre;
 
         static readonly bool mono = Type.GetType("Mono.Runtime") != null;
 
@@ -66,83 +67,83 @@ namespace _3DPartsDraw {
         // near as matters to the 0.25 mm (0.98 px at 100 dpi) that a drawing unit is on Windows.
         static readonly GraphicsUnit pageUnit = mono ? GraphicsUnit.Pixel : GraphicsUnit.Millimeter;
 
-        //'プロットの直線 - plotLines
+        //中心からの図形の点 - pointFXY
         PointF pointFXY;
 
-        //'材料記号
+        //線色 / Line colour
         Color lineColor = Color.Black;
 
         readonly Color guideColor = Color.Green;
 
-        //'直線 - Line
+        //直線 - Line
         Pen linePen = new Pen(Color.Black, 1);
 
-        //'太さ - Linesize
+        //太さ - Linesize
         float lineSize = 1.0f;
 
-        //'倍率に従ってX軸上を行ったり来たり - plotLines
+        //-1でX軸を反転 - sign
         int sign = 1;
 
-        //'undo用カウント / undo count
+        //undo用カウント / undo count
         int undoCount = 0;
 
-        //'計算実行 - calcFlag
+        //計算実行 - calcFlag
         bool calcFlag = false;
 
-        //'保存状態 - saveFlag
+        //保存状態 - saveFlag
         bool saveFlag = false;
 
-        //'真線描画チェック - lineCheck
+        //直線描画チェック - lineCheck
         bool lineFlag = false;
 
-        //'枠線描画チェック - frameCheck
+        //枠線描画チェック - frameCheck
         bool frameFlag = false;
 
-        //'ピクチャ選択状態
+        //ピクチャ選択状態
         bool picSelectFlag = false;
 
-        //'部品の状態 - addParts
+        //部品の状態 - addParts
         bool partsFlag = false;
 
-        //'コピーと貼り付けの形式を決める - pasteFlag
+        //読み込んだ部品を貼り付ける - pasteFlag
         bool pasteFlag = false;
 
-        //'拡大による切れを防ぐ - smoothOff
+        //斜線のアンチエイリアスを切る - smoothOff
         bool smoothOff = false;
 
-        //'左右端に書く場合の空白を設置 - lrFlag
+        //左右反転して貼り付ける - lrFlag
         bool lrFlag = false;
 
-        //'左右端に書く場合の空白を設置 - udFlag
+        //上下反転して貼り付ける - udFlag
         bool udFlag = false;
 
-        //'棒線抜き - sticks
+        //グリッド吸着 - sticks
         bool sticks = true;
 
-        //'マウスクリック時の座標(スケール解除）
+        //マウスクリック時の座標(部品の原点)
         PointF pointFx0y0;
-        //'マウスクリック時の座標(スケール解除）
+        //ペンの位置(画面の座標)
         PointF pointFStart;
-        //'プロットの直線 - pointFLine
+        //直線・枠線・矩形選択の一点目 - pointFLine
         PointF pointFLine;
 
-        //'マウスカーソルの座標サイズ
+        //描画領域のサイズ
         Point pointSize;
 
-        //'マウスカーソルの表示座標
+        //マウスカーソルの十字線
         readonly Pen cursorPen = new Pen(Color.DarkSlateBlue, 0.1f);
 
-        //'マウスカーソルの移動座標
+        //マウスカーソルの移動座標
         int cursorX;
         int cursorY;
 
-        //'プロットの方向性 - plotDirection
+        //プロットの方向性 - plotDirection
         int plotDirection = 0;
 
         Brush pixelBrush = new SolidBrush(Color.Black);
-        //'ビットマップ図
+        //ビットマップ図
         Bitmap partsBitmap;
-        //'部品描画の文字列
+        //部品描画の文字列
         string drawStr;
 
         // Form3作成
@@ -150,7 +151,7 @@ namespace _3DPartsDraw {
         public TextBox textBox;
         public FontDialog fontDialog;
 
-        //'短い線の基準値
+        //短い線の基準値
         float shortLine;
         float longLine;
         float spc;
@@ -343,13 +344,13 @@ namespace _3DPartsDraw {
         public Form1() {
             InitializeComponent();
             InitializeView();
-            //'外枠
+            //外枠
             GridDraw();
 
             // fontDialog must already be assigned here, or FontView throws a
             // NullReferenceException on its first line.
             FontView();
-            //'白い画面生成
+            //白い画面生成
             Bitmap image = new Bitmap(this.drawPicture.Width, this.drawPicture.Height);
             // With 100 dpi, Millimeter units and a page scale of 0.25, one drawing unit is 0.25
             // mm, so 4 units make 1 mm. This matches the default scope of 4.
@@ -386,14 +387,14 @@ namespace _3DPartsDraw {
         /// chosen in one are used by the other and by printing.
         /// </summary>
         public void InitializeView() {
-            //'ページ設定
+            //ページ設定
 
             pageSetupDialog.Document = printDocument;
             // Sets A4 portrait with zero left and top margins, matching the 210 × 297 mm frame
             // drawn in GridDraw.
             foreach (PaperSize size in printDocument.PrinterSettings.PaperSizes)
-                if (size.Kind == PaperKind.A4) pageSetupDialog.PageSettings.PaperSize = size;//' A4サイズ
-            pageSetupDialog.PageSettings.Landscape = false; //' 縦置き
+                if (size.Kind == PaperKind.A4) pageSetupDialog.PageSettings.PaperSize = size;// A4サイズ
+            pageSetupDialog.PageSettings.Landscape = false; // 縦置き
             pageSetupDialog.PageSettings.Margins.Left = 0;
             pageSetupDialog.PageSettings.Margins.Top = 0;
 
@@ -449,11 +450,11 @@ namespace _3DPartsDraw {
             image.SetResolution(100, 100);
             //DrawPictureのサイズ
             Pen pen;
-            Brush white = new SolidBrush(Color.White);  //'White
+            Brush white = new SolidBrush(Color.White);  //White
             Pen blue = new Pen(Color.RoyalBlue, 0.1f) { DashStyle = DashStyle.DashDot };
             Pen red = new Pen(Color.Red, 0.1f);
 
-            //'画像のサイズ調整
+            //画像のサイズ調整
             Graphics imgSize = Graphics.FromImage(image);
             // At 100 dpi: (210 + 5) × 100 / 25.4 = 846.4, giving 846 pixels wide. (297 + 5) × 100
             // / 25.4 = 1189.0, giving 1188 pixels high, because floating-point rounding puts the
@@ -463,7 +464,7 @@ namespace _3DPartsDraw {
             undoPicture.Width = drawPicture.Width;
             undoPicture.Height = drawPicture.Height;
 
-            //'Page作成
+            //Page作成
             imgSize.Dispose();
             image.Dispose();
             image = new Bitmap(drawPicture.Size.Width, drawPicture.Size.Height);
@@ -475,10 +476,10 @@ namespace _3DPartsDraw {
             pageWidth = (int)(image.Width * imgSize.DpiX / 25.4f);
             pageHeight = (int)(image.Height * imgSize.DpiY / 25.4f);
 
-            //'表やコピー、編集の度に背景もリフレッシュされないように、
-            //'背景は決まった書式を敷かない限りピクチャに設定しないように設定とする
+            //表やコピー、編集の度に背景もリフレッシュされないように、
+            //背景は決まった書式を敷かない限りピクチャに設定しないように設定とする
 
-            imgSize.FillRectangle(white, 0, 0, pageWidth, pageHeight); //'White
+            imgSize.FillRectangle(white, 0, 0, pageWidth, pageHeight); //White
 
             // From here on, coordinates are in 0.25 mm units (pixels under Mono). The 0.1 pen
             // widths are 0.025 mm, which GDI+ still draws as at least one pixel wide.
@@ -492,11 +493,11 @@ namespace _3DPartsDraw {
                 if (gridX % 20 == 0) {
                     pen = new Pen(Color.LightSkyBlue, 0.1f);
                 } else {
-                    pen = new Pen(Color.Lavender, 0.1f);//'Lavender
+                    pen = new Pen(Color.Lavender, 0.1f);//Lavender
                 }
                 if (gridX % 40 == 0) {
                     pen.Dispose();
-                    pen = new Pen(Color.LightPink, 0.1f); //'LightPink
+                    pen = new Pen(Color.LightPink, 0.1f); //LightPink
                 }
                 imgSize.DrawLine(pen, gridX, 0, gridX, pageHeight);
                 // gridY advances in step with gridX, so horizontal lines are drawn only for the
@@ -512,7 +513,7 @@ namespace _3DPartsDraw {
             // quarter-millimetre units.
             imgSize.DrawRectangles(red, new RectangleF[] { printDocument.DefaultPageSettings.PrintableArea });
 
-            //'背景も生成。（線の描き直しを防ぐ）
+            //背景も生成。（線の描き直しを防ぐ）
             drawPicture.BackgroundImage = image;
             // Both pictures share one background image, so the grid stays the same when undo swaps
             // the drawing layer.
