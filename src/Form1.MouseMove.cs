@@ -9,55 +9,54 @@ namespace _3DPartsDraw
     {
         private void DrawPicture_MouseMove(object sender, MouseEventArgs e)//マウスを動かした時
         {
-            var bx = 25.020002365112305;
-            var cx = 4.351739883422852;
-            float xxx, yyy;
-            var cx2 = cx;
-            var bx2 = Math.Sqrt(bx - cx2 * cx2);
+            var guideLengthSquared = 25.020002365112305;
+            var guideX = 4.351739883422852;
+            float gridX, gridY;
+            var guideY = Math.Sqrt(guideLengthSquared - guideX * guideX);
 
-            string aa;
+            string partsName;
             try
             {
-                aa = treeView1.SelectedNode.Text;
+                partsName = treeView1.SelectedNode.Text;
             }
             catch (NullReferenceException)
-            { aa = "ボルト"; }
+            { partsName = "ボルト"; }
 
             pointSize.X = drawPicture.Size.Width;
             pointSize.Y = drawPicture.Size.Height;
 
-            var myPen10 = new Pen(Color.Tomato, lineSize);
-            myPen10.DashStyle = DashStyle.Solid;
+            var previewPen = new Pen(Color.Tomato, lineSize);
+            previewPen.DashStyle = DashStyle.Solid;
 
             cursorX = e.X;
             cursorY = e.Y;
 
-            xxx = cursorX * 0.25f;
-            yyy = cursorY * 0.25f;
+            gridX = cursorX * 0.25f;
+            gridY = cursorY * 0.25f;
 
             // Grid snap works on a 4-pixel pitch: the pixel is scaled by 0.25, rounded to a whole
             // grid unit, then scaled back. A fraction under 0.3 rounds down and one over 0.3
             // rounds up, so 13 (3.25) becomes 12 and 15 (3.75) becomes 16.
             if (sticks == true)
             {
-                if (xxx - (int)xxx < 0.3f)
+                if (gridX - (int)gridX < 0.3f)
                 {
-                    cursorX = (int)((int)xxx / 0.25f);
+                    cursorX = (int)((int)gridX / 0.25f);
                 }
 
-                if (xxx - (int)xxx > 0.3f)
+                if (gridX - (int)gridX > 0.3f)
                 {
-                    cursorX = (int)((int)(xxx + 1f) / 0.25f);
+                    cursorX = (int)((int)(gridX + 1f) / 0.25f);
                 }
 
-                if (yyy - (int)yyy < 0.3f)
+                if (gridY - (int)gridY < 0.3f)
                 {
-                    cursorY = (int)((int)yyy / 0.25f);
+                    cursorY = (int)((int)gridY / 0.25f);
                 }
 
-                if (yyy - (int)yyy > 0.3f)
+                if (gridY - (int)gridY > 0.3f)
                 {
-                    cursorY = (int)((int)(yyy + 1f) / 0.25f);
+                    cursorY = (int)((int)(gridY + 1f) / 0.25f);
                 }
             }
             ResetData();
@@ -68,7 +67,7 @@ namespace _3DPartsDraw
 
             // The line pen colour is saved here and put back after the switch, since this method
             // changes it for the crosshair, the guides and the preview.
-            var svp = linePen.Color;
+            var savedColor = linePen.Color;
             linePen.Color = Color.Tomato;
 
             pointFx0y0.X = cursorX;
@@ -85,18 +84,18 @@ namespace _3DPartsDraw
             // Each move starts from a fresh copy of the undo image, so the previous preview never
             // builds up. Only this copy is drawn on, and it becomes the shown background further
             // down.
-            var bCanvas2 = new Bitmap(undoPicture.BackgroundImage);
-            bCanvas2.SetResolution(100, 100);
-            var g2 = Graphics.FromImage(bCanvas2);
+            var preview = new Bitmap(undoPicture.BackgroundImage);
+            preview.SetResolution(100, 100);
+            var g = Graphics.FromImage(preview);
             // One page unit is 0.25 mm at 100 dpi (one pixel under Mono), which ties drawing sizes
             // to the quarter-unit grid used for snapping and for the readout.
-            g2.PageUnit = pageUnit;
-            g2.PageScale = 0.25f;
+            g.PageUnit = pageUnit;
+            g.PageScale = 0.25f;
             // Smoothing stays off while the crosshair and guide lines are drawn, and is turned
             // back on before the preview of the selected item.
             smoothOff = true;
-            g2.DrawLine(cursorPen, 0, (float)cursorY, bCanvas2.Width, (float)cursorY);
-            g2.DrawLine(cursorPen, (float)cursorX, 0, (float)cursorX, bCanvas2.Height);
+            g.DrawLine(cursorPen, 0, (float)cursorY, preview.Width, (float)cursorY);
+            g.DrawLine(cursorPen, (float)cursorX, 0, (float)cursorX, preview.Height);
 
             linePen.Color = guideColor;
 
@@ -104,37 +103,37 @@ namespace _3DPartsDraw
             // guide that is symmetric in all four quadrants around the cursor. Each DrawPixel sets
             // the start point and the DrawLine after it extends the point by the same offset
             // again.
-            pointFXY.X = (float)cx2;
-            pointFXY.Y = (float)bx2;
-            DrawPixel(g2);
+            pointFXY.X = (float)guideX;
+            pointFXY.Y = (float)guideY;
+            DrawPixel(g);
 
-            pointFXY.X += (float)cx2;
-            pointFXY.Y += (float)bx2;
-            DrawLine(g2);
+            pointFXY.X += (float)guideX;
+            pointFXY.Y += (float)guideY;
+            DrawLine(g);
 
-            pointFXY.X = (float)cx2;
-            pointFXY.Y = -(float)bx2;
-            DrawPixel(g2);
+            pointFXY.X = (float)guideX;
+            pointFXY.Y = -(float)guideY;
+            DrawPixel(g);
 
-            pointFXY.X += (float)cx2;
-            pointFXY.Y -= (float)bx2;
-            DrawLine(g2);
+            pointFXY.X += (float)guideX;
+            pointFXY.Y -= (float)guideY;
+            DrawLine(g);
 
-            pointFXY.X = -(float)cx2;
-            pointFXY.Y = -(float)bx2;
-            DrawPixel(g2);
+            pointFXY.X = -(float)guideX;
+            pointFXY.Y = -(float)guideY;
+            DrawPixel(g);
 
-            pointFXY.X -= (float)cx2;
-            pointFXY.Y -= (float)bx2;
-            DrawLine(g2);
+            pointFXY.X -= (float)guideX;
+            pointFXY.Y -= (float)guideY;
+            DrawLine(g);
 
-            pointFXY.X = -(float)cx2;
-            pointFXY.Y = (float)bx2;
-            DrawPixel(g2);
+            pointFXY.X = -(float)guideX;
+            pointFXY.Y = (float)guideY;
+            DrawPixel(g);
 
-            pointFXY.X -= (float)cx2;
-            pointFXY.Y += (float)bx2;
-            DrawLine(g2);
+            pointFXY.X -= (float)guideX;
+            pointFXY.Y += (float)guideY;
+            DrawLine(g);
 
             // The guide drawing may have moved the origin fields, so they are reset to the cursor
             // before any part is drawn.
@@ -160,36 +159,36 @@ namespace _3DPartsDraw
                 // offset so it stays one crisp run of pixels.
                 if (straightChkX == 0 || straightChkY == 0)
                 {
-                    g2.SmoothingMode = SmoothingMode.None;
-                    g2.PixelOffsetMode = PixelOffsetMode.None;
+                    g.SmoothingMode = SmoothingMode.None;
+                    g.PixelOffsetMode = PixelOffsetMode.None;
                 }
 
-                g2.DrawLine(myPen10, pointFLine.X, pointFLine.Y, (float)cursorX, (float)cursorY);
+                g.DrawLine(previewPen, pointFLine.X, pointFLine.Y, (float)cursorX, (float)cursorY);
             }
 
             if (frameFlag == true)
             {
-                g2.SmoothingMode = SmoothingMode.None;
-                g2.PixelOffsetMode = PixelOffsetMode.None;
+                g.SmoothingMode = SmoothingMode.None;
+                g.PixelOffsetMode = PixelOffsetMode.None;
 
                 // The corner and size are ordered by hand, because GDI+ draws nothing for a
                 // rectangle with a negative width or height. The four branches cover the cursor
                 // being up-left, down-left, up-right or down-right of the anchor point.
                 if (cursorX < pointFLine.X && cursorY < pointFLine.Y)
                 {
-                    g2.DrawRectangle(myPen10, (float)cursorX, (float)cursorY, Math.Abs(cursorX - pointFLine.X), Math.Abs(cursorY - pointFLine.Y));
+                    g.DrawRectangle(previewPen, cursorX, cursorY, Math.Abs(cursorX - pointFLine.X), Math.Abs(cursorY - pointFLine.Y));
                 }
                 else if (cursorX < pointFLine.X)
                 {
-                    g2.DrawRectangle(myPen10, (float)cursorX, pointFLine.Y, pointFLine.X - cursorX, cursorY - pointFLine.Y);
+                    g.DrawRectangle(previewPen, cursorX, pointFLine.Y, pointFLine.X - cursorX, cursorY - pointFLine.Y);
                 }
                 else if (cursorY < pointFLine.Y)
                 {
-                    g2.DrawRectangle(myPen10, pointFLine.X, (float)cursorY, cursorX - pointFLine.X, pointFLine.Y - cursorY);
+                    g.DrawRectangle(previewPen, pointFLine.X, cursorY, cursorX - pointFLine.X, pointFLine.Y - cursorY);
                 }
                 else
                 {
-                    g2.DrawRectangle(myPen10, pointFLine.X, pointFLine.Y, cursorX - pointFLine.X, cursorY - pointFLine.Y);
+                    g.DrawRectangle(previewPen, pointFLine.X, pointFLine.Y, cursorX - pointFLine.X, cursorY - pointFLine.Y);
                 }
             }
 
@@ -197,24 +196,24 @@ namespace _3DPartsDraw
             {
                 // A selection frame uses the same four corner cases as the drawn frame, but it is
                 // shown black and dashed so it can be told apart from a drawn frame.
-                myPen10.Color = Color.Black;
-                myPen10.DashStyle = DashStyle.Dash;
+                previewPen.Color = Color.Black;
+                previewPen.DashStyle = DashStyle.Dash;
 
                 if (cursorX < pointFLine.X && cursorY < pointFLine.Y)
                 {
-                    g2.DrawRectangle(myPen10, (float)cursorX, (float)cursorY, Math.Abs(cursorX - pointFLine.X), Math.Abs(cursorY - pointFLine.Y));
+                    g.DrawRectangle(previewPen, cursorX, cursorY, Math.Abs(cursorX - pointFLine.X), Math.Abs(cursorY - pointFLine.Y));
                 }
                 else if (cursorX < pointFLine.X)
                 {
-                    g2.DrawRectangle(myPen10, (float)cursorX, pointFLine.Y, pointFLine.X - cursorX, cursorY - pointFLine.Y);
+                    g.DrawRectangle(previewPen, cursorX, pointFLine.Y, pointFLine.X - cursorX, cursorY - pointFLine.Y);
                 }
                 else if (cursorY < pointFLine.Y)
                 {
-                    g2.DrawRectangle(myPen10, pointFLine.X, (float)cursorY, cursorX - pointFLine.X, pointFLine.Y - cursorY);
+                    g.DrawRectangle(previewPen, pointFLine.X, cursorY, cursorX - pointFLine.X, pointFLine.Y - cursorY);
                 }
                 else
                 {
-                    g2.DrawRectangle(myPen10, pointFLine.X, pointFLine.Y, cursorX - pointFLine.X, cursorY - pointFLine.Y);
+                    g.DrawRectangle(previewPen, pointFLine.X, pointFLine.Y, cursorX - pointFLine.X, cursorY - pointFLine.Y);
                 }
             }
 
@@ -227,10 +226,10 @@ namespace _3DPartsDraw
                 partsBitmap.SetResolution(100, 100);
                 // The offset by half the bitmap size centres the pasted image on the cursor
                 // instead of hanging it from its top-left corner.
-                g2.TranslateTransform(-partsBitmap.Width / 2f, -partsBitmap.Height / 2f);
+                g.TranslateTransform(-partsBitmap.Width / 2f, -partsBitmap.Height / 2f);
                 if (lrFlag == false && udFlag == false)
                 {
-                    g2.DrawImage(partsBitmap, (float)cursorX, (float)cursorY);
+                    g.DrawImage(partsBitmap, (float)cursorX, (float)cursorY);
                 }
 
                 if (lrFlag == true)
@@ -238,12 +237,12 @@ namespace _3DPartsDraw
                     // A negative width draws the image mirrored left to right about the cursor
                     // point, and a negative height does the same top to bottom. If both flags are
                     // set, both mirrored copies are drawn.
-                    g2.DrawImage(partsBitmap, (float)cursorX, (float)cursorY, -partsBitmap.Width, partsBitmap.Height);
+                    g.DrawImage(partsBitmap, (float)cursorX, (float)cursorY, -partsBitmap.Width, partsBitmap.Height);
                 }
 
                 if (udFlag == true)
                 {
-                    g2.DrawImage(partsBitmap, (float)cursorX, (float)cursorY, partsBitmap.Width, -partsBitmap.Height);
+                    g.DrawImage(partsBitmap, (float)cursorX, (float)cursorY, partsBitmap.Width, -partsBitmap.Height);
                 }
 
                 editLabel.Visible = true;
@@ -254,13 +253,10 @@ namespace _3DPartsDraw
                 pasteFlag = true;
             }
 
-            string aaa;
-            string bbb;
-
             // Each case loads the shared fields from the controls for that item before calling its
             // drawer. The same field, such as l, stands for different measures in different
             // shapes, so every case has to set all the fields its drawer reads.
-            switch (aa)
+            switch (partsName)
             {
                 case "ボルト(表)":
                     // BoltDSelect and the other *DSelect calls come before the drawer because they
@@ -268,284 +264,284 @@ namespace _3DPartsDraw
                     BoltDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     s = (double)nejiNagasaNumericUpDown.Value;
-                    BoltFront(g2);
+                    BoltFront(g);
                     break;
 
                 case "ボルト(裏)":
                     BoltDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     s = (double)nejiNagasaNumericUpDown.Value;
-                    BoltRear(g2);
+                    BoltRear(g);
                     break;
 
                 case "十字穴付ボルト(表)":
                     BoltDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     s = (double)nejiNagasaNumericUpDown.Value;
-                    PlusHoleBoltFront(g2);
+                    PlusHoleBoltFront(g);
                     break;
 
                 case "六角穴付ボルト(表)":
                     BoltDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     s = (double)nejiNagasaNumericUpDown.Value;
-                    HoleBoltFront(g2);
+                    HoleBoltFront(g);
                     break;
 
                 case "六角穴付ボルト(裏)":
                     BoltDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
                     s = (double)nejiNagasaNumericUpDown.Value;
-                    HoleBoltRear(g2);
+                    HoleBoltRear(g);
                     break;
 
                 case "アイボルト(表)":
                     EyeBoltDSelect();
-                    EyeBoltFront(g2);
+                    EyeBoltFront(g);
                     break;
 
                 case "アイボルト(裏)":
                     EyeBoltDSelect();
-                    EyeBoltRear(g2);
+                    EyeBoltRear(g);
                     break;
 
                 case "ちょうボルト(表)":
                     TyouNutDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    TyouBoltFront(g2);
+                    TyouBoltFront(g);
                     break;
 
                 case "ちょうボルト(裏)":
                     TyouNutDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    TyouBoltRear(g2);
+                    TyouBoltRear(g);
                     break;
 
                 case "スタッドボルト":
                     StudDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    Stud(g2);
+                    Stud(g);
                     break;
 
                 case "ナット(表)":
                     BoltDSelect();
-                    NutFront(g2);
+                    NutFront(g);
                     break;
 
                 case "ナット(裏)":
                     BoltDSelect();
-                    NutRear(g2);
+                    NutRear(g);
                     break;
 
                 case "ロックナット３種":
                     BoltDSelect();
-                    LockNut3(g2);
+                    LockNut3(g);
                     break;
 
                 case "ロックナット２種":
                     BoltDSelect();
-                    LockNut2(g2);
+                    LockNut2(g);
                     break;
 
                 case "袋ナット(表)":
                     FukuroNutDSelect();
-                    FukuroNutFront(g2);
+                    FukuroNutFront(g);
                     break;
 
                 case "袋ナット(裏)":
                     FukuroNutDSelect();
-                    FukuroNutRear(g2);
+                    FukuroNutRear(g);
                     break;
 
                 case "ちょうナット(表)":
                     TyouNutDSelect();
-                    TyouNutFront(g2);
+                    TyouNutFront(g);
                     break;
 
                 case "ちょうナット(裏)":
                     TyouNutDSelect();
-                    TyouNutRear(g2);
+                    TyouNutRear(g);
                     break;
 
                 case "溝付ナット(表)":
                     SlottedNutDSelect();
-                    SlottedNutFront(g2);
+                    SlottedNutFront(g);
                     break;
 
                 case "溝付ナット(裏)":
                     SlottedNutDSelect();
-                    SlottedNutRear(g2);
+                    SlottedNutRear(g);
                     break;
 
                 case "＋さら小ネジ(表)":
                     KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    PlusSaraScrewFront(g2);
+                    PlusSaraScrewFront(g);
                     break;
 
                 case "＋さら小ネジ(裏)":
                     KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    PlusSaraScrewRear(g2);
+                    PlusSaraScrewRear(g);
                     break;
 
                 case "－さら小ネジ(表)":
                     KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    MinusSaraScrewFront(g2);
+                    MinusSaraScrewFront(g);
                     break;
 
                 case "－さら小ネジ(裏)":
                     KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    MinusSaraScrewRear(g2);
+                    MinusSaraScrewRear(g);
                     break;
 
                 case "＋丸さら小ネジ(表)":
                     KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    PlusMaruScrewFront(g2);
+                    PlusMaruScrewFront(g);
                     break;
 
                 case "＋丸さら小ネジ(裏)":
                     KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    PlusMaruScrewRear(g2);
+                    PlusMaruScrewRear(g);
                     break;
 
                 case "－丸さら小ネジ(表)":
                     KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    MinusMaruScrewFront(g2);
+                    MinusMaruScrewFront(g);
                     break;
 
                 case "－丸さら小ネジ(裏)":
                     KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    MinusMaruScrewRear(g2);
+                    MinusMaruScrewRear(g);
                     break;
 
                 case "＋なべ小ネジ(表)":
                     KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    PlusNabeScrewFront(g2);
+                    PlusNabeScrewFront(g);
                     break;
 
                 case "＋なべ小ネジ(裏)":
                     KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    PlusNabeScrewRear(g2);
+                    PlusNabeScrewRear(g);
                     break;
 
                 case "－なべ小ネジ(表)":
                     KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    MinusNabeScrewFront(g2);
+                    MinusNabeScrewFront(g);
                     break;
 
                 case "－なべ小ネジ(裏)":
                     KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    MinusNabeScrewRear(g2);
+                    MinusNabeScrewRear(g);
                     break;
 
                 case "－平小ネジ(表)":
                     KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    MinusHiraScrewFront(g2);
+                    MinusHiraScrewFront(g);
                     break;
 
                 case "－平小ネジ(裏)":
                     KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    MinusHiraScrewRear(g2);
+                    MinusHiraScrewRear(g);
                     break;
 
                 case "－丸平小ネジ(表)":
                     KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    MinusMaruHiraFront(g2);
+                    MinusMaruHiraFront(g);
                     break;
 
                 case "－丸平小ネジ(裏)":
                     KonejiDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    MinusMaruHiraRear(g2);
+                    MinusMaruHiraRear(g);
                     break;
 
                 case "六角穴付止めネジ(表)":
                     RokakuDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    Hole6StopScrewFront(g2);
+                    Hole6StopScrewFront(g);
                     break;
 
                 case "六角穴付止めネジ(裏)":
                     RokakuDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    Hole6StopScrewRear(g2);
+                    Hole6StopScrewRear(g);
                     break;
 
                 case "－止めネジ(表)":
                     RokakuDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    MinusStopScrewFront(g2);
+                    MinusStopScrewFront(g);
                     break;
 
                 case "－止めネジ(裏)":
                     RokakuDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    MinusStopScrewRear(g2);
+                    MinusStopScrewRear(g);
                     break;
 
                 case "割りピン":
                     WariDSelect();
                     l = (double)nagasa1NumericUpDown.Value;
-                    WariPin(g2);
+                    WariPin(g);
                     break;
                 case "Oリング":
                     dl = (double)naikei2NumericUpDown.Value;
                     l = (double)hutosa2NumericUpDown.Value;
-                    ORing(g2);
+                    ORing(g);
                     break;
 
                 case "平座金":
                     BoltDSelect();
-                    Washer(g2);
+                    Washer(g);
                     break;
 
                 case "ばね座金":
                     BoltDSelect();
-                    SpringWasher(g2);
+                    SpringWasher(g);
                     break;
 
                 case "爪付座金":
                     BoltDSelect();
-                    TumeWasher(g2);
+                    TumeWasher(g);
                     break;
 
                 case "歯付座金(内歯形)":
                     TyouNutDSelect();
-                    CogInWasher(g2);
+                    CogInWasher(g);
                     break;
 
                 case "歯付座金(外歯形)":
                     TyouNutDSelect();
-                    CogOutWasher(g2);
+                    CogOutWasher(g);
                     break;
 
                 case "E形止め輪":
                     EtomeDSelect();
-                    EStopRing(g2);
+                    EStopRing(g);
                     break;
 
                 case "軸用止め輪":
                     JikuDSelect();
-                    SpindleStopRing(g2);
+                    SpindleStopRing(g);
                     break;
 
                 case "穴用止め輪":
                     AnaDSelect();
-                    HoleStopRing(g2);
+                    HoleStopRing(g);
                     break;
 
                 case "圧縮コイルばね":
@@ -553,35 +549,35 @@ namespace _3DPartsDraw
                     l = (double)sosenNumericUpDown.Value;
                     s = (double)yuukouNumericUpDown.Value;
                     sl = (double)nagasa2NumericUpDown.Value;
-                    CompressSpring(g2);
+                    CompressSpring(g);
                     break;
 
                 case "引張りコイルばね":
                     dl = (double)heikinNumericUpDown.Value;
                     l = (double)sosenNumericUpDown.Value;
                     s = (double)zentyouNumericUpDown.Value;
-                    PullSpring(g2);
+                    PullSpring(g);
                     break;
 
                 case "多角柱":
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    Prism(g2);
+                    Prism(g);
                     break;
 
                 case "多角錐":
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    Pyramid(g2);
+                    Pyramid(g);
                     break;
 
                 case "カラー・円柱":
                     dl = (double)gaikeiNumericUpDown.Value;
                     s = (double)naikeiNumericUpDown.Value;
                     l = (double)nagasa3NumericUpDown.Value;
-                    Collar(g2);
+                    Collar(g);
                     break;
 
                 case "段付シャフト":
@@ -611,29 +607,29 @@ namespace _3DPartsDraw
                         break;
                     }
 
-                    Shaft(g2);
+                    Shaft(g);
                     break;
 
                 case "球・真円":
                     dl = (double)gaikeiNumericUpDown.Value;
-                    Circle(g2);
+                    Circle(g);
                     break;
 
                 case "半球(表)":
                     dl = (double)gaikeiNumericUpDown.Value;
-                    FrontHemisphere(g2);
+                    FrontHemisphere(g);
                     break;
 
                 case "半球(裏)":
                     dl = (double)gaikeiNumericUpDown.Value;
-                    RearHemisphere(g2);
+                    RearHemisphere(g);
                     break;
 
                 case "角穴":
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    SquareHole(g2);
+                    SquareHole(g);
                     break;
 
                 case "角丸直方体":
@@ -641,14 +637,14 @@ namespace _3DPartsDraw
                     dl = (double)naikeiNumericUpDown.Value;
                     l = (double)nagasa3NumericUpDown.Value;
                     s = (double)hutosaNumericUpDown.Value;
-                    RoundCornerPanelFront(g2);
+                    RoundCornerPanelFront(g);
                     break;
 
                 case "直方体":
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    PanelFront(g2);
+                    PanelFront(g);
                     break;
 
                 case "台形・四角錐":
@@ -657,51 +653,51 @@ namespace _3DPartsDraw
                     s = (double)nagasa3NumericUpDown.Value;
                     dt = (double)arcStartNumeric.Value;
                     lt = (double)arcEndNumeric.Value;
-                    Trapezoid(g2);
+                    Trapezoid(g);
                     break;
 
                 case "円錐(輪切)":
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    CutCone(g2);
+                    CutCone(g);
                     break;
 
                 case "スロープ(左)":
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    SlopeLeft(g2);
+                    SlopeLeft(g);
                     break;
 
                 case "スロープ(右)":
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    SlopeRight(g2);
+                    SlopeRight(g);
                     break;
 
                 case "長穴":
                     l = (double)nagasa1NumericUpDown.Value;
                     s = (double)nejiNagasaNumericUpDown.Value;
                     dl = (double)anakei2NumericUpDown.Value;
-                    LongHole(g2);
+                    LongHole(g);
                     break;
 
                 case "丸穴":
                     dl = (double)nagasa1NumericUpDown.Value;
                     l = (double)nejiNagasaNumericUpDown.Value;
-                    Hole(g2);
+                    Hole(g);
                     break;
 
                 case "タップ":
                     BoltDSelect();
-                    Tap(g2);
+                    Tap(g);
                     break;
 
                 case "プロット":
                     dl = (double)nagasa1NumericUpDown.Value;
-                    Plot(g2);
+                    Plot(g);
                     break;
 
                 case "斜歯(平)歯車":
@@ -710,7 +706,7 @@ namespace _3DPartsDraw
                     s = (double)atusa4NumericUpDown.Value;
                     kn = (double)nejireNumericUpDown.Value;
                     dn = (double)anakeiNumericUpDown.Value;
-                    FlatGear(g2);
+                    FlatGear(g);
                     break;
 
                 case "かさ歯車":
@@ -722,7 +718,7 @@ namespace _3DPartsDraw
                     dn = (double)anakeiNumericUpDown.Value;
                     th = (double)hanotakasanumericUpDown.Value;
                     dh = (double)atusa4NumericUpDown.Value;
-                    BevelGear(g2);
+                    BevelGear(g);
                     break;
 
                 case "ウォームホイール":
@@ -733,7 +729,7 @@ namespace _3DPartsDraw
                     kn = (double)makisuNumericUpDown.Value;
                     dn = (double)anakeiNumericUpDown.Value;
                     th = (double)tyoukakuNumericUpDown.Value;
-                    WormWheel(g2);
+                    WormWheel(g);
                     break;
 
                 case "ウォームギヤ":
@@ -742,7 +738,7 @@ namespace _3DPartsDraw
                     s = (double)pitchNumericUpDown.Value;
                     kn = (double)makisuNumericUpDown.Value;
                     dn = (double)anakeiNumericUpDown.Value;
-                    Worm(g2);
+                    Worm(g);
                     break;
 
                 case "ラチェットホイール":
@@ -750,71 +746,71 @@ namespace _3DPartsDraw
                     l = (double)hakazuNumericUpDown.Value;
                     s = (double)atusa4NumericUpDown.Value;
                     dn = (double)anakeiNumericUpDown.Value;
-                    Ratchet(g2);
+                    Ratchet(g);
                     break;
 
                 case "スプロケットホイール":
                     dl = (double)pitchNumericUpDown.Value;
                     l = (double)hakazuNumericUpDown.Value;
                     dn = (double)anakeiNumericUpDown.Value;
-                    Sprocket(g2);
+                    Sprocket(g);
                     break;
 
                 case "ラジアル玉軸受":
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    RadialBearing(g2);
+                    RadialBearing(g);
                     break;
 
                 case "スラスト玉軸受":
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    ThrustBall(g2);
+                    ThrustBall(g);
                     break;
 
                 case "ラジアルころ軸受":
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    RadialRoller(g2);
+                    RadialRoller(g);
                     break;
 
                 case "円錐ころ軸受(表)":
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    TaperRollerFront(g2);
+                    TaperRollerFront(g);
                     break;
 
                 case "円錐ころ軸受(裏)":
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    TaperRollerRear(g2);
+                    TaperRollerRear(g);
                     break;
 
                 case "針状ころ軸受":
                     dl = (double)gaikeiNumericUpDown.Value;
                     l = (double)naikeiNumericUpDown.Value;
                     s = (double)nagasa3NumericUpDown.Value;
-                    NeedleBearing(g2);
+                    NeedleBearing(g);
                     break;
 
                 case "文字":
                     drawStr = textBox.Text;
-                    DrawText(g2);
+                    DrawText(g);
                     break;
 
                 case "立体記入寸法":
                     drawStr = textBox.Text;
-                    Measure(g2);
+                    Measure(g);
                     break;
 
                 case "直線(値指定)":
                     dl = (double)nagasa1NumericUpDown.Value;
-                    LineSet(g2);
+                    LineSet(g);
                     break;
 
                 case "曲線":
@@ -854,8 +850,7 @@ namespace _3DPartsDraw
                     ke = ken * 0.01744999922811985;
                     rotary = (double)rotaryNumeric.Value * -0.01744999922811985;
 
-                    var hgt = (float)dl;
-                    En(g2, hgt);
+                    En(g, (float)dl);
                     break;
 
                 case "表　罫線":
@@ -889,55 +884,53 @@ namespace _3DPartsDraw
                         sl = dl;
                         hutosaNumericUpDown.Value = (decimal)sl;
                     }
-                    Table(g2);
+                    Table(g);
                     break;
 
                 case "寸法矢印":
-                    ArrowSet(g2);
+                    ArrowSet(g);
                     break;
             }
 
             // The pen colour is restored before the bitmap is shown, so later drawing with this
             // pen keeps the user's colour.
-            linePen.Color = svp;
+            linePen.Color = savedColor;
 
             // The finished preview is shown as the background of the drawing picture, and the
             // Graphics, the pen and the previous preview (not the grid itself) are released.
             if (drawPicture.BackgroundImage != undoPicture.BackgroundImage) drawPicture.BackgroundImage?.Dispose();
-            drawPicture.BackgroundImage = bCanvas2;
-            g2.Dispose();
-            myPen10.Dispose();
+            drawPicture.BackgroundImage = preview;
+            g.Dispose();
+            previewPen.Dispose();
 
             // The readout repeats the same rounding on the cursor after it has been snapped, so
             // the label shows whole grid units when snapping is on and quarter units when it is
             // off.
-            xxx = cursorX * 0.25f;
-            yyy = cursorY * 0.25f;
+            gridX = cursorX * 0.25f;
+            gridY = cursorY * 0.25f;
             if (sticks == true)
             {
-                if (xxx - (int)xxx < 0.3f)
+                if (gridX - (int)gridX < 0.3f)
                 {
-                    xxx = (int)xxx;
+                    gridX = (int)gridX;
                 }
 
-                if (xxx - (int)xxx > 0.3f)
+                if (gridX - (int)gridX > 0.3f)
                 {
-                    xxx = (int)xxx + 1;
+                    gridX = (int)gridX + 1;
                 }
 
-                if (yyy - (int)yyy < 0.3f)
+                if (gridY - (int)gridY < 0.3f)
                 {
-                    yyy = (int)yyy;
+                    gridY = (int)gridY;
                 }
 
-                if (yyy - (int)yyy > 0.3f)
+                if (gridY - (int)gridY > 0.3f)
                 {
-                    yyy = (int)yyy + 1;
+                    gridY = (int)gridY + 1;
                 }
             }
-            aaa = xxx.ToString();
-            bbb = yyy.ToString();
-            pointToolStripLabel.Text = "X=" + aaa + ":" + "Y=" + bbb;
+            pointToolStripLabel.Text = "X=" + gridX.ToString() + ":" + "Y=" + gridY.ToString();
         }
     }
 }
