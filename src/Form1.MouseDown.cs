@@ -29,25 +29,24 @@ namespace _3DPartsDraw
             // The undo copy is taken before any mode runs, so every left click (including the
             // first click of a two-click line, frame or region) replaces the previous undo image,
             // even if nothing gets drawn.
-            Bitmap undoBmp = new Bitmap(drawPicture.Image, drawPicture.Width, drawPicture.Height);
-            undoPicture.Image = undoBmp;
+            undoPicture.Image = new Bitmap(drawPicture.Image, drawPicture.Width, drawPicture.Height);
             saveFlag = true;
 
             //各値取得
             rotary = (double)rotaryNumeric.Value * -0.01745;
 
-            string drawRadioStr;
+            string partsName;
             try
             {
                 // When no tree node is selected, SelectedNode is null and the bolt label is used
                 // instead. That label does not match any case below, so nothing is drawn.
-                drawRadioStr = treeView1.SelectedNode.Text;
+                partsName = treeView1.SelectedNode.Text;
             }
             catch (NullReferenceException)
             {
-                drawRadioStr = "ボルト";
+                partsName = "ボルト";
             }
-            PointF pp = new PointF();
+            PointF farCorner = new PointF();
 
             pointSize.X = drawPicture.Size.Width;
             pointSize.Y = drawPicture.Size.Height;
@@ -87,41 +86,41 @@ namespace _3DPartsDraw
                     }
                     else
                     {
-                        pp.X = cursorX;
-                        pp.Y = cursorY;
+                        farCorner.X = cursorX;
+                        farCorner.Y = cursorY;
                         // The swaps below put the smaller X and smaller Y into pointFLine and the
-                        // larger ones into pp, so the width and height are never negative.
+                        // larger ones into farCorner, so the width and height are never negative.
                         // Clicking (50,80) and then (10,20) gives a corner of (10,20) and a size
                         // of 40x60.
-                        if (pointFLine.X > pp.X && pointFLine.Y > pp.Y)
+                        if (pointFLine.X > farCorner.X && pointFLine.Y > farCorner.Y)
                         {
-                            pp.X = pointFLine.X;
-                            pp.Y = pointFLine.Y;
+                            farCorner.X = pointFLine.X;
+                            farCorner.Y = pointFLine.Y;
                             pointFLine.X = cursorX;
                             pointFLine.Y = cursorY;
                         }
-                        if (pointFLine.X > pp.X)
+                        if (pointFLine.X > farCorner.X)
                         {
-                            pp.X = pointFLine.X;
+                            farCorner.X = pointFLine.X;
                             pointFLine.X = cursorX;
                         }
-                        if (pointFLine.Y > pp.Y)
+                        if (pointFLine.Y > farCorner.Y)
                         {
-                            pp.Y = pointFLine.Y;
+                            farCorner.Y = pointFLine.Y;
                             pointFLine.Y = cursorY;
                         }
                         // The sizes are truncated to whole pixels. If both clicks share an X or a
                         // Y, the size is zero and creating the Bitmap throws into the warning
                         // below.
-                        int intX = (int)(pp.X - pointFLine.X);
-                        int intY = (int)(pp.Y - pointFLine.Y);
+                        int width = (int)(farCorner.X - pointFLine.X);
+                        int height = (int)(farCorner.Y - pointFLine.Y);
 
                         RectangleF select =
-                            new RectangleF(pointFLine.X, pointFLine.Y, intX, intY);
-                        RectangleF range = new RectangleF(0, 0, intX, intY);
+                            new RectangleF(pointFLine.X, pointFLine.Y, width, height);
+                        RectangleF range = new RectangleF(0, 0, width, height);
                         try
                         {
-                            Bitmap saveBitmap = new Bitmap(intX, intY);
+                            Bitmap saveBitmap = new Bitmap(width, height);
                             using (Graphics graph = Graphics.FromImage(saveBitmap))
                             {
                                 // The source rectangle is read in pixels, whatever page unit was
@@ -196,7 +195,7 @@ namespace _3DPartsDraw
                 pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
 
                 //選択項目の分岐
-                switch (drawRadioStr)
+                switch (partsName)
                 {
                     case "ボルト(表)":
                         BoltDSelect();
@@ -811,9 +810,7 @@ namespace _3DPartsDraw
                         // radians. For example, 90 gives about 1.5705.
                         kh = kst * 0.01744999922811985;
                         ke = ken * 0.01744999922811985;
-                        float arcDiameter = (float)dl;
-
-                        En(g, arcDiameter);
+                        En(g, (float)dl);
                         break;
 
                     case "枠線":
