@@ -123,8 +123,7 @@ namespace _3DPartsDraw
         {
             // Indexes 0–4 map to a scale factor of 1, 2, 4, 8 or 12. Any other index, including −1
             // when nothing is selected, leaves scope unchanged.
-            int k = scopeCombo.SelectedIndex;
-            switch (k)
+            switch (scopeCombo.SelectedIndex)
             {
                 case 0:
                     scope = 1;
@@ -156,8 +155,7 @@ namespace _3DPartsDraw
             // Maps the yobi1ComboBox index to the diameter d. An index with no case, including −1,
             // keeps the last screwD. The other *DSelect methods that default to screwD follow the
             // same rule with their own lists.
-            int n = yobi1ComboBox.SelectedIndex;
-            switch (n)
+            switch (yobi1ComboBox.SelectedIndex)
             {
                 case 0:
                     d = 1.6;
@@ -224,8 +222,7 @@ namespace _3DPartsDraw
 
         public void EyeBoltDSelect()
         {
-            int n = yobi1ComboBox.SelectedIndex;
-            switch (n)
+            switch (yobi1ComboBox.SelectedIndex)
             {
                 case 0:
                     d = 8;
@@ -271,8 +268,7 @@ namespace _3DPartsDraw
 
         public void FukuroNutDSelect()
         {
-            int n = yobi1ComboBox.SelectedIndex;
-            switch (n)
+            switch (yobi1ComboBox.SelectedIndex)
             {
                 case 0:
                     d = 4;
@@ -315,8 +311,7 @@ namespace _3DPartsDraw
 
         public void TyouNutDSelect()
         {
-            int n = yobi1ComboBox.SelectedIndex;
-            switch (n)
+            switch (yobi1ComboBox.SelectedIndex)
             {
                 case 0:
                     d = 2;
@@ -362,8 +357,7 @@ namespace _3DPartsDraw
 
         public void SlottedNutDSelect()
         {
-            int n = yobi1ComboBox.SelectedIndex;
-            switch (n)
+            switch (yobi1ComboBox.SelectedIndex)
             {
                 case 0:
                     d = 4;
@@ -418,8 +412,7 @@ namespace _3DPartsDraw
 
         public void EtomeDSelect()
         {
-            int n = yobi1ComboBox.SelectedIndex;
-            switch (n)
+            switch (yobi1ComboBox.SelectedIndex)
             {
                 case 0:
                     d = 0.8;
@@ -483,8 +476,7 @@ namespace _3DPartsDraw
 
         public void JikuDSelect()
         {
-            int n = yobi1ComboBox.SelectedIndex;
-            switch (n)
+            switch (yobi1ComboBox.SelectedIndex)
             {
                 case 0:
                     d = 10;
@@ -582,8 +574,7 @@ namespace _3DPartsDraw
 
         public void AnaDSelect()
         {
-            int n = yobi1ComboBox.SelectedIndex;
-            switch (n)
+            switch (yobi1ComboBox.SelectedIndex)
             {
                 case 0:
                     d = 10.0;
@@ -693,8 +684,7 @@ namespace _3DPartsDraw
 
         public void KonejiDSelect()
         {
-            int n = yobi1ComboBox.SelectedIndex;
-            switch (n)
+            switch (yobi1ComboBox.SelectedIndex)
             {
                 case 0:
                     d = 1.6;
@@ -731,8 +721,7 @@ namespace _3DPartsDraw
 
         public void RokakuDSelect()
         {
-            int n = yobi1ComboBox.SelectedIndex;
-            switch (n)
+            switch (yobi1ComboBox.SelectedIndex)
             {
                 case 0:
                     d = 1.6;
@@ -781,8 +770,7 @@ namespace _3DPartsDraw
 
         public void StudDSelect()
         {
-            int n = yobi1ComboBox.SelectedIndex;
-            switch (n)
+            switch (yobi1ComboBox.SelectedIndex)
             {
                 case 0:
                     d = 1.6;
@@ -828,8 +816,7 @@ namespace _3DPartsDraw
 
         public void WariDSelect()
         {
-            int n = yobi1ComboBox.SelectedIndex;
-            switch (n)
+            switch (yobi1ComboBox.SelectedIndex)
             {
                 case 0:
                     d = 0.6;
@@ -889,8 +876,7 @@ namespace _3DPartsDraw
         public void ModuleDSelect()
         {
             // Writes dl rather than d. Cases 0–16 use the same values as EtomeDSelect.
-            int n = mojyuruComboBox.SelectedIndex;
-            switch (n)
+            switch (mojyuruComboBox.SelectedIndex)
             {
                 case 0:
                     dl = 0.8;
@@ -959,50 +945,50 @@ namespace _3DPartsDraw
         public void DrawPixel(Graphics partsGr)
         {
             // グラフィック オブジェクトの状態を保存する
-            System.Drawing.Drawing2D.GraphicsState gs1 = partsGr.Save();
+            System.Drawing.Drawing2D.GraphicsState state = partsGr.Save();
             // Maps the model point pointFXY, which is relative to pointFCentre, to the screen and
             // stores it in pointFStart. The next DrawLine starts from there, so this method serves
             // as a move-to.
             float fx = pointFXY.X;
             float fy = pointFXY.Y;
-            float kU;
+            float savedX;
             //Y軸を中心に回転させる計算
             if (kt != 0)
             {
-                // kU keeps the old x because x is overwritten before the y formula needs it.
-                kU = fx;
+                // savedX keeps the old x because x is overwritten before the y formula needs it.
+                savedX = fx;
                 fx = (float)(fx * Math.Cos(kt) - fy * Math.Sin(kt));
-                fy = (float)(kU * Math.Sin(kt) + fy * Math.Cos(kt));
+                fy = (float)(savedX * Math.Sin(kt) + fy * Math.Cos(kt));
             }
 
             //Z軸を中心に回転させる計算
             if (rotary != 0)
             {
-                // a1 and a2 are the point's offset from pointFx0y0. They are turned by rotary
+                // offsetX and offsetY are the point's offset from pointFx0y0. They are turned by rotary
                 // (radians), then the pointFCentre offset is taken back off because the scaling step
                 // below adds it again. The net effect is a rotation about pointFx0y0. Example:
                 // rotary = π/2, pointFCentre − pointFx0y0 = (0, 30), point (5, 0): the offset (5,
                 // 30) turns to (−30, 5), giving fx = −30 and fy = −25.
-                float a1 = pointFCentre.X - pointFx0y0.X + fx;
-                float a2 = pointFCentre.Y - pointFx0y0.Y + fy;
-                fx = (float)(a1 * Math.Cos(rotary) - a2 * Math.Sin(rotary)
+                float offsetX = pointFCentre.X - pointFx0y0.X + fx;
+                float offsetY = pointFCentre.Y - pointFx0y0.Y + fy;
+                fx = (float)(offsetX * Math.Cos(rotary) - offsetY * Math.Sin(rotary)
                     - pointFCentre.X + pointFx0y0.X);
-                fy = (float)(a1 * Math.Sin(rotary) + a2 * Math.Cos(rotary)
+                fy = (float)(offsetX * Math.Sin(rotary) + offsetY * Math.Cos(rotary)
                     - pointFCentre.Y + pointFx0y0.Y);
             }
 
             //x、y平行移動させる計算
-            float pfX = (float)(pointFx0y0.X + (pointFCentre.X - pointFx0y0.X + fx) * scope);
+            float screenX = (float)(pointFx0y0.X + (pointFCentre.X - pointFx0y0.X + fx) * scope);
             // Scales about pointFx0y0 by scope. Example: pointFx0y0 = (100, 50), pointFCentre =
             // (100, 80), point (5, −10) and scope = 2 give (110, 90).
-            float pfY = (float)(pointFx0y0.Y + (pointFCentre.Y - pointFx0y0.Y + fy) * scope);
-            partsGr.FillRectangle(pixelBrush, pfX, pointSize.Y - pfY, 0, 0);
-            pointFStart.X = pfX;
+            float screenY = (float)(pointFx0y0.Y + (pointFCentre.Y - pointFx0y0.Y + fy) * scope);
+            partsGr.FillRectangle(pixelBrush, screenX, pointSize.Y - screenY, 0, 0);
+            pointFStart.X = screenX;
             // Screen y grows downward, so y is flipped against pointSize.Y. pointFStart holds
             // screen coordinates, not model ones.
-            pointFStart.Y = pointSize.Y - pfY;
+            pointFStart.Y = pointSize.Y - screenY;
             // 保存した GraphicsState に戻す
-            partsGr.Restore(gs1);
+            partsGr.Restore(state);
         }
 
         /// <summary>
@@ -1012,36 +998,36 @@ namespace _3DPartsDraw
         public void DrawLine(Graphics partsGr)
         {
             // グラフィック オブジェクトの状態を保存する
-            System.Drawing.Drawing2D.GraphicsState gs1 = partsGr.Save();
+            System.Drawing.Drawing2D.GraphicsState state = partsGr.Save();
             // This is the same transform as in DrawPixel. The two must stay in step or lines will
             // not meet the points moved to.
             float x = pointFXY.X;
             float y = pointFXY.Y;
-            float kU;
+            float savedX;
             //Y軸を中心に回転させる計算
             if (kt != 0)
             {
-                kU = x;
+                savedX = x;
                 x = (float)(x * Math.Cos(kt) - y * Math.Sin(kt));
-                y = (float)(kU * Math.Sin(kt) + y * Math.Cos(kt));
+                y = (float)(savedX * Math.Sin(kt) + y * Math.Cos(kt));
             }
 
             //Z軸を中心に回転させる計算
             if (rotary != 0)
             {
-                float a1 = pointFCentre.X - pointFx0y0.X + x;
-                float a2 = pointFCentre.Y - pointFx0y0.Y + y;
-                x = (float)(a1 * Math.Cos(rotary) - a2 * Math.Sin(rotary)
+                float offsetX = pointFCentre.X - pointFx0y0.X + x;
+                float offsetY = pointFCentre.Y - pointFx0y0.Y + y;
+                x = (float)(offsetX * Math.Cos(rotary) - offsetY * Math.Sin(rotary)
                     - pointFCentre.X + pointFx0y0.X);
-                y = (float)(a1 * Math.Sin(rotary) + a2 * Math.Cos(rotary)
+                y = (float)(offsetX * Math.Sin(rotary) + offsetY * Math.Cos(rotary)
                     - pointFCentre.Y + pointFx0y0.Y);
             }
 
             //次のポイント座標変換
-            float pfX = (float)(pointFx0y0.X + (pointFCentre.X - pointFx0y0.X + x) * scope);
-            float pfY = (float)(pointFx0y0.Y + (pointFCentre.Y - pointFx0y0.Y + y) * scope);
-            straightChkX = Math.Abs(pointFStart.X) - Math.Abs(pfX);
-            straightChkY = Math.Abs(pointFStart.Y) - Math.Abs(pointSize.Y - pfY);
+            float screenX = (float)(pointFx0y0.X + (pointFCentre.X - pointFx0y0.X + x) * scope);
+            float screenY = (float)(pointFx0y0.Y + (pointFCentre.Y - pointFx0y0.Y + y) * scope);
+            straightChkX = Math.Abs(pointFStart.X) - Math.Abs(screenX);
+            straightChkY = Math.Abs(pointFStart.Y) - Math.Abs(pointSize.Y - screenY);
             // With smoothOff set, lines that change in both x and y are drawn without
             // anti-aliasing. Horizontal and vertical lines always use AntiAlias with a half-pixel
             // offset. The Restore at the end undoes these mode changes, so the caller's Graphics
@@ -1057,13 +1043,13 @@ namespace _3DPartsDraw
                 partsGr.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.Half;
             }
             partsGr.DrawLine(linePen, pointFStart.X, pointFStart.Y
-                , pfX, pointSize.Y - pfY);
+                , screenX, pointSize.Y - screenY);
             // The end point becomes the start of the next segment, which is how En and DrawData
             // chain segments into a polyline.
-            pointFStart.X = pfX;
-            pointFStart.Y = pointSize.Y - pfY;
+            pointFStart.X = screenX;
+            pointFStart.Y = pointSize.Y - screenY;
             // 保存した GraphicsState に戻す
-            partsGr.Restore(gs1);
+            partsGr.Restore(state);
         }
 
 
@@ -1074,13 +1060,13 @@ namespace _3DPartsDraw
         /// <param name="data"></param>
         public void DrawData(Graphics partsGr, float[] data)
         {
-            int k;
+            int code;
             float fx, fy;
             // data is read as triples (code, x, y) in units of d. Its Length must be a multiple of
             // 3, or data[i + 2] runs past the end.
             for (int i = 0; i < data.Length; i += 3)
             {
-                k = (int)data[i];
+                code = (int)data[i];
                 fx = data[i + 1];
                 fy = data[i + 2];
                 // x is multiplied by sign as well as d, so a sign of −1 mirrors the table left to
@@ -1090,9 +1076,9 @@ namespace _3DPartsDraw
                 // Code 10 moves and 20 draws; any other code only updates pointFXY. After the loop
                 // pointFXY keeps the last triple's point, and callers such as BoltFront continue
                 // from it.
-                if (k == 10)
+                if (code == 10)
                     DrawPixel(partsGr);
-                if (k == 20)
+                if (code == 20)
                     DrawLine(partsGr);
             }
         }
@@ -1114,50 +1100,50 @@ namespace _3DPartsDraw
             // circles get more segments. Example: r = 5 and scope = 2 give 0.05 + 0.4 / 10.05 ≈
             // 0.09 rad, about 70 segments for a full turn. The 0.05 in the denominator keeps r = 0
             // from dividing by zero.
-            double j = 0.05f + 0.4f / (r * scope + 0.05f);
+            double step = 0.05f + 0.4f / (r * scope + 0.05f);
 
-            double i = kh;
+            double angle = kh;
             // A descending range (kh > ke) walks with a negative step and runs the second loop.
             if (kh > ke)
-                j = -1 * j;
+                step = -1 * step;
 
-            if (ke > i)
+            if (ke > angle)
             {
-                i = kh;
-                while (i <= ke)
+                angle = kh;
+                while (angle <= ke)
                 {
-                    // When less than one step remains, i jumps to ke, so the last point lands
+                    // When less than one step remains, angle jumps to ke, so the last point lands
                     // exactly on ke. That final segment can be almost two steps long. The next
-                    // increment carries i past ke and ends the loop.
-                    if (kh > ke && j < ke - i)
-                        i = ke;
+                    // increment carries angle past ke and ends the loop.
+                    if (kh > ke && step < ke - angle)
+                        angle = ke;
 
-                    if (kh < ke && j > ke - i)
-                        i = ke;
+                    if (kh < ke && step > ke - angle)
+                        angle = ke;
 
                     // When the method returns, pointFXY is left at the point for angle ke, and
                     // several callers continue a line from it.
-                    pointFXY.X = (float)(r * Math.Cos(i));
-                    pointFXY.Y = (float)(r * Math.Sin(i) * ks);
+                    pointFXY.X = (float)(r * Math.Cos(angle));
+                    pointFXY.Y = (float)(r * Math.Sin(angle) * ks);
                     DrawLine(partsGr);
-                    i += j;
+                    angle += step;
                 }
             }
             else
             {
-                i = kh;
-                while (i >= ke)
+                angle = kh;
+                while (angle >= ke)
                 {
-                    if (kh > ke && j < ke - i)
-                        i = ke;
+                    if (kh > ke && step < ke - angle)
+                        angle = ke;
 
-                    if (kh < ke && j > ke - i)
-                        i = ke;
+                    if (kh < ke && step > ke - angle)
+                        angle = ke;
 
-                    pointFXY.X = (float)(r * Math.Cos(i));
-                    pointFXY.Y = (float)(r * Math.Sin(i) * ks);
+                    pointFXY.X = (float)(r * Math.Cos(angle));
+                    pointFXY.Y = (float)(r * Math.Sin(angle) * ks);
                     DrawLine(partsGr);
-                    i += j;
+                    angle += step;
                 }
             }
         }
@@ -1171,57 +1157,57 @@ namespace _3DPartsDraw
         {
             // Unlike En, the denominator has no + 0.05, so r1 * scope must be nonzero for a finite
             // step. Example: r1 = 4 and scope = 2 give 0.05 + 0.05 = 0.1 rad.
-            double i = (float)(0.05f + 0.4f / (r1 * scope));
-            double j = kh;
+            double step = (float)(0.05f + 0.4f / (r1 * scope));
+            double angle = kh;
             if (kh > ke)
-                i = -1 * i;
+                step = -1 * step;
 
-            if (ke > j)
+            if (ke > angle)
             {
-                j = kh;
-                while (j <= ke)
+                angle = kh;
+                while (angle <= ke)
                 {
-                    if (kh > ke && i < ke - j)
-                        j = ke;
+                    if (kh > ke && step < ke - angle)
+                        angle = ke;
 
-                    if (kh < ke && i > ke - j)
-                        j = ke;
+                    if (kh < ke && step > ke - angle)
+                        angle = ke;
 
                     // x uses r1 + r2, while y scales only the r1 part by ks. The r2 part is added
                     // unscaled in both directions.
-                    pointFXY.X = (float)((r1 + r2) * Math.Cos(j));
-                    pointFXY.Y = (float)(r1 * Math.Sin(j) * ks + r2 * Math.Sin(j));
-                    // This is true only on the first pass, where j was set straight from kh, so
+                    pointFXY.X = (float)((r1 + r2) * Math.Cos(angle));
+                    pointFXY.Y = (float)(r1 * Math.Sin(angle) * ks + r2 * Math.Sin(angle));
+                    // This is true only on the first pass, where angle was set straight from kh, so
                     // the ring starts with a move rather than a line from the previous figure.
-                    if (j == kh)
+                    if (angle == kh)
                         DrawPixel(partsGr);
                     DrawLine(partsGr);
-                    j += i;
+                    angle += step;
                 }
             }
             else
             {
-                j = kh;
-                while (j >= ke)
+                angle = kh;
+                while (angle >= ke)
                 {
-                    if (kh > ke && i < ke - j)
-                        j = ke;
+                    if (kh > ke && step < ke - angle)
+                        angle = ke;
 
-                    if (kh < ke && i > ke - j)
-                        j = ke;
+                    if (kh < ke && step > ke - angle)
+                        angle = ke;
 
-                    pointFXY.X = (float)((r1 + r2) * Math.Cos(j));
-                    pointFXY.Y = (float)(r1 * Math.Sin(j) * ks + r2 * Math.Sin(j));
-                    if (j == kh)
+                    pointFXY.X = (float)((r1 + r2) * Math.Cos(angle));
+                    pointFXY.Y = (float)(r1 * Math.Sin(angle) * ks + r2 * Math.Sin(angle));
+                    if (angle == kh)
                         DrawPixel(partsGr);
                     DrawLine(partsGr);
-                    j += i;
+                    angle += step;
                 }
             }
         }
 
         /// <summary>
-        /// ｺﾈに正面
+        /// ねじ部(表)
         /// </summary>
         /// <param name="partsGr"></param>
         public void FrontScrew(Graphics partsGr)
@@ -1236,23 +1222,23 @@ namespace _3DPartsDraw
             float r = (float)(0.5 * d);
             kh = (float)Math.PI;
             ke = (float)(2 * Math.PI);
-            float pfY = (float)(pointFx0y0.Y - (l - s) * 0.82f);//小ねじの静止位置
-            float ymove = (float)(0.2f * d * 0.82f);//分割の移動速度
+            float stopY = (float)(pointFx0y0.Y - (l - s) * 0.82f);//小ねじの静止位置
+            float stepY = (float)(0.2f * d * 0.82f);//分割の移動速度
             pointFCentre.Y = (float)(pointFx0y0.Y - (l - 0.2f * d) * 0.82f);
             // pointFCentre.Y climbs in steps of 0.2 d · 0.82, from (l − 0.2 d) · 0.82 below the
             // origin up to (l − s) · 0.82, drawing a lower half circle (π to 2π) each time. That
             // is about s / (0.2 d) arcs, e.g. 5 for d = 8 and s = 8.
-            while (pointFCentre.Y <= pfY)
+            while (pointFCentre.Y <= stopY)
             {
                 En(partsGr, r);
-                pointFCentre.Y += ymove;
+                pointFCentre.Y += stepY;
             }
             // Restored because the later steps measure from pointFCentre.
             pointFCentre.Y = pointFx0y0.Y;
         }
 
         /// <summary>
-        /// ｺﾈに背面
+        /// ねじ部(裏)
         /// </summary>
         /// <param name="partsGr"></param>
         public void RearScrew(Graphics partsGr)
@@ -1261,31 +1247,31 @@ namespace _3DPartsDraw
             // and puts that value back at the end. s is not clamped here.
             screwD = d;
             float r = (float)(0.43f * d);
-            float pfY = pointFCentre.Y;
-            kh = (float)(0);
+            float baseY = pointFCentre.Y;
+            kh = 0;
             ke = (float)(2 * Math.PI);
-            pointFCentre.Y = (float)(pfY + l * 0.82f);
+            pointFCentre.Y = (float)(baseY + l * 0.82f);
             En(partsGr, r);
             r = (float)(0.5 * d);
             // The range 2.6 to 6.8 rad passes 2π. Cos and Sin wrap, so the arc crosses angle 0
             // without a split.
             kh = (float)(2.6);
             ke = (float)(6.8);
-            pointFCentre.Y = (float)(pfY + (l - 0.15f * d) * 0.82f);
+            pointFCentre.Y = (float)(baseY + (l - 0.15f * d) * 0.82f);
             En(partsGr, r);
             kh = (float)Math.PI;
             ke = (float)(2 * Math.PI);
-            float ed = (float)(pfY + (l - s) * 0.82f); //小ねじの静止位置
-            float md = (float)(-0.2f * d * 0.82f);//小ねじの移動速度
-            pointFCentre.Y = (float)(pfY + (l - 0.35f * d) * 0.82f);
+            float stopY = (float)(baseY + (l - s) * 0.82f); //小ねじの静止位置
+            float stepY = (float)(-0.2f * d * 0.82f);//小ねじの移動速度
+            pointFCentre.Y = (float)(baseY + (l - 0.35f * d) * 0.82f);
             // Steps downward from (l − 0.35 d) · 0.82 to (l − s) · 0.82. If s < 0.35 d the start
             // is already below the stop and no arcs are drawn.
-            while (pointFCentre.Y >= ed)
+            while (pointFCentre.Y >= stopY)
             {
                 En(partsGr, r);
-                pointFCentre.Y += md;
+                pointFCentre.Y += stepY;
             }
-            pointFCentre.Y = pfY;
+            pointFCentre.Y = baseY;
             En(partsGr, r);
             // The last En left pointFXY at angle 2π, i.e. (0.5 d, 0), so this draws the right side
             // up to (l − 0.15 d) · 0.82. The next steps draw the left side at −0.5 d.
@@ -1293,12 +1279,12 @@ namespace _3DPartsDraw
             DrawLine(partsGr);
             pointFXY.X = (float)(-0.5 * d);
             DrawPixel(partsGr);
-            pointFXY.Y = (float)(0);
+            pointFXY.Y = 0;
             DrawLine(partsGr);
         }
 
         /// <summary>
-        /// ﾎﾞﾙﾄ頭
+        /// ボルト頭
         /// </summary>
         /// <param name="partsGr"></param>
         public void BoltHead(Graphics partsGr, float hl)
@@ -1329,7 +1315,7 @@ namespace _3DPartsDraw
             float r = (float)d;
             pointFCentre.Y = pointFx0y0.Y + hl;
             pointFCentre.Y -= (float)(0.06f * d);
-            kh = (float)(0);
+            kh = 0;
             ke = (float)Math.PI;
             En(partsGr, r);
             pointFCentre.Y = pointFx0y0.Y + hl;
@@ -1354,7 +1340,7 @@ namespace _3DPartsDraw
             // to about π, so the arcs are centred on π/2 and get shorter going down.
             float r = (float)(0.5 * d);
             pointFCentre.Y = pointFx0y0.Y + hl;
-            kh = (float)(0);
+            kh = 0;
             ke = (float)(2 * Math.PI);
             En(partsGr, r);
             pointFCentre.Y -= (float)(0.16f * d);
@@ -1379,9 +1365,7 @@ namespace _3DPartsDraw
         /// <param name="guideLength"></param>
         void GuideLine(Graphics partsGr, float guideLength)
         {
-            // This local d is the pen's DashStyle and hides the diameter field d inside this
-            // method.
-            System.Drawing.Drawing2D.DashStyle d = linePen.DashStyle;
+            System.Drawing.Drawing2D.DashStyle dashStyle = linePen.DashStyle;
             float[] dashValues = { longLine, spc, superShort, spc };
             // linePen is replaced with a new Pen, and the old one released. Only Color, the width
             // lineSize and, afterwards, the saved DashStyle carry over. Setting DashPattern
@@ -1396,16 +1380,16 @@ namespace _3DPartsDraw
             pointFXY.Y = -1f * guideLength * 2;
             DrawLine(partsGr);
             using (Pen old = linePen) linePen = new Pen(old.Color, lineSize)
-            { DashStyle = d };
+            { DashStyle = dashStyle };
         }
 
         /// <summary>
-        /// ﾎﾞﾙﾄ表面
+        /// ボルト(表)
         /// </summary>
         /// <param name="partsGr"></param>
         public void BoltFront(Graphics partsGr)
         {
-            float[] dataScrew2=
+            float[] dataScrew=
 		{20,1f,0,
 		20,0.5f,-0.5f,
 		20,-0.5f,-0.5f,
@@ -1423,10 +1407,10 @@ namespace _3DPartsDraw
             // lands on this head.
             float hl = (float)(0.49f * d);
             BoltHead(partsGr, hl);
-            // BoltHead leaves pointFCentre.Y at hl, but dataScrew2 is relative to the origin.
+            // BoltHead leaves pointFCentre.Y at hl, but dataScrew is relative to the origin.
             pointFCentre.Y = pointFx0y0.Y;
-            DrawData(partsGr, dataScrew2);
-            // X is still the last dataScrew2 point, 0.5 d · sign, so this extends that side
+            DrawData(partsGr, dataScrew);
+            // X is still the last dataScrew point, 0.5 d · sign, so this extends that side
             // downward. The pixel below then moves to −0.5 d for the other side.
             pointFXY.Y = (float)((0.2f * d - l) * 0.82f - 0.5);
             DrawLine(partsGr);
@@ -1434,11 +1418,11 @@ namespace _3DPartsDraw
             DrawPixel(partsGr);
             pointFXY.Y = (float)(-0.5 * d);
             DrawLine(partsGr);
-            GuideLine(partsGr, (float)(l));
+            GuideLine(partsGr, (float)l);
         }
 
         /// <summary>
-        /// ﾎﾞﾙﾄ背面
+        /// ボルト(裏)
         /// </summary>
         /// <param name="partsGr"></param>
         public void BoltRear(Graphics partsGr)
@@ -1453,7 +1437,7 @@ namespace _3DPartsDraw
             En(partsGr, r);
             // The circle ended at angle 2π, leaving pointFXY.X = d. With pointFCentre back at the
             // origin, this line runs from (d, −0.43 d) to (d, 0).
-            pointFXY.Y = (float)(0);
+            pointFXY.Y = 0;
             pointFCentre.Y = pointFx0y0.Y;
 
             DrawLine(partsGr);
@@ -1463,19 +1447,19 @@ namespace _3DPartsDraw
             pointFXY.X = (float)(-0.5 * d);
             DrawPixel(partsGr);
             pointFXY.X = (float)(-1 * d);
-            pointFXY.Y = (float)(0.0);
+            pointFXY.Y = 0;
             DrawLine(partsGr);
             pointFXY.Y = (float)(-0.43f * d);
             DrawLine(partsGr);
-            pointFXY.Y = (float)(0.0);
+            pointFXY.Y = 0;
             DrawPixel(partsGr);
             pointFXY.X = (float)(-0.5 * d);
             pointFXY.Y = (float)(-0.5 * d);
             DrawLine(partsGr);
             pointFXY.X = (float)(0.5 * d);
             DrawLine(partsGr);
-            pointFXY.X = (float)(d);
-            pointFXY.Y = (float)(0.0);
+            pointFXY.X = (float)d;
+            pointFXY.Y = 0;
             DrawLine(partsGr);
             pointFXY.X = (float)(0.5 * d);
             pointFXY.Y = (float)(-0.5 * d);
@@ -1491,7 +1475,7 @@ namespace _3DPartsDraw
         }
 
         /// <summary>
-        /// ﾋﾟﾗﾐｯﾄﾞｺﾝﾍﾞｸｽﾎﾞﾙﾄ頭のねじ穴を＋に
+        /// 十字穴付ボルト(表)
         /// </summary>
         /// <param name="partsGr"></param>
         public void PlusHoleBoltFront(Graphics partsGr)
