@@ -10,46 +10,46 @@ namespace _3DPartsDraw
 
         //---------パーツ作成(表)
 
-        //ﾎ｢ﾎﾟﾙﾄ
+        //六角穴付ボルト(表)
         public void HoleBoltFront(Graphics partsGr)
 
         {
-            //束ねる部分の図形データ
-            float[] buff2 = new float[] {
+            //六角穴の図形データ
+            float[] data = new float[] {
             10, 0.25f, -0.25f, 20, 0.5f, 0f, 20, 0.25f, 0.25f, 20, -0.25f, 0.25f,
             20, -0.5f, 0f, 20, -0.25f, -0.25f, 20, 0.25f, -0.25f, 20, 0.25f, 0.25f, 10, -0.25f, 0.25f, 20, -0.25f, -0.25f};
 
             //軸ボルト部分
             FrontScrew(partsGr);
 
-            //ギヤケース
-            float k = (float)(0.7 * d);
+            //頭部
+            float r = (float)(0.7 * d);
             kh = 0;
             ke = 2 * Math.PI;
             // This offset is the same 0.82d that the bundle outline uses further down. Change both
             // together.
             pointFCentre.Y = (float)(pointFx0y0.Y + 0.82 * d);
-            En(partsGr, k);
+            En(partsGr, r);
 
-            k = (float)(0.8 * d);
+            r = (float)(0.8 * d);
             pointFCentre.Y = (float)(pointFx0y0.Y + 0.774 * d);
-            En(partsGr, k);
+            En(partsGr, r);
 
             // Only kh changes here. ke is still 2π from the first ring, so this copy covers π..2π.
             kh = Math.PI;
             // The second 0.8d ring sits back on the origin, below the one drawn 0.774d up.
             pointFCentre.Y = pointFx0y0.Y;
-            En(partsGr, k);
+            En(partsGr, r);
 
-            // This loop depends on the shared fields left by the steps above: k is still 0.8d and
+            // This loop depends on the shared fields left by the steps above: r is still 0.8d and
             // kh..ke is π..2π. Reordering those steps changes the arc it walks. From π in steps of
             // 0.1 it runs 32 times.
-            for (double x = kh; x <= ke; x += 0.1)
+            for (double angle = kh; angle <= ke; angle += 0.1)
             {
-                pointFXY.X = (float)(k * Math.Cos(x));
+                pointFXY.X = (float)(r * Math.Cos(angle));
                 // The 0.58 factor flattens the circle into an ellipse. With d = 10 the semi-axes
                 // are 8 and 4.64.
-                pointFXY.Y = (float)(k * Math.Sin(x) * 0.58);
+                pointFXY.Y = (float)(r * Math.Sin(angle) * 0.58);
                 pointFCentre.Y = (float)(pointFx0y0.Y + 0.7 * d);
                 DrawPixel(partsGr);
 
@@ -59,13 +59,13 @@ namespace _3DPartsDraw
             }
 
 
-            //束ねる部分
+            //六角穴
             pointFCentre.Y = (float)(pointFx0y0.Y + 0.82 * d);
             // The offset is set again just before this call because the loop above left it at
             // +0.15d.
-            DrawData(partsGr, buff2);
+            DrawData(partsGr, data);
            
-            //溶接棒描画
+            //軸の線
             pointFCentre.Y = pointFx0y0.Y;
             // The origin offset was reset to the part origin just before this, so these X/Y values
             // are absolute to it.
@@ -89,7 +89,7 @@ namespace _3DPartsDraw
 
         }
 
-        //ﾎ｢ﾎﾟﾙﾄ
+        //六角穴付ボルト(裏)
         public void HoleBoltRear(Graphics partsGr)
         {
 
@@ -97,27 +97,27 @@ namespace _3DPartsDraw
             pointFCentre.Y = pointFx0y0.Y;
             RearScrew(partsGr);
 
-            //ギヤケース
-            float k = (float)(0.8 * d);
+            //頭部
+            float r = (float)(0.8 * d);
             // The range 2.3..7.2 spans about 4.9 rad, which leaves a gap of roughly 1.4 rad in the
             // ring.
             kh = 2.3f;
             ke = 7.2f;
-            En(partsGr, k);
+            En(partsGr, r);
 
-            //ギヤケース下辺
+            //頭部下辺
             kh = (float)Math.PI;
             ke = 2 * (float)Math.PI;
 
             pointFCentre.Y = (float)(pointFx0y0.Y - 0.77 * d);
-            En(partsGr, k);
+            En(partsGr, r);
 
             // This is the same sweep as the front view, but below the origin and with 0.577
             // instead of 0.58.
-            for (double x = kh; x <= ke; x += 0.1)
+            for (double angle = kh; angle <= ke; angle += 0.1)
             {
-                pointFXY.X = (float)(k * Math.Cos(x));
-                pointFXY.Y = (float)(k * Math.Sin(x) * 0.577);
+                pointFXY.X = (float)(r * Math.Cos(angle));
+                pointFXY.Y = (float)(r * Math.Sin(angle) * 0.577);
                 pointFCentre.Y = (float)(pointFx0y0.Y - 0.7 * d);
                 DrawPixel(partsGr);
 
@@ -132,11 +132,11 @@ namespace _3DPartsDraw
 
         }
 
-        //I形ﾎﾞﾙﾄ
+        //アイボルト(表)
         public void EyeBoltFront(Graphics partsGr)
         {
             //捩れる部分の図形データ
-            float[] buff2 = new float[] {
+            float[] data = new float[] {
              10 , -0.38f , 0.56f , 20 , -0.20f , 0.63f  , 20 , -0.08f , 0.64f  ,
              20 , -0.04f , 0.60f   , 20 , -0.04f  , 0.56f  , 20 , -0.08f  , 0.40f  ,
              20 , -0.22f  , 0.14f  , 20 , -0.30f  , -0.02f , 20 , -0.36f  , -0.10f  ,
@@ -145,46 +145,46 @@ namespace _3DPartsDraw
              20 , 0.04f  , 0.68f  , 20 , 0.08f  , 0.64f  , 20 , 0.70f  , 0.68f  ,
              20 , 0.78f  , 0.66f  , 20 , 0.98f  , 0.12f };
 
-            //溶接長さ
+            //ねじの長さ
             l = (1.6 * d);
 
             //軸ボルト部分
-            float k = (float)(1 * d);
+            float r = (float)(1 * d);
             kh = 3.35f;
             ke = 6.49f;
-            En(partsGr, k);
+            En(partsGr, r);
 
-            //溶接棒
+            //首部
             pointFCentre.Y = (float)(pointFx0y0.Y + 0.58 * d);
-            k = (float)(0.8 * d);
+            r = (float)(0.8 * d);
             kh = 1.25f;
             ke = 2.68f;
-            En(partsGr, k);
+            En(partsGr, r);
 
             kh = 4.43f;
             ke = 6.49f;
-            En(partsGr, k);
+            En(partsGr, r);
 
             //捩れる部分
             pointFCentre.Y = pointFx0y0.Y;
-            DrawData(partsGr, buff2);
+            DrawData(partsGr, data);
 
             //前ボルト部分
             pointFCentre.Y = (float)(pointFx0y0.Y + 1.68 * d);
             // kt stays 1.05 for both Enkan calls and must be put back to 0 before the screw is
             // drawn.
             kt = 1.05;
-            float px = (float)(1.66 * d);
-            float py = (float)(0.4 * d);
+            float r1 = (float)(1.66 * d);
+            float r2 = (float)(0.4 * d);
             kh = -1.84f;
             ke = 3.44f;
-            Enkan(partsGr, px, py);
+            Enkan(partsGr, r1, r2);
 
-            // Flipping py draws the second loop mirrored about the X axis.
-            py = -py;
+            // Flipping r2 draws the second loop mirrored about the X axis.
+            r2 = -r2;
             kh = -1.92f;
             ke = 3.55f;
-            Enkan(partsGr, px, py);
+            Enkan(partsGr, r1, r2);
 
             //ネジ部分
             kt = 0;
@@ -208,15 +208,15 @@ namespace _3DPartsDraw
             DrawLine(partsGr);
 
             //加工線
-            GuideLine(partsGr, (float)(l));
+            GuideLine(partsGr, (float)l);
 
         }
 
-        //I形ﾎﾞﾙﾄ
+        //アイボルト(裏)
         public void EyeBoltRear(Graphics partsGr)
         {
             //捩れる部分の図形データ
-            float[] buff2 = new float[] {
+            float[] data = new float[] {
 
 
                 10,0.98f,-0.10f,20,0.78f,-0.68f,10,-0.25f,-1.02f,20,-0.30f,-0.9f,
@@ -225,42 +225,42 @@ namespace _3DPartsDraw
             };
                         
 
-            //溶接長さ
+            //ねじの長さ
             l = (1.6 * d);
 
             //捩れる部分
             pointFCentre.Y = (float)(pointFx0y0.Y -0.58 * d);
-            float k = (float)(0.8 * d);
+            float r = (float)(0.8 * d);
             kh = 4.43f;
             ke = 6.07f;
-            En(partsGr, k);
+            En(partsGr, r);
 
             pointFCentre.Y = pointFx0y0.Y;
-            DrawData(partsGr, buff2);
+            DrawData(partsGr, data);
 
             //前ボルト部分
             pointFCentre.Y = (float)(pointFx0y0.Y -1.63 * d);
             kt = 1.05;
-            float px = (float)(1.6 * d);
-            float py = (float)(0.4 * d);
+            float r1 = (float)(1.6 * d);
+            float r2 = (float)(0.4 * d);
             kh = 1.3f;
             ke = 6.3f;
-            Enkan(partsGr, px, py);
+            Enkan(partsGr, r1, r2);
 
-            py = -py;
+            r2 = -r2;
             kh = 1.22f;
             ke = 5.85f;
-            Enkan(partsGr, px, py);
+            Enkan(partsGr, r1, r2);
 
             //軸ボルト部分
             kt = 0;
             pointFCentre.Y = pointFx0y0.Y;
             // ks is left at 0.58 for every later call until something sets it again.
             ks = 0.58;
-            k = (float)(1 * d);
+            r = (float)(1 * d);
             kh = 2.09f;
             ke = 7.33f;
-            En(partsGr, k);
+            En(partsGr, r);
 
             //ネジ部分
             s = l - (0.1 * d);
@@ -273,11 +273,11 @@ namespace _3DPartsDraw
 
         }
 
-        //丁型ﾎﾞﾙﾄ
+        //ちょうボルト(表)
         public void TyouBoltFront(Graphics partsGr)
         {
             //捩れる部分の図形データ
-            float[] buff2 = new float[] {
+            float[] data = new float[] {
             10, 0.32f, 1.38f, 20, 0.51f, 2.02f, 10, 1.45f, 2.86f,
             20, 1.72f, 2.7f, 10, 1.73f, 1.78f, 20, 0.92f, 0.36f,
             10, 0.66f, 1.18f, 20, 0.79f, 1.85f, 10, 0.76f, 1f,
@@ -305,52 +305,52 @@ namespace _3DPartsDraw
 
             //捩れる部分
             pointFCentre.Y = (float)(pointFx0y0.Y + 0.98 * d);
-            float k = (float)(0.76 * d);
+            float r = (float)(0.76 * d);
             kh = 4.25f;
             ke = 8.76f;
-            En(partsGr, k);
+            En(partsGr, r);
 
             //前ボルト部分
             pointFCentre.X = (float)(pointFx0y0.X + 1.05 * d);
             pointFCentre.Y = (float)(pointFx0y0.Y + 2.17 * d);
-            k = (float)(0.8 * d);
+            r = (float)(0.8 * d);
             kh = 0;
             ke = 2.09f;
             // kt = 1.05 applies to all four wing arcs below. Each later arc changes only the
             // fields it needs and keeps the rest.
             kt = 1.05;
-            En(partsGr, k);
+            En(partsGr, r);
 
             pointFCentre.X = (float)(pointFx0y0.X + 1.33 * d);
             pointFCentre.Y = (float)(pointFx0y0.Y + 2 * d);
             // Only kh changes, so this arc runs from -1.57 to the ke of 2.09 set above.
             kh = -1.57f;
-            En(partsGr, k);
+            En(partsGr, r);
 
             pointFCentre.X = (float)(pointFx0y0.X - 1.05 * d);
             pointFCentre.Y = (float)(pointFx0y0.Y + 0.6 * d);
             kh = -0.55f;
             ke = (float)Math.PI;
-            En(partsGr, k);
+            En(partsGr, r);
 
             pointFCentre.X = (float)(pointFx0y0.X - 1.33 * d);
             pointFCentre.Y = (float)(pointFx0y0.Y + 0.76 * d);
             // ke stays π from the previous arc, so this arc covers 0..π.
             kh = 0;
-            En(partsGr, k);
+            En(partsGr, r);
 
 
             // X is reset as well as Y because the wing arcs above moved the offset sideways.
             pointFCentre = pointFx0y0;
-            k = (float)(1 * d);
+            r = (float)(1 * d);
             kh = 4.19f;
             ke = 6.48f;
             // kt must be cleared before this arc and before anything drawn later.
             kt = 0;
-            En(partsGr, k);
+            En(partsGr, r);
 
             //図形データ描画
-            DrawData(partsGr, buff2);
+            DrawData(partsGr, data);
 
             //加工線
             GuideLine(partsGr, (float)l);
@@ -358,11 +358,11 @@ namespace _3DPartsDraw
         }
 
 
-        //丁型ﾎﾞﾙﾄ
+        //ちょうボルト(裏)
         public void TyouBoltRear(Graphics partsGr)
         {
             //捩れる部分の図形データ
-            float[] buff2 = new float[] {
+            float[] data = new float[] {
             10, 0.5f, 0.5f, 20, 1.46f, 0.08f, 20, 1.76f, -0.04f,
             20, 0.86f, 0.3f, 10, 0.98f, -0.10f, 20, 0.72f, -1.1f,
             10, 0.6f, -1.24f, 20, 0.94f, -1.42f, 10, 0.74f, -1.08f,
@@ -379,37 +379,37 @@ namespace _3DPartsDraw
             RearScrew(partsGr);
 
             //捩れる部分
-            float k = (float)(1 * d);
+            float r = (float)(1 * d);
             kh = 2.09f;
             ke = 7.33f;
-            En(partsGr,k);
+            En(partsGr,r);
 
             pointFCentre.Y = (float)(pointFx0y0.Y -0.98 * d);
-            k = (float)(0.76 * d);
+            r = (float)(0.76 * d);
             kh = 4.23f;
             ke = 6.27f;
-            En(partsGr, k);
+            En(partsGr, r);
 
             //前ボルト部分
             pointFCentre.X = (float)(pointFx0y0.X - 1.32 * d);
             pointFCentre.Y = (float)(pointFx0y0.Y - 2 * d);
-            k = (float)(0.8 * d);
+            r = (float)(0.8 * d);
             kh = 1.57f;
             ke = (float)Math.PI;
             kt = 1.05;
-            En(partsGr, k);
+            En(partsGr, r);
 
             pointFCentre.X = (float)(pointFx0y0.X - 1.05 * d);
             pointFCentre.Y = (float)(pointFx0y0.Y - 2.16 * d);         
             kh = 1.577f;
             ke = 5.24f;
-            En(partsGr, k);
+            En(partsGr, r);
 
             pointFCentre.X = (float)(pointFx0y0.X + 1.35 * d);
             pointFCentre.Y = (float)(pointFx0y0.Y - 0.72 * d);
             kh = (float)Math.PI;
             ke = 2 * (float)Math.PI;
-            En(partsGr, k);
+            En(partsGr, r);
 
             //戻し
             kt = 0;
@@ -418,7 +418,7 @@ namespace _3DPartsDraw
             pointFCentre = pointFx0y0;
 
             //図形データ描画
-            DrawData(partsGr, buff2);
+            DrawData(partsGr, data);
 
             //加工線
             GuideLine(partsGr, (float)(-1 * l));
@@ -433,7 +433,7 @@ namespace _3DPartsDraw
         public void NutFront(Graphics partsGr)
         {
             //背面のナットの図形データ
-            float[] buff2 = new float[] {
+            float[] data = new float[] {
             20,1.00f,0f,20,0.5f,-0.5f,20,-0.5f,-0.5f,
             20,-1.0f,0f,20,-1.0f,0.75f,10,-0.5f,0.25f,
             20,-0.5f,-0.5f,10,0.5f,0.25f,20,0.5f,-0.5f
@@ -441,18 +441,18 @@ namespace _3DPartsDraw
 
 
             //ボルト                       
-            float k = (float)(0.82 * d);
-            // The same k is passed to ScrewHole below, so the hole follows the head size.
-            BoltHead(partsGr,k);
+            float r = (float)(0.82 * d);
+            // The same r is passed to ScrewHole below, so the hole follows the head size.
+            BoltHead(partsGr,r);
 
             //背面のナット
             pointFCentre.Y = pointFx0y0.Y;
                         
             //図形データ描画
-            DrawData(partsGr, buff2);
+            DrawData(partsGr, data);
 
             //ネジ穴
-            ScrewHole(partsGr,k);
+            ScrewHole(partsGr,r);
 
 
             //加工線
@@ -467,7 +467,7 @@ namespace _3DPartsDraw
         public void NutRear(Graphics partsGr)
         {
             //背面のナットの図形データ
-            float[] buff2 = new float[] {
+            float[] data = new float[] {
             10,1 ,0,20,0.5f,0.5f,20,-0.5f,0.5f,
             20,-1,0,20,-0.5f,-0.5f,20,0.5f,-0.5f,
             20,1.0f,0f,20,1.0f,-0.75f,10,0.5f,-0.5f,
@@ -477,49 +477,49 @@ namespace _3DPartsDraw
 
 
             //背面のナット
-            float k = 0;
+            float r = 0;
 
             //ネジ穴
-            ScrewHole(partsGr, k);
+            ScrewHole(partsGr, r);
 
             //図形データ描画
-            DrawData(partsGr, buff2);
+            DrawData(partsGr, data);
 
             //背面のナット
             pointFCentre.Y = (float)(pointFx0y0.Y -0.75*d);
             // Only the lower half (π..2π) of the back face is drawn, 0.75d below the origin.
-            k = (float)(1 * d);
+            r = (float)(1 * d);
             kh = (float)Math.PI;
             ke = 2 * (float)Math.PI;
-            En(partsGr, k);
+            En(partsGr, r);
 
             //加工線
-            GuideLine(partsGr, (float)(d));
+            GuideLine(partsGr, (float)d);
             GuideLine(partsGr, (float)(-1.5 * d));
 
         }
 
 
-        //回り止めナット3個
+        //ロックナット３種
         public void LockNut3(Graphics partsGr)
         {
 
             //ボルト頭
-            float k = (float)(0.49 * d);
-            // The head here is much smaller (0.49d) than in LockNut2 (0.82d), and k is reused for
+            float r = (float)(0.49 * d);
+            // The head here is much smaller (0.49d) than in LockNut2 (0.82d), and r is reused for
             // the hole.
-            BoltHead(partsGr, k);
+            BoltHead(partsGr, r);
 
 
             //ネジ穴
-            ScrewHole(partsGr, k);
+            ScrewHole(partsGr, r);
 
             //背面のナット
             pointFCentre.Y = (float)(pointFx0y0.Y +0.06 * d);
-            k = (float)(1 * d);
+            r = (float)(1 * d);
             kh = (float)Math.PI;
             ke = 2 * (float)Math.PI;
-            En(partsGr, k);
+            En(partsGr, r);
 
 
             //回り止め
@@ -552,29 +552,29 @@ namespace _3DPartsDraw
             DrawLine(partsGr);
 
             //加工線
-            GuideLine(partsGr, (float)(d));
+            GuideLine(partsGr, (float)d);
             GuideLine(partsGr, (float)(-1.5 * d));
 
         }
 
-        //回り止めナット2個
+        //ロックナット２種
         public void LockNut2(Graphics partsGr)
         {
 
             //ボルト頭
-            float k = (float)(0.82 * d);
-            BoltHead(partsGr, k);
+            float r = (float)(0.82 * d);
+            BoltHead(partsGr, r);
 
 
             //ネジ穴
-            ScrewHole(partsGr, k);
+            ScrewHole(partsGr, r);
 
             //背面のナット
             pointFCentre.Y = (float)(pointFx0y0.Y + 0.06 * d);
-            k = (float)(1 * d);
+            r = (float)(1 * d);
             kh = (float)Math.PI;
             ke = 2 * (float)Math.PI;
-            En(partsGr, k);
+            En(partsGr, r);
 
 
             //回り止め
@@ -612,7 +612,7 @@ namespace _3DPartsDraw
             {
                 // LockNut2 is also called from FukuroNutRear. When one of the two rear nut entries
                 // is selected in the tree, only the lower marking line is drawn.
-                GuideLine(partsGr, (float)(d));
+                GuideLine(partsGr, (float)d);
             }
             GuideLine(partsGr, (float)(-1.5 * d));
 
@@ -623,10 +623,10 @@ namespace _3DPartsDraw
         public void FukuroNutFront(Graphics partsGr)
         {
             //図形データ
-            float[] buff2={10,-0.76f,0.24f,20,-0.88f,0.11f , 20,-1 , -0.06f , 
+            float[] dataSides={10,-0.76f,0.24f,20,-0.88f,0.11f , 20,-1 , -0.06f , 
                                   10,0.76f ,0.24f , 20,0.88f , 0.11f , 20,1 , -0.06f };
 
-            float[] buff3 = new float[] {
+            float[] dataHexagon = new float[] {
             10,-1.0f,-0.06f,
             20,-0.92f,-0.11f,20,-0.83f,-0.18f,20,-0.75f,-0.25f,
             20,-0.67f,-0.34f,20,-0.58f,-0.45f,20,-0.50f,-0.56f,
@@ -639,33 +639,33 @@ namespace _3DPartsDraw
 
             pointFCentre.Y = (float)(pointFx0y0.Y + 0.82 * d);
 
-            float k = (float)(0.8 * d);
+            float r = (float)(0.8 * d);
             kh = 0;
             ke = (float)Math.PI;
             // The upper half is drawn with ks = 1 and the lower half with 0.58. ks is left at 0.58
             // for the calls after this method.
             ks = 1;
-            En(partsGr, k);
+            En(partsGr, r);
 
             kh = (float)Math.PI;
             ke = 2 * (float)Math.PI;
             ks = 0.58;
-            En(partsGr, k);
+            En(partsGr, r);
 
 
             //六角形描写
-            DrawData(partsGr, buff2);
-            // buff2 holds the side edges and buff3 holds the lower hexagon curve. Both use the
+            DrawData(partsGr, dataSides);
+            // dataSides holds the side edges and dataHexagon holds the lower hexagon curve. Both use the
             // +0.82d offset set above.
-            DrawData(partsGr, buff3);
+            DrawData(partsGr, dataHexagon);
 
 
             //穴部
             pointFCentre.Y = (float)(pointFx0y0.Y + 0.06 * d);
-            k = (float)(1 * d);
+            r = (float)(1 * d);
             kh = (float)Math.PI;
             ke = 2 * (float)Math.PI;
-            En(partsGr, k);
+            En(partsGr, r);
 
 
             //回り止め
@@ -696,7 +696,7 @@ namespace _3DPartsDraw
             DrawLine(partsGr);
 
             //加工線
-            GuideLine(partsGr, (float)(d));
+            GuideLine(partsGr, (float)d);
 
         }
 
@@ -706,12 +706,12 @@ namespace _3DPartsDraw
 
             //ボルト
 
-            float k = (float)(0.8 * d);
+            float r = (float)(0.8 * d);
             kh = 3.59f;
             ke = 5.89f;
             // ks is raised to 1 for this single arc only.
             ks = 1;
-            En(partsGr, k);
+            En(partsGr, r);
 
 
             // ks is put back to 0.58 before LockNut2 so that its shapes do not keep the 1 used
@@ -724,12 +724,12 @@ namespace _3DPartsDraw
 
         }
 
-        //丁ナット
+        //ちょうナット(表)
         public void TyouNutFront(Graphics partsGr)
         {
 
             //捩れる部分の図形データ
-            float[] buff2 = new float[] {
+            float[] data = new float[] {
             10, 0.32f, 1.38f, 20, 0.51f, 2.02f, 10, 1.45f, 2.86f,
             20, 1.72f, 2.7f, 10, 1.73f, 1.78f, 20, 0.92f, 0.36f,
             10, 0.66f, 1.18f, 20, 0.79f, 1.85f, 10, 0.76f, 1f,
@@ -738,12 +738,12 @@ namespace _3DPartsDraw
             20, -1.46f, -0.08f, 20, -1.76f, 0.08f, };
 
             //ボルト部
-            float k = (float)(0.5 * d);
+            float r = (float)(0.5 * d);
             kh = 3.71f;
             ke = 9.14f;
 
             pointFCentre.Y = (float)(pointFx0y0.Y +0.98 * d);
-            En(partsGr, k);
+            En(partsGr, r);
 
             // Each step moves the centre down a further 0.16d from +0.98d, giving 0.82d, 0.66d and
             // 0.50d. With d = 10 that is 9.8, 8.2, 6.6 and 5.0.
@@ -752,73 +752,73 @@ namespace _3DPartsDraw
             // (0.28 + 2.86) / 2 = 1.57.
             kh = 0.28f;
             ke = 2.86f;
-            En(partsGr, k);
+            En(partsGr, r);
 
             pointFCentre.Y -= (float)(0.16 * d);
             kh = 0.61f;
             ke = 2.53f;
-            En(partsGr, k);
+            En(partsGr, r);
 
             pointFCentre.Y -= (float)(0.16 * d);
             kh = 1.02f;
             ke = 2.12f;
-            En(partsGr, k);
+            En(partsGr, r);
 
             //捩れる部分
             pointFCentre.Y = (float)(pointFx0y0.Y + 0.98 * d);
-            k = (float)(0.76 * d);
+            r = (float)(0.76 * d);
 
             kh = 4.25f;
             ke = 8.76f;
-            En(partsGr, k);
+            En(partsGr, r);
 
             pointFCentre.X = (float)(pointFx0y0.X + 1.05 * d);
             pointFCentre.Y = (float)(pointFx0y0.Y + 2.17 * d);
-            k = (float)(0.8 * d);
+            r = (float)(0.8 * d);
             kh = 0;
             ke = 2.09f;
             kt = 1.05;
-            En(partsGr, k);
+            En(partsGr, r);
 
             pointFCentre.X = (float)(pointFx0y0.X + 1.33 * d);
             pointFCentre.Y = (float)(pointFx0y0.Y + 2 * d);
             kh = -1.57f;
-            En(partsGr, k);
+            En(partsGr, r);
 
             pointFCentre.X = (float)(pointFx0y0.X - 1.05 * d);
             pointFCentre.Y = (float)(pointFx0y0.Y + 0.6 * d);
             kh = -0.55f;
             ke = (float)Math.PI;
-            En(partsGr, k);
+            En(partsGr, r);
 
             pointFCentre.X = (float)(pointFx0y0.X - 1.33 * d);
             pointFCentre.Y = (float)(pointFx0y0.Y + 0.76 * d);
             kh = 0;
-            En(partsGr, k);
+            En(partsGr, r);
 
 
             // X and Y are both reset because the wing arcs moved X.
             pointFCentre = pointFx0y0;
-            k = (float)(1 * d);
+            r = (float)(1 * d);
             kh = 4.19f;
             ke = 6.48f;
             kt = 0;
-            En(partsGr, k);
+            En(partsGr, r);
 
             //図形データ描画
-            DrawData(partsGr, buff2);
+            DrawData(partsGr, data);
 
             //加工線
-            GuideLine(partsGr, (float)(d));
+            GuideLine(partsGr, (float)d);
 
         }
 
-        //丁ナット
+        //ちょうナット(裏)
         public void TyouNutRear(Graphics partsGr)
         {
 
             //捩れる部分の図形データ
-            float[] buff2 = new float[] {
+            float[] data = new float[] {
             10, 0.5f, 0.5f, 20, 1.46f, 0.08f, 20, 1.76f, -0.04f,
             20, 0.86f, 0.3f, 10, 0.98f, -0.10f, 20, 0.72f, -1.1f,
             10, 0.6f, -1.24f, 20, 0.94f, -1.42f, 10, 0.74f, -1.08f,
@@ -831,43 +831,43 @@ namespace _3DPartsDraw
 
             //ボルト部
 
-            float k = 0;
+            float r = 0;
 
-            // k is passed as 0 here, the same as in NutRear.
-            ScrewHole(partsGr, k);
+            // r is passed as 0 here, the same as in NutRear.
+            ScrewHole(partsGr, r);
 
 
-            k = (float)(1 * d);
+            r = (float)(1 * d);
             kh = 0;
             ke = 2 * (float)Math.PI  ;
-            En(partsGr,k);
+            En(partsGr,r);
 
             pointFCentre.Y = (float)(pointFx0y0.Y -0.98 * d);
-            k = (float)(0.76 * d);
+            r = (float)(0.76 * d);
             kh = 4.23f;
             ke = 6.27f;
-            En(partsGr, k);
+            En(partsGr, r);
 
             //前ボルト部分
             pointFCentre.X = (float)(pointFx0y0.X - 1.32 * d);
             pointFCentre.Y = (float)(pointFx0y0.Y - 2 * d);
-            k = (float)(0.8 * d);
+            r = (float)(0.8 * d);
             kh = 1.57f;
             ke = (float)Math.PI;
             kt = 1.05;
-            En(partsGr, k);
+            En(partsGr, r);
 
             pointFCentre.X = (float)(pointFx0y0.X - 1.05 * d);
             pointFCentre.Y = (float)(pointFx0y0.Y - 2.16 * d);
             kh = 1.577f;
             ke = 5.24f;
-            En(partsGr, k);
+            En(partsGr, r);
 
             pointFCentre.X = (float)(pointFx0y0.X + 1.35 * d);
             pointFCentre.Y = (float)(pointFx0y0.Y - 0.72 * d);
             kh = (float)Math.PI;
             ke = 2 * (float)Math.PI;
-            En(partsGr, k);
+            En(partsGr, r);
 
             //戻し
             kt = 0;
@@ -876,7 +876,7 @@ namespace _3DPartsDraw
             pointFCentre = pointFx0y0;
 
             //図形データ描画
-            DrawData(partsGr, buff2);
+            DrawData(partsGr, data);
 
             //加工線
             GuideLine(partsGr, (float)(-1.5 * d));
