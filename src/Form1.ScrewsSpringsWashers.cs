@@ -11,11 +11,11 @@ namespace _3DPartsDraw
 	public partial class Form1 : Form
 	{
 		///<summary>
-		///マイナスねじHR図形のための関数
+		///－平小ネジの"正面"図形のための関数
 		///</summary>
 		public void MinusHiraScrewFront(Graphics partsGr)
 		{
-			float[] dd = new float[] {
+			float[] data = new float[] {
 				10,   0.6f,  0.24f,
 				20,   0.6f,  0.48f,
 				20,  -0.8f, -0.36f,
@@ -28,7 +28,7 @@ namespace _3DPartsDraw
 			};
 			
 			pointFCentre.Y = (float)(pointFx0y0.Y + 0.64f * d);
-			DrawData(partsGr, dd);
+			DrawData(partsGr, data);
 			
 			pointFXY.X = (float)(-1 * d);
 			pointFXY.Y = 0;
@@ -40,24 +40,24 @@ namespace _3DPartsDraw
 			pointFXY.Y = 0;
 			DrawLine(partsGr);
 			
-			float Arc1 = (float)d;
+			float r = (float)d;
 			kh = 0.917f;
 			ke = 3.78f;
-			En(partsGr, Arc1);   //円弧(D/2のR)
+			En(partsGr, r);   //円弧(D/2のR)
 
 			kh = 4.07f;
 			ke = 6.93f;
-			En(partsGr, Arc1);   //円弧(D/2のR)
+			En(partsGr, r);   //円弧(D/2のR)
 			
 			pointFCentre.Y = pointFx0y0.Y;
 			// ks is set only after the head arcs, so those arcs use whatever ks the previous
 			// drawing left. From here on the depth ellipse uses 0.58.
 			ks = 0.58f;
 			
-			Arc1 = (float)(d);
+			r = (float)(d);
 			kh = 3;
 			ke = 6.4f;
-			En(partsGr, Arc1);   //奥行き楕円（D/2のR）
+			En(partsGr, r);   //奥行き楕円（D/2のR）
 			
 			// s is a field read by FrontScrew, so it must be set before that call. For d = 4, l =
 			// 10 it is 8.
@@ -78,30 +78,29 @@ namespace _3DPartsDraw
 			pointFXY.Y = (float)(-0.5 * d);
 			DrawLine(partsGr);
 			
-			float Yg =(float)l;
-			GuideLine(partsGr, Yg);
+			GuideLine(partsGr, (float)l);
 		}
 		
 		///<summary>
-		///トルクコントロールの「スタッド」図形のための関数
+		///スタッドボルトの図形のための関数
 		///</summary>
 		public void Stud(Graphics partsGr)
 		{
-			float Arc1 = (float)(0.43f * d);
+			float r = (float)(0.43f * d);
 
 			s = l;
 			pointFCentre.Y = pointFx0y0.Y;
 			kh = 0;
 			ke=  2 * Math.PI;
 			
-			En(partsGr, Arc1);   //円弧(0.43DのR)
+			En(partsGr, r);   //円弧(0.43DのR)
 			
-			Arc1 = (float)(0.5 * d);
+			r = (float)(0.5 * d);
 			kh = 2.6f;
 			ke = 6.8f;
 			pointFCentre.Y = (float)(pointFx0y0.Y - 0.15f * d * 0.82f);
 			
-			En(partsGr, Arc1);   //奥行き楕円(0.5DのR)
+			En(partsGr, r);   //奥行き楕円(0.5DのR)
 			
 			// Because s was set to l above, l - s is zero here, so for any positive d this branch
 			// always runs and s becomes l - 0.5d.
@@ -111,15 +110,15 @@ namespace _3DPartsDraw
 			}
 			kh = Math.PI;
 			ke=  2 * Math.PI;
-			float Yg = (float)(pointFx0y0.Y - (l - s) * 0.82f);
-			float Y3 = (float)(0.2f * d * 0.82f);
+			float stopY = (float)(pointFx0y0.Y - (l - s) * 0.82f);
+			float stepY = (float)(0.2f * d * 0.82f);
 			pointFCentre.Y = (float)(pointFx0y0.Y - (l - 0.35f *d) * 0.82f);
-			// Y3 must be positive, so d must be above zero; with d = 0 the step is zero and the
+			// stepY must be positive, so d must be above zero; with d = 0 the step is zero and the
 			// loop never ends. For d = 10, l = 40 it walks from base Y minus 29.93 to base Y minus
 			// 0.82 in 1.64 steps, about 18 ellipses. If l is under 0.45d, none are drawn.
-			for (; pointFCentre.Y <=Yg + Y3 * 2; pointFCentre.Y += Y3)
+			for (; pointFCentre.Y <=stopY + stepY * 2; pointFCentre.Y += stepY)
 			{
-				En(partsGr, Arc1);   //並行に書く楕円のループ
+				En(partsGr, r);   //並行に書く楕円のループ
 			}
 			
 			// This restores the base Y, which the loop left moved.
@@ -140,7 +139,7 @@ namespace _3DPartsDraw
 		}
 		
 		///<summary>
-		///マイナスねじHRの"背面"図形のための関数です.
+		///－平小ネジの"背面"図形のための関数です.
 		///</summary>
 		public void MinusHiraScrewRear(Graphics partsGr, float head = 0.64f)
 		{
@@ -170,23 +169,23 @@ namespace _3DPartsDraw
 			pointFXY.Y = (float)(-0.48f * d);
 			DrawLine(partsGr);
 			
-			float Arc1 = (float)d;
+			float r = (float)d;
 			kh = Math.PI;
 			ke = 3.79f;
-			En(partsGr, Arc1);   //円弧(Dのr)
+			En(partsGr, r);   //円弧(Dのr)
 			
 			kh = 4.07f;
 			ke = 6.28f;
-			En(partsGr, Arc1);   //円弧(Dのr)
+			En(partsGr, r);   //円弧(Dのr)
 			
 			pointFCentre.Y = pointFx0y0.Y;
 			
 			ks = 0.58f;
 			
-			Arc1 = (float)(d);   //奥行きを表現する為の楕円
+			r = (float)(d);   //奥行きを表現する為の楕円
 			kh = 2.09f;
 			ke = 7.33f;
-			En(partsGr, Arc1);   //円弧(DのR)
+			En(partsGr, r);   //円弧(DのR)
 			
 			// s is read by RearScrew. For d = 4, l = 10 it is 9.6.
 			s = l - 0.1f * d;   //ねじ込む深さ
@@ -196,8 +195,7 @@ namespace _3DPartsDraw
 			RearScrew(partsGr);
 			
 			// Rear views pass -l where the front views pass l.
-			float Yg = -(float)l;
-			GuideLine(partsGr, Yg);
+			GuideLine(partsGr, -(float)l);
 		}
 		
 		///<summary>
@@ -211,7 +209,7 @@ namespace _3DPartsDraw
 		///</summary>
 		public void MinusMaruHiraFront(Graphics partsGr)
 		{
-			float[] dd = new float[] {
+			float[] data = new float[] {
 				10,  0.6f,  0.36f,
 				20,  0.6f,  0.46f,
 				20,  0.38f,  0.46f,
@@ -233,7 +231,7 @@ namespace _3DPartsDraw
 			};
 			
 			pointFCentre.Y = (float)(pointFx0y0.Y + 0.45f * d);
-			DrawData(partsGr, dd);
+			DrawData(partsGr, data);
 			
 			pointFXY.X = (float)(-d);
 			pointFXY.Y = 0;
@@ -245,23 +243,23 @@ namespace _3DPartsDraw
 			pointFXY.Y = 0;
 			DrawLine(partsGr);
 			
-			float Arc1 = (float)d;
+			float r = (float)d;
 			kh = 0.917f;
 			ke = 3.78f;
-			En(partsGr, Arc1);   //円弧(D/2のR)
+			En(partsGr, r);   //円弧(D/2のR)
 			
 			kh = 4.07f;
 			ke = 6.93f;
-			En(partsGr, Arc1);   //円弧(D/2のR)
+			En(partsGr, r);   //円弧(D/2のR)
 			
 			pointFCentre.Y = pointFx0y0.Y;
 			// As in MinusHiraScrewFront, the arcs above use the ks left by earlier drawing.
 			ks = 0.58f;
 			
-			Arc1 = (float)(d);
+			r = (float)(d);
 			kh = 3;
 			ke = 6.4f;
-			En(partsGr, Arc1);   //円弧(D/2のR）
+			En(partsGr, r);   //円弧(D/2のR）
 
 			s = l - 0.5 * d;  //ねじ込む長さ
 			FrontScrew(partsGr);   // ベースラインより"捩じ込んだ込んだ"深さを描くための関数です。
@@ -278,8 +276,7 @@ namespace _3DPartsDraw
 			DrawLine(partsGr);
 			
 			//全ての作図位置にセンターラインを描く操作です。
-			float Yg =(float)l;
-			GuideLine(partsGr, Yg);
+			GuideLine(partsGr, (float)l);
 		}
 		
 		///<summary>
@@ -307,7 +304,7 @@ namespace _3DPartsDraw
 		///</summary>
 		public void PlusSaraScrewRear(Graphics partsGr)
 		{
-			float[] dd = new float[] {
+			float[] data = new float[] {
 				10,  -0.71f,  0.41f,
 				20,  -0.5f,   0.53f,
 				10,   0.71f,  0.41f,
@@ -318,7 +315,7 @@ namespace _3DPartsDraw
 			kh = 2.36f;
 			ke = 7.06f;
 			En(partsGr, (float)d);   //頭の縁（奥は円すいに隠れる）
-			DrawData(partsGr, dd);   //円すいの輪郭
+			DrawData(partsGr, data);   //円すいの輪郭
 			
 			// RearScrew measures the shank from the small end of the cone, 0.5d above the face.
 			l = l - 0.5 * d;
@@ -344,7 +341,7 @@ namespace _3DPartsDraw
 		///</summary>
 		public void MinusSaraScrewRear(Graphics partsGr)
 		{
-			float[] dd = new float[] {
+			float[] data = new float[] {
 				10,  -0.8f,  -0.35f,
 				20,  -0.8f,  -0.1f,
 				20,  -0.6f,  -0.21f,
@@ -352,7 +349,7 @@ namespace _3DPartsDraw
 			};
 			
 			pointFCentre.Y = pointFx0y0.Y;
-			DrawData(partsGr, dd);   //すり割りの切欠き
+			DrawData(partsGr, data);   //すり割りの切欠き
 			PlusSaraScrewRear(partsGr);
 		}
 		
@@ -408,7 +405,7 @@ namespace _3DPartsDraw
 		///</summary>
 		public void PlusNabeScrewRear(Graphics partsGr)
 		{
-			float[] dd = new float[] {
+			float[] data = new float[] {
 				10,  -1f,     0f,
 				20,  -1f,    -0.35f,
 				20,  -0.97f, -0.46f,
@@ -420,7 +417,7 @@ namespace _3DPartsDraw
 			};
 			
 			pointFCentre.Y = pointFx0y0.Y;
-			DrawData(partsGr, dd);   //頭の丸み
+			DrawData(partsGr, data);   //頭の丸み
 			
 			kh = 2.09f;
 			ke = 7.33f;
@@ -454,7 +451,7 @@ namespace _3DPartsDraw
 		///</summary>
 		public void MinusNabeScrewRear(Graphics partsGr)
 		{
-			float[] dd = new float[] {
+			float[] data = new float[] {
 				10,  -0.72f, -0.83f,
 				20,  -0.72f, -0.58f,
 				20,  -0.52f, -0.7f,
@@ -462,7 +459,7 @@ namespace _3DPartsDraw
 			};
 			
 			pointFCentre.Y = pointFx0y0.Y;
-			DrawData(partsGr, dd);   //すり割りの切欠き
+			DrawData(partsGr, data);   //すり割りの切欠き
 			PlusNabeScrewRear(partsGr);
 		}
 		
@@ -474,7 +471,7 @@ namespace _3DPartsDraw
 		{
 			// The cone shows only where it passes the rim's ellipse: between the lines that touch
 			// both the rim (radius d) and the small end (0.5d, 0.5d lower) and the small end's front.
-			float[] dd = new float[] {
+			float[] data = new float[] {
 				10,  -0.71f, -0.41f,
 				20,  -0.36f, -0.61f,
 				10,   0.71f, -0.41f,
@@ -482,7 +479,7 @@ namespace _3DPartsDraw
 			};
 			
 			pointFCentre.Y = pointFx0y0.Y;
-			DrawData(partsGr, dd);   //円すいの輪郭
+			DrawData(partsGr, data);   //円すいの輪郭
 			
 			pointFCentre.Y = (float)(pointFx0y0.Y - 0.41f * d);
 			kh = 3.92f;
@@ -499,7 +496,7 @@ namespace _3DPartsDraw
 		///</summary>
 		private void NabeHead(Graphics partsGr)
 		{
-			float[] dd = new float[] {
+			float[] data = new float[] {
 				10,  -1f,     0f,
 				20,  -1f,     0.35f,
 				20,  -0.97f,  0.46f,
@@ -513,7 +510,7 @@ namespace _3DPartsDraw
 			};
 			
 			pointFCentre.Y = pointFx0y0.Y;
-			DrawData(partsGr, dd);   //頭の丸み
+			DrawData(partsGr, data);   //頭の丸み
 			
 			kh = Math.PI;
 			ke = 2 * Math.PI;
@@ -651,7 +648,7 @@ namespace _3DPartsDraw
 		///</summary>
 		public void Hole6StopScrewFront(Graphics partsGr)
 		{
-			float[] dd = new float[]
+			float[] data = new float[]
 			{
 				10,  -0.15f,   -0.15f,
 				20,  -0.15f,  0.15f,
@@ -664,41 +661,41 @@ namespace _3DPartsDraw
 				10,   0.15f,   -0.15f,
 				20,   0.15f,    0.15f
 			};
-			DrawData(partsGr, dd);
+			DrawData(partsGr, data);
 			
-			float Arc1 = (float)(0.43f * d);
+			float r = (float)(0.43f * d);
 			kh = 0;
 			ke = (float)(2 * Math.PI);
-			En(partsGr, Arc1);   //円弧(0.43DのR)
+			En(partsGr, r);   //円弧(0.43DのR)
 			
 			pointFCentre.Y = (float)(pointFx0y0.Y - 0.04f * d);
-			Arc1 = (float)(0.5 * d);
-			En(partsGr, Arc1);   //円弧(0.5DのR)
+			r = (float)(0.5 * d);
+			En(partsGr, r);   //円弧(0.5DのR)
 			
-			float Yg = (float)(pointFx0y0.Y - (l - 0.3f * d) * 0.82f);
-			float Y3 = (float)(-0.163f * d);
+			float stopY = (float)(pointFx0y0.Y - (l - 0.3f * d) * 0.82f);
+			float stepY = (float)(-0.163f * d);
 			pointFCentre.Y = (float)(pointFx0y0.Y - 0.2f * d);
-			// Y3 is negative, so the loop walks down, and d must be above zero or it never ends.
+			// stepY is negative, so the loop walks down, and d must be above zero or it never ends.
 			// For d = 10, l = 20 it starts at base Y minus 2, draws 8 ellipses 1.63 apart and
 			// stops before base Y minus 13.94.
-			for (; pointFCentre.Y >= Yg; pointFCentre.Y += Y3)
+			for (; pointFCentre.Y >= stopY; pointFCentre.Y += stepY)
 			{
 				kh = (float)Math.PI;
 				ke = (float)(2 * Math.PI);
-				En(partsGr, Arc1);   //円弧(0.5DのR)
+				En(partsGr, r);   //円弧(0.5DのR)
 			}
 			//凸部と頭部をつなぐ膨らみを描く
 			pointFCentre.Y = (float)(pointFx0y0.Y - (l - 0.3f * d) * 0.82f);
 			
 			// This call takes kh and ke from the loop above (π to 2π). If the loop body never ran,
 			// they are still 0 and 2π from before the loop.
-			En(partsGr, Arc1);   //指定側弧(0.5DのR)
+			En(partsGr, r);   //指定側弧(0.5DのR)
 			pointFCentre.Y = (float)(pointFx0y0.Y - l * 0.82f);
 			
-			Arc1 = (float)(0.2f * d);
+			r = (float)(0.2f * d);
 			kh = 3.84f;
 			ke = 5.58f;
-			En(partsGr, Arc1);   //円弧(0.2DのR)
+			En(partsGr, r);   //円弧(0.2DのR)
 			
 			pointFXY.X = (float)(-0.16f * d);
 			pointFXY.Y = (float)(-0.07f * d);
@@ -727,8 +724,7 @@ namespace _3DPartsDraw
 			pointFXY.Y = (float)(-0.04f * d);
 			DrawLine(partsGr);
 			
-			float Yg1 = (float)l;
-			GuideLine(partsGr, Yg1);
+			GuideLine(partsGr, (float)l);
 		}
 		
 		///<summary>
@@ -740,31 +736,31 @@ namespace _3DPartsDraw
 			// 0.82.
 			pointFCentre.Y = (float)(pointFx0y0.Y + (l - 0.3f * d) * 0.82f);
 			
-			float Arc1 = (float) (0.5 * d);
+			float r = (float) (0.5 * d);
 			kh = 2.44f;
 			ke = 6.98f;
-			En(partsGr, Arc1);   //ねじ込む長さの底の楕円
+			En(partsGr, r);   //ねじ込む長さの底の楕円
 			
 			pointFCentre.Y = (float)(pointFx0y0.Y + l * 0.82f);
-			Arc1 = (float)(0.2f * d);
+			r = (float)(0.2f * d);
 			
 			kh = 0;
 			ke = 6.28f;
-			En(partsGr, Arc1);   //六角穴止ネジの背面図
+			En(partsGr, r);   //六角穴止ネジの背面図
 			
 			float 
-				Yg = (float)(pointFx0y0.Y + (l-0.3f * d)* 0.82f),
-				Y3 = (float)(0.163f * d);
+				stopY = (float)(pointFx0y0.Y + (l-0.3f * d)* 0.82f),
+				stepY = (float)(0.163f * d);
 			
 			pointFCentre.Y = (float)(pointFx0y0.Y + 0.04f *d);
 			// The loop walks up in 0.163d steps and only reassigns kh, so ke stays 6.28 from
 			// above. d must be positive or it never ends. For d = 10, l = 20 it draws 9 ellipses,
 			// from base Y plus 0.4 to base Y plus 13.44.
-			for (; pointFCentre.Y <= Yg;pointFCentre.Y += Y3)
+			for (; pointFCentre.Y <= stopY;pointFCentre.Y += stepY)
 			{
-				Arc1 = (float)(0.5 * d);
+				r = (float)(0.5 * d);
 				kh = Math.PI;
-				En(partsGr, Arc1);   //ネジ込みの長さの底の楕円
+				En(partsGr, r);   //ネジ込みの長さの底の楕円
 				
 			}
 			pointFCentre.Y = (float)(pointFx0y0.Y + l *0.82f);
@@ -793,8 +789,7 @@ namespace _3DPartsDraw
 			pointFXY.Y = (float)(0.04f * d);
 			DrawLine(partsGr);
 			
-			float Yg1 = (float)(-1 * l);
-			GuideLine(partsGr, Yg1);
+			GuideLine(partsGr, (float)(-1 * l));
 		}
 		
 		///<summary>
@@ -802,7 +797,7 @@ namespace _3DPartsDraw
 		///</summary>
 		public void MinusStopScrewFront(Graphics partsGr)
 		{
-			float[] dd = new float[]
+			float[] data = new float[]
 			{
 				10,   -0.26f,  -0.45f,
 				20,   -0.26f,  -0.28f,
@@ -814,40 +809,40 @@ namespace _3DPartsDraw
 				20,   -0.4f,  -0.38f,
 				20,   -0.26f,-0.3f
 			};
-			DrawData(partsGr, dd);
+			DrawData(partsGr, data);
 			
-			float Arc1 = (float)(0.43f * d);
+			float r = (float)(0.43f * d);
 			kh = 4.19f;
 			ke = 10.02f;
-			En(partsGr, Arc1);   //円弧(0.43DのR)
+			En(partsGr, r);   //円弧(0.43DのR)
 
 			pointFCentre.Y = (float)(pointFx0y0.Y - 0.04f * d);
-			Arc1 = (float)(0.5 * d);
-			En(partsGr, Arc1);   //円弧(0.5DのR)
+			r = (float)(0.5 * d);
+			En(partsGr, r);   //円弧(0.5DのR)
 			
-			float Yg = (float)(pointFx0y0.Y - (l-0.3f * d)* 0.82f );
+			float stopY = (float)(pointFx0y0.Y - (l-0.3f * d)* 0.82f );
 			
-			float Y3 = (float)(-0.163f * d);
+			float stepY = (float)(-0.163f * d);
 			pointFCentre.Y = (float)(pointFx0y0.Y - 0.2f * d);
 			// This is the same downward walk as the hex-socket front view; d must be positive or
 			// the loop never ends.
-			for (; pointFCentre.Y >= Yg; pointFCentre.Y += Y3)
+			for (; pointFCentre.Y >= stopY; pointFCentre.Y += stepY)
 			{
 				kh = (float)Math.PI;
 				ke = (float)(2 * Math.PI);
-				En(partsGr, Arc1);   //円弧(0.5DのR)
+				En(partsGr, r);   //円弧(0.5DのR)
 			}
 			pointFCentre.Y = (float)(pointFx0y0.Y - (l-0.3f * d)* 0.82f );
 			
 			// As in the hex-socket front view, kh and ke come from the loop. They stay 4.19 and
 			// 10.02 when the loop draws nothing.
-			En(partsGr, Arc1);   //円弧(0.5DのR)
+			En(partsGr, r);   //円弧(0.5DのR)
 			
 			pointFCentre.Y = (float)(pointFx0y0.Y - l * 0.82f);
-			Arc1 = (float)(0.2f * d);
+			r = (float)(0.2f * d);
 			kh = 3.84f;
 			ke = 5.58f;
-			En(partsGr, Arc1);   //円弧(0.2DのR)
+			En(partsGr, r);   //円弧(0.2DのR)
 			
 			pointFXY.X = (float)(-0.16f * d);
 			pointFXY.Y = (float)(-0.07f * d);
@@ -874,8 +869,7 @@ namespace _3DPartsDraw
 			pointFXY.Y = (float)(-0.04f * d);
 			DrawLine(partsGr);
 			
-			float Yg1 = (float)l;
-			GuideLine(partsGr, Yg1);
+			GuideLine(partsGr, (float)l);
 		}
 		
 		///<summary>
@@ -905,7 +899,7 @@ namespace _3DPartsDraw
 		///</summary>
 		public void WariPin(Graphics partsGr)
 		{
-			float[] dd = new float[]
+			float[] data = new float[]
 			{
 				10,   0.6f,  -0.8f,
 				20,   0.5f,  -0.95f,
@@ -923,21 +917,21 @@ namespace _3DPartsDraw
 			// arc and later drawings see 0.
 			kt = 2.09f;
 			
-			float Arc1 = (float)d;
+			float r = (float)d;
 			ks = 0.82f;
 			kh = -3;
 			ke = 1.7f;
-			En(partsGr, Arc1);   //割りピン半分
+			En(partsGr, r);   //割りピン半分
 			
 			ks = 0.58f;
 			pointFCentre.X = (float)(pointFx0y0.X - 0.35f * d);
 			pointFCentre.Y = (float)(pointFx0y0.Y - 0.2f * d);
 			
-			Arc1 = (float)(0.5 * d);
+			r = (float)(0.5 * d);
 			kh = -3.75;
 			ke = 1.7f;
 			
-			En(partsGr, Arc1);   //割りピン半分
+			En(partsGr, r);   //割りピン半分
 			
 			kt = 0;
 			// This restores X after the shift to -0.35d, so the rest of this drawing is centred on
@@ -945,13 +939,13 @@ namespace _3DPartsDraw
 			pointFCentre.X = pointFx0y0.X;
 			pointFCentre.Y = (float)(pointFx0y0.Y - (l - d) * 0.82f);
 			
-			Arc1 = (float)(0.5 * d);
+			r = (float)(0.5 * d);
 			kh = 3.7f;
 			ke = 2 * Math.PI;
-			En(partsGr, Arc1);   //割りピン半分
+			En(partsGr, r);   //割りピン半分
 			pointFCentre.Y = pointFx0y0.Y;
 			
-			DrawData(partsGr, dd);   //割りピン形状
+			DrawData(partsGr, data);   //割りピン形状
 			
 			pointFXY.X = (float)(0.5 * d);
 			pointFXY.Y = (float)(-0.95f * d);
@@ -975,8 +969,7 @@ namespace _3DPartsDraw
 			pointFXY.Y = (float)(-0.7f * d);
 			DrawLine(partsGr);
 			
-			float Yg = (float)l;
-			GuideLine(partsGr, Yg);
+			GuideLine(partsGr, (float)l);
 		}
 		
 		///<summary>
@@ -984,21 +977,20 @@ namespace _3DPartsDraw
 		///</summary>
 		public void ORing(Graphics partsGr)
 		{
-			// XArc averages dl and l, and YArc is half of l. For dl = 20, l = 4, XArc is 12 and
-			// YArc is 2. The second call repeats the ring with -YArc.
-			float XArc = (float)((dl + l)) * 0.5f;
-			float YArc = (float)(l) * 0.5f;
+			// r1 averages dl and l, and r2 is half of l. For dl = 20, l = 4, r1 is 12 and
+			// r2 is 2. The second call repeats the ring with -r2.
+			float r1 = (float)((dl + l)) * 0.5f;
+			float r2 = (float)(l) * 0.5f;
 			kh = 0;
 			ke = (float)(2 * Math.PI);
 			ks = 0.577f;
 			
-			Enkan(partsGr, XArc, YArc);   //円弧(D/2のR)
+			Enkan(partsGr, r1, r2);   //円弧(D/2のR)
 			
-			YArc = -1 * YArc;
-			Enkan(partsGr, XArc, YArc);   //円弧(D/2のR)
+			r2 = -1 * r2;
+			Enkan(partsGr, r1, r2);   //円弧(D/2のR)
 			
-			float Yg = (float)l;
-			GuideLine(partsGr, Yg);
+			GuideLine(partsGr, (float)l);
 			
 			GuideLine(partsGr, -1 * (float)l);
 		}
@@ -1148,9 +1140,9 @@ namespace _3DPartsDraw
 		public void Washer(Graphics partsGr)
 		{
 			float 
-				Arc1 = 0,
-				R1 = 0,
-				Arc2 = 0;
+				outerRadius = 0,
+				innerRadius = 0,
+				thickness = 0;
 			
 			sRadio.Visible = true;
 			mRadio.Visible = true;
@@ -1162,15 +1154,15 @@ namespace _3DPartsDraw
 				#region 座金セット1
 				case 1.6:
 					if (sRadio.Checked) {
-						Arc1 = 1.75f;
-						R1 = 0.85f;
-						Arc2 = 0.3f;
+						outerRadius = 1.75f;
+						innerRadius = 0.85f;
+						thickness = 0.3f;
 					}
 					
 					if (mRadio.Checked) {
-						Arc1 = 2.0f;
-						R1 = 0.85f;
-						Arc2 = 0.3f;
+						outerRadius = 2.0f;
+						innerRadius = 0.85f;
+						thickness = 0.3f;
 					}
 					
 					// There is no large size for 1.6, 2 or 2.5. The selection is moved to medium
@@ -1178,306 +1170,306 @@ namespace _3DPartsDraw
 					if (lRadio.Checked) {
 						mRadio.Checked = true;
 						lRadio.Checked = false;
-						Arc1 = 2.0f;
-						R1 = 0.85f;
-						Arc2 = 0.3f;
+						outerRadius = 2.0f;
+						innerRadius = 0.85f;
+						thickness = 0.3f;
 					}
 					break;
 				#endregion
 				#region 座金セット2
 				case 2:
 					if (sRadio.Checked) {
-						Arc1 = 2.25f;
-						R1 = 1.1f;
-						Arc2 = 0.3f;
+						outerRadius = 2.25f;
+						innerRadius = 1.1f;
+						thickness = 0.3f;
 					}
 					
 					if (mRadio.Checked) {
-						Arc1 = 2.5f;
-						R1 = 1.1f;
-						Arc2 = 0.3f;
+						outerRadius = 2.5f;
+						innerRadius = 1.1f;
+						thickness = 0.3f;
 					}
 					
 					if (lRadio.Checked) {
 						mRadio.Checked = true;
 						lRadio.Checked = false;
-						Arc1 = 2.5f;
-						R1 = 1.1f;
-						Arc2 = 0.3f;
+						outerRadius = 2.5f;
+						innerRadius = 1.1f;
+						thickness = 0.3f;
 					}
 					break;
 				#endregion
 				#region 座金セット2.5
 				case 2.5:
 					if (sRadio.Checked) {
-						Arc1 = 2.5f;
-						R1 = 1.35f;
-						Arc2 = 0.5f;
+						outerRadius = 2.5f;
+						innerRadius = 1.35f;
+						thickness = 0.5f;
 					}
 					
 					if (mRadio.Checked) {
-						Arc1 = 3.0f;
-						R1 = 1.35f;
-						Arc2 = 0.5f;
+						outerRadius = 3.0f;
+						innerRadius = 1.35f;
+						thickness = 0.5f;
 					}
 					
 					if (lRadio.Checked) {
 						mRadio.Checked = true;
 						lRadio.Checked = false;
-						Arc1 = 3.0f;
-						R1 = 1.35f;
-						Arc2 = 0.5f;
+						outerRadius = 3.0f;
+						innerRadius = 1.35f;
+						thickness = 0.5f;
 					}
 					break;
 				#endregion
 				#region 座金セット3
 				case 3:
 					if (sRadio.Checked) {
-						Arc1 = 3;
-						R1 = 1.6f;
-						Arc2 = 0.5f;
+						outerRadius = 3;
+						innerRadius = 1.6f;
+						thickness = 0.5f;
 					}
 					
 					if (mRadio.Checked) {
-						Arc1 = 3.5f;
-						R1 = 1.6f;
-						Arc2 = 0.5f;
+						outerRadius = 3.5f;
+						innerRadius = 1.6f;
+						thickness = 0.5f;
 					}
 					if (lRadio.Checked) {
-						Arc1 = 4.5f;
-						R1 = 1.6f;
-						Arc2 = 0.8f;
+						outerRadius = 4.5f;
+						innerRadius = 1.6f;
+						thickness = 0.8f;
 					}
 					break;
 				#endregion
 				#region 座金セット4
 				case 4:
 					if (sRadio.Checked) {
-						Arc1 = 3.5f;
-						R1 = 2.15f;
-						Arc2 = 0.5f;
+						outerRadius = 3.5f;
+						innerRadius = 2.15f;
+						thickness = 0.5f;
 					}
 					
 					if (mRadio.Checked) {
-						Arc1 = 4.5f;
-						R1 = 2.15f;
-						Arc2 = 0.8f;
+						outerRadius = 4.5f;
+						innerRadius = 2.15f;
+						thickness = 0.8f;
 					}
 					
 					if (lRadio.Checked) {
-						Arc1 = 6f;
-						R1 = 2.15f;
-						Arc2 = 1f;
+						outerRadius = 6f;
+						innerRadius = 2.15f;
+						thickness = 1f;
 					}
 					break;
 				#endregion
 				#region 座金セット5
 				case 5:
 					if (sRadio.Checked) {
-						Arc1 = 4.5f;
-						R1 = 2.65f;
-						Arc2 = 1f;
+						outerRadius = 4.5f;
+						innerRadius = 2.65f;
+						thickness = 1f;
 					}
 					
 					if (mRadio.Checked) {
-						Arc1 = 5.0f;
-						R1 = 2.65f;
-						Arc2 = 1f;
+						outerRadius = 5.0f;
+						innerRadius = 2.65f;
+						thickness = 1f;
 					}
 					
 					if (lRadio.Checked) {
-						Arc1 = 7.5f;
-						R1 = 2.65f;
-						Arc2 = 1f;
+						outerRadius = 7.5f;
+						innerRadius = 2.65f;
+						thickness = 1f;
 					}
 					break;
 				#endregion
 				#region 座金セット6
 				case 6:
 					if (sRadio.Checked) {
-						Arc1 = 5.5f;
-						R1 = 3.2f;
-						Arc2 = 1.6f;
+						outerRadius = 5.5f;
+						innerRadius = 3.2f;
+						thickness = 1.6f;
 					}
 					
 					if (mRadio.Checked) {
-						Arc1 = 6;
-						R1 = 3.2f;
-						Arc2 = 1.6f;
+						outerRadius = 6;
+						innerRadius = 3.2f;
+						thickness = 1.6f;
 					}
 					
 					if (lRadio.Checked) {
-						Arc1 = 9;
-						R1 = 3.2f;
-						Arc2 = 1.6f;
+						outerRadius = 9;
+						innerRadius = 3.2f;
+						thickness = 1.6f;
 					}
 					break;
 				#endregion
 				#region 座金セット8
 				case 8:
 					if (sRadio.Checked) {
-						Arc1 = 7.5f;
-						R1 = 4.2f;
-						Arc2 = 1.6f;
+						outerRadius = 7.5f;
+						innerRadius = 4.2f;
+						thickness = 1.6f;
 					}
 					
 					if (mRadio.Checked) {
-						Arc1 = 8;
-						R1 = 4.2f;
-						Arc2 = 1.6f;
+						outerRadius = 8;
+						innerRadius = 4.2f;
+						thickness = 1.6f;
 					}
 					
 					if (lRadio.Checked) {
-						Arc1 = 12f;
-						R1 = 4.2f;
-						Arc2 = 2f;
+						outerRadius = 12f;
+						innerRadius = 4.2f;
+						thickness = 2f;
 					}
 					break;
 				#endregion
 				#region 座金セット10
 				case 10:
 					if (sRadio.Checked) {
-						Arc1 = 9;
-						R1 = 5.25f;
-						Arc2 = 1.6f;
+						outerRadius = 9;
+						innerRadius = 5.25f;
+						thickness = 1.6f;
 					}
 					
 					if (mRadio.Checked) {
-						Arc1 = 10.5f;
-						R1 = 5.25f;
-						Arc2 = 2f;
+						outerRadius = 10.5f;
+						innerRadius = 5.25f;
+						thickness = 2f;
 					}
 					
 					if (lRadio.Checked) {
-						Arc1 = 15f;
-						R1 = 5.25f;
-						Arc2 = 2.5f;
+						outerRadius = 15f;
+						innerRadius = 5.25f;
+						thickness = 2.5f;
 					}
 					break;
 				#endregion
 				#region 座金セット12
 				case 12:
 					if (sRadio.Checked) {
-						Arc1 = 10;
-						R1 = 6.5f;
-						Arc2 = 2f;
+						outerRadius = 10;
+						innerRadius = 6.5f;
+						thickness = 2f;
 					}
 					
 					if (mRadio.Checked) {
-						Arc1 = 12f;
-						R1 = 6.5f;
-						Arc2 = 2.5f;
+						outerRadius = 12f;
+						innerRadius = 6.5f;
+						thickness = 2.5f;
 					}
 					
 					if (lRadio.Checked) {
-						Arc1 = 18.5f;
-						R1 = 6.5f;
-						Arc2 = 2.5f;
+						outerRadius = 18.5f;
+						innerRadius = 6.5f;
+						thickness = 2.5f;
 					}
 					break;
 				#endregion
 				#region 座金セット16
 				case 16:
 					if (sRadio.Checked) {
-						Arc1 = 14f;
-						R1 = 8.5f;
-						Arc2 = 2.5f;
+						outerRadius = 14f;
+						innerRadius = 8.5f;
+						thickness = 2.5f;
 					}
 					
 					if (mRadio.Checked) {
-						Arc1 = 15f;
-						R1 = 8.5f;
-						Arc2 = 3f;
+						outerRadius = 15f;
+						innerRadius = 8.5f;
+						thickness = 3f;
 					}
 					
 					if (lRadio.Checked) {
-						Arc1 = 25f;
-						R1 = 8.5f;
-						Arc2 = 3f;
+						outerRadius = 25f;
+						innerRadius = 8.5f;
+						thickness = 3f;
 					}
 					break;
 				#endregion
 				#region 座金セット20
 				case 20:
 					if (sRadio.Checked) {
-						Arc1 = 17f;
-						R1 = 10.5f;
-						Arc2 = 3f;
+						outerRadius = 17f;
+						innerRadius = 10.5f;
+						thickness = 3f;
 					}
 					
 					if (mRadio.Checked) {
-						Arc1 = 18.5f;
-						R1 = 10.5f;
-						Arc2 = 3f;
+						outerRadius = 18.5f;
+						innerRadius = 10.5f;
+						thickness = 3f;
 					}
 					
 					if (lRadio.Checked) {
-						Arc1 = 30f;
-						R1 = 10.5f;
-						Arc2 = 4f;
+						outerRadius = 30f;
+						innerRadius = 10.5f;
+						thickness = 4f;
 					}
 					break;
 				#endregion
 				#region 座金セット24
 				case 24:
 					if (sRadio.Checked) {
-						Arc1 = 19.5f;
-						R1 = 12.5f;
-						Arc2 = 4f;
+						outerRadius = 19.5f;
+						innerRadius = 12.5f;
+						thickness = 4f;
 					}
 					
 					if (mRadio.Checked) {
-						Arc1 = 22f;
-						R1 = 12.5f;
-						Arc2 = 4f;
+						outerRadius = 22f;
+						innerRadius = 12.5f;
+						thickness = 4f;
 					}
 					
 					if (lRadio.Checked) {
-						Arc1 = 36f;
-						R1 = 12.5f;
-						Arc2 = 5f;
+						outerRadius = 36f;
+						innerRadius = 12.5f;
+						thickness = 5f;
 					}
 					break;
 				#endregion
 				#region 座金セット30
 				case 30:
 					if (sRadio.Checked) {
-						Arc1 = 25f;
-						R1 = 15.5f;
-						Arc2 = 4f;
+						outerRadius = 25f;
+						innerRadius = 15.5f;
+						thickness = 4f;
 					}
 					
 					if (mRadio.Checked) {
-						Arc1 = 28f;
-						R1 = 15.5f;
-						Arc2 = 4f;
+						outerRadius = 28f;
+						innerRadius = 15.5f;
+						thickness = 4f;
 					}
 					
 					if (lRadio.Checked) {
-						Arc1 = 46f;
-						R1 = 16.5f;
-						Arc2 = 6f;
+						outerRadius = 46f;
+						innerRadius = 16.5f;
+						thickness = 6f;
 					}
 					break;
 				#endregion
 				#region 座金セット36
 				case 36:
 					if (sRadio.Checked) {
-						Arc1 = 30f;
-						R1 = 18.5f;
-						Arc2 = 5f;
+						outerRadius = 30f;
+						innerRadius = 18.5f;
+						thickness = 5f;
 					}
 					
 					if (mRadio.Checked) {
-						Arc1 = 33f;
-						R1 = 18.5f;
-						Arc2 = 5f;
+						outerRadius = 33f;
+						innerRadius = 18.5f;
+						thickness = 5f;
 					}
 					
 					if (lRadio.Checked) {
-						Arc1 = 55f;
-						R1 = 19.5f;
-						Arc2 = 8f;
+						outerRadius = 55f;
+						innerRadius = 19.5f;
+						thickness = 8f;
 					}
 					break;
 				#endregion
@@ -1487,39 +1479,37 @@ namespace _3DPartsDraw
 					mRadio.Visible = false;
 					lRadio.Visible = false;
 					
-					Arc1 = (float)(1.05f * d);
-					R1 = (float)(0.55f * d);
+					outerRadius = (float)(1.05f * d);
+					innerRadius = (float)(0.55f * d);
 					// Dividing by 0.82 cancels the 0.82 applied below, so the face offset is
-					// exactly 0.14d. For d = 7: Arc1 is 7.35, R1 is 3.85 and the offset is 0.98.
-					Arc2 = (float)(0.14f * d) / 0.82f;
+					// exactly 0.14d. For d = 7: outerRadius is 7.35, innerRadius is 3.85 and the offset is 0.98.
+					thickness = (float)(0.14f * d) / 0.82f;
 					break;
 				#endregion
 			}
 
-			float Arc = Arc1;
+			float r = outerRadius;
 			kh = 3.1f;
 			ke = 6.3f;
-			En(partsGr, Arc);   //円弧(1.05DのR)
+			En(partsGr, r);   //円弧(1.05DのR)
 			
 			kh = 0f;
-			// Arc2 is scaled by 0.82 like other lengths along the axis. For d = 10 medium, Arc2 =
+			// thickness is scaled by 0.82 like other lengths along the axis. For d = 10 medium, thickness =
 			// 2 gives an offset of 1.64. ke is still 6.3 from above.
-			pointFCentre.Y = (float)(pointFx0y0.Y + Arc2 * 0.82f);
-			En(partsGr, Arc);		//円弧(1.05DのR)
+			pointFCentre.Y = (float)(pointFx0y0.Y + thickness * 0.82f);
+			En(partsGr, r);		//円弧(1.05DのR)
 			
-			Arc = R1;
-			En(partsGr, Arc);		//円弧(0.55DのR)
+			r = innerRadius;
+			En(partsGr, r);		//円弧(0.55DのR)
 			
 			kh = 0.2f;
 			ke = 2.9f;
 			pointFCentre.Y = pointFx0y0.Y;
-			En(partsGr, Arc);	//セット座金の形
+			En(partsGr, r);	//セット座金の形
 
-			float Yg = (float)d;
-			GuideLine(partsGr, Yg);
+			GuideLine(partsGr, (float)d);
 			
-			Yg = -1 * (float)d;
-			GuideLine(partsGr, Yg);
+			GuideLine(partsGr, -1 * (float)d);
 		}
 		
 		///<summary>
@@ -1527,49 +1517,49 @@ namespace _3DPartsDraw
 		///</summary>
 		public void SpringWasher(Graphics partsGr)
 		{
-			float Arc = (float)(0.9f * d);
+			float r = (float)(0.9f * d);
 			kh = 3.05f;
 			ke = 6.37f;
-			En(partsGr, Arc);   //小座金リングの筒型外周寸法
+			En(partsGr, r);   //小座金リングの筒型外周寸法
 			
 			pointFCentre.Y = (float)(pointFx0y0.Y + 0.2f * d);
-			En(partsGr, Arc);   //小座金リングの筒型外周寸法（Ｔ面側の右側外周線）
+			En(partsGr, r);   //小座金リングの筒型外周寸法（Ｔ面側の右側外周線）
 			
-			Arc = (float)(0.55f * d);
-			En(partsGr, Arc);   //小座金リングの筒型内側（Ｔ面側の内径線）
+			r = (float)(0.55f * d);
+			En(partsGr, r);   //小座金リングの筒型内側（Ｔ面側の内径線）
 
 			kh = 0;
 			ke = 1.39f;
 			// The three arcs above use the ks left by earlier drawing. 0.45 applies to the next
 			// two arcs until ks is set to 0.68 further down.
 			ks = 0.45f;
-			En(partsGr, Arc);   //小座金リングの筒型明き寸法
+			En(partsGr, r);   //小座金リングの筒型明き寸法
 			
-			Arc = (float)(0.9f * d);
+			r = (float)(0.9f * d);
 			ke = 1.46f;
-			En(partsGr, Arc);   //小座金リングの筒型の厚さ
+			En(partsGr, r);   //小座金リングの筒型の厚さ
 			
 			pointFXY.Y = (float)(0.05f * d);
 			DrawLine(partsGr);   //小座金の座とＴ面側ねじ山端の線
 			
-			Arc = (float)(0.55f * d);
+			r = (float)(0.55f * d);
 			pointFCentre.Y = pointFx0y0.Y;
 			kh = 0.35f;
 			ke = 1.4f;
-			En(partsGr, Arc);   //小座金リングの筒型内側（Ｔ面側の内径線）
+			En(partsGr, r);   //小座金リングの筒型内側（Ｔ面側の内径線）
 			
 			ks = 0.68f;
 			kh = 1.75;
 			ke = 2.9f;
-			En(partsGr, Arc);   //ねじ面側ねじ山端の線
+			En(partsGr, r);   //ねじ面側ねじ山端の線
 			
 			pointFCentre.Y = (float)(pointFx0y0.Y + 0.2f * d);
 			ke = (float)Math.PI;
-			En(partsGr, Arc);   //小座金リングの筒型外周寸法（Ｔ面側の右側外周線）
+			En(partsGr, r);   //小座金リングの筒型外周寸法（Ｔ面側の右側外周線）
 			
-			Arc = (float)(0.9f * d);
+			r = (float)(0.9f * d);
 			kh = 1.68f;
-			En(partsGr, Arc);   //小座金の座
+			En(partsGr, r);   //小座金の座
 			
 			pointFCentre.Y = pointFx0y0.Y;
 			pointFXY.X = (float)(-0.1f * d);
@@ -1578,11 +1568,9 @@ namespace _3DPartsDraw
 			pointFXY.Y = (float)(0.38f * d);
 			DrawLine(partsGr);
 			
-			float Yg = (float)d;
-			GuideLine(partsGr, Yg);
+			GuideLine(partsGr, (float)d);
 			
-			Yg = -1 * (float)d;
-			GuideLine(partsGr, Yg);
+			GuideLine(partsGr, -1 * (float)d);
 		}
 		
 		///<summary>
@@ -1590,7 +1578,7 @@ namespace _3DPartsDraw
 		///</summary>
 		public void TumeWasher(Graphics partsGr)
 		{
-			float[] dd = new float[]
+			float[] data = new float[]
 			{
 				10,  -0.18f,  -0.2f,
 				20,  -0.18f,  -0.27f,
@@ -1600,50 +1588,48 @@ namespace _3DPartsDraw
 				20,  -0.44f,  -0.15f
 			};
 			
-			DrawData(partsGr, dd);
+			DrawData(partsGr, data);
 			
 			pointFCentre.Y = (float)(pointFx0y0.Y - 0.14f * d);
 			
-			float Arc = (float)(0.52f * d);  //小座金リングの筒型（左側の座の内径線）
+			float r = (float)(0.52f * d);  //小座金リングの筒型（左側の座の内径線）
 			kh = 0.2f;
 			ke = 2.9f;
-			En(partsGr, Arc);   //小座金リングの筒型外周寸法（Ｔ面側の右側外周線）
+			En(partsGr, r);   //小座金リングの筒型外周寸法（Ｔ面側の右側外周線）
 			
-			Arc = (float)(d);      //小座金リングの筒型内側（Ｔ面側の内側径線）
+			r = (float)(d);      //小座金リングの筒型内側（Ｔ面側の内側径線）
 			kh = 3.1f;
 			ke = 6.32f;
-			En(partsGr, Arc);   //小座金リングの筒型内側（Ｔ面側の内側径線）
+			En(partsGr, r);   //小座金リングの筒型内側（Ｔ面側の内側径線）
 			
 			pointFCentre.Y = pointFx0y0.Y;
 			kh = 0;
-			En(partsGr, Arc);   //小座金リングの筒型内側（Ｔ面側の右側内径線）
+			En(partsGr, r);   //小座金リングの筒型内側（Ｔ面側の右側内径線）
 			
-			Arc = (float)(0.52f * d);
+			r = (float)(0.52f * d);
 			kh = 4.17f;
 			ke = 10;
 			
-			En(partsGr, Arc);   //小座金リングの筒型外周寸法（左側の座の内径線）
+			En(partsGr, r);   //小座金リングの筒型外周寸法（左側の座の内径線）
 			
-			float Yg = (float)(d);  //中心線描画用
-			GuideLine(partsGr, Yg);
+			GuideLine(partsGr, (float)d);  //中心線描画用
 			
-			Yg = (float)(-1 * d);   //中心線描画用
-			GuideLine(partsGr, Yg);
+			GuideLine(partsGr, (float)(-1 * d));   //中心線描画用
 		}
 		
 		///<summary>
 		///r1とr2は、内径と外形または外形と内径。
 		///ts、nは内部では変更されない。
 		///</summary>
-		public void CalcIn(Graphics partsGr, float r1, float r2, float k, float ts, int n)
+		public void CalcIn(Graphics partsGr, float r1, float r2, float angle, float ts, int n)
 		{
 			// n must be nonzero. These are float divisions, so n = 0 gives infinite angles and NaN
-			// coordinates rather than an exception. For n = 6 the five points sit at k plus 0.523,
+			// coordinates rather than an exception. For n = 6 the five points sit at angle plus 0.523,
 			// 0.453, 0.785, 1.118 and 1.047 rad. The last point lies on r1 one n-th of a turn
-			// (6.28/n) past k. Y is scaled by 0.58, the value this file gives ks for depth
+			// (6.28/n) past angle. Y is scaled by 0.58, the value this file gives ks for depth
 			// ellipses.
-			pointFXY.X = (float)(r1 * Math.Cos(k + 3.14f/n));
-			pointFXY.Y = (float)(r1 * Math.Sin(k + 3.14f/n) * 0.58f);
+			pointFXY.X = (float)(r1 * Math.Cos(angle + 3.14f/n));
+			pointFXY.Y = (float)(r1 * Math.Sin(angle + 3.14f/n) * 0.58f);
 			
 			DrawLine(partsGr);
 			
@@ -1657,8 +1643,8 @@ namespace _3DPartsDraw
 				DrawPixel(partsGr);
 			}
 			
-			pointFXY.X = (float)(r2 * Math.Cos(k + 2.72f/n));
-			pointFXY.Y = (float)(r2 * Math.Sin(k + 2.72f/n) * 0.58f);
+			pointFXY.X = (float)(r2 * Math.Cos(angle + 2.72f/n));
+			pointFXY.Y = (float)(r2 * Math.Sin(angle + 2.72f/n) * 0.58f);
 			
 			DrawLine(partsGr);
 			
@@ -1670,12 +1656,12 @@ namespace _3DPartsDraw
 				DrawPixel(partsGr);
 			}
 			
-			pointFXY.X = (float)(r2 * Math.Cos(k + 4.71f/n));
-			pointFXY.Y = (float)(r2 * Math.Sin(k + 4.71f/n) * 0.58f);
+			pointFXY.X = (float)(r2 * Math.Cos(angle + 4.71f/n));
+			pointFXY.Y = (float)(r2 * Math.Sin(angle + 4.71f/n) * 0.58f);
 			DrawLine(partsGr);
 			
-			pointFXY.X = (float)(r2 * Math.Cos(k + 6.71f/n));
-			pointFXY.Y = (float)(r2 * Math.Sin(k + 6.71f/n) * 0.58f);
+			pointFXY.X = (float)(r2 * Math.Cos(angle + 6.71f/n));
+			pointFXY.Y = (float)(r2 * Math.Sin(angle + 6.71f/n) * 0.58f);
 			
 			DrawLine(partsGr);
 			
@@ -1688,8 +1674,8 @@ namespace _3DPartsDraw
 			}
 			
 			// The outline closes on r1 again, matching the radius of the first point.
-			pointFXY.X = (float)(r1 * Math.Cos(k + 6.28f/n));
-			pointFXY.Y = (float)(r1 * Math.Sin(k + 6.28f/n) * 0.58f);
+			pointFXY.X = (float)(r1 * Math.Cos(angle + 6.28f/n));
+			pointFXY.Y = (float)(r1 * Math.Sin(angle + 6.28f/n) * 0.58f);
 			
 			DrawLine(partsGr);
 		}
@@ -1773,11 +1759,11 @@ namespace _3DPartsDraw
 			
 			for (int i = 0; i < n; i++)
 			{
-				float k = (float)(2 * Math.PI * i / n);
-				pointFXY.X = (float)(r1 * Math.Cos(k));
-				pointFXY.Y = (float)(r1 * Math.Sin(k) * 0.58f);
+				float toothAngle = (float)(2 * Math.PI * i / n);
+				pointFXY.X = (float)(r1 * Math.Cos(toothAngle));
+				pointFXY.Y = (float)(r1 * Math.Sin(toothAngle) * 0.58f);
 				DrawPixel(partsGr);
-				CalcIn(partsGr, r1, r2, k, ts, n);
+				CalcIn(partsGr, r1, r2, toothAngle, ts, n);
 			}
 			
 			// A side faces the front where the edge, going round with the angle, runs to the right
