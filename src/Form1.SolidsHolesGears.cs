@@ -7,30 +7,29 @@ namespace _3DPartsDraw
 {
     public partial class Form1 : Form
     {
-        // ReSharper disable once UnusedMember.Global
         public void PanelFront(Graphics partsGr)
         {
-            // Worked: dl 10 gives dl*0.82 = 8.2, dlt1 7.134 and dlt2 = sqrt(67.24 - 50.89) =
-            // 4.043. Since 0.87 is below 1 the root's argument is never negative. dlt2 is never
-            // negative, so a negative dl flips only dlt1.
-            var dlt1 = dl * 0.82f * 0.87f;
-            var dlt2 = Math.Sqrt(dl * 0.82f * dl * 0.82f - dlt1 * dlt1);
-            var ll1 = l * 0.82f * 0.87f;
-            var ll2 = Math.Sqrt(l * 0.82f * l * 0.82f - ll1 * ll1);
+            // Worked: dl 10 gives dl*0.82 = 8.2, widthX 7.134 and widthY = sqrt(67.24 - 50.89) =
+            // 4.043. Since 0.87 is below 1 the root's argument is never negative. widthY is never
+            // negative, so a negative dl flips only widthX.
+            var widthX = dl * 0.82f * 0.87f;
+            var widthY = Math.Sqrt(dl * 0.82f * dl * 0.82f - widthX * widthX);
+            var lengthX = l * 0.82f * 0.87f;
+            var lengthY = Math.Sqrt(l * 0.82f * l * 0.82f - lengthX * lengthX);
             pointFXY.X = 0.0f;
             pointFXY.Y = 0.0f;
             DrawPixel(partsGr);
 
-            pointFXY.X -= (float) dlt1;
-            pointFXY.Y += (float) dlt2;
+            pointFXY.X -= (float) widthX;
+            pointFXY.Y += (float) widthY;
             DrawLine(partsGr);
 
-            pointFXY.X += (float) ll1;
-            pointFXY.Y += (float) ll2;
+            pointFXY.X += (float) lengthX;
+            pointFXY.Y += (float) lengthY;
             DrawLine(partsGr);
 
-            pointFXY.X += (float) dlt1;
-            pointFXY.Y -= (float) dlt2;
+            pointFXY.X += (float) widthX;
+            pointFXY.Y -= (float) widthY;
             DrawLine(partsGr);
 
             pointFXY.X = 0.0f;
@@ -41,8 +40,8 @@ namespace _3DPartsDraw
             pointFXY.Y -= (float) (s * 0.82f);
             DrawLine(partsGr);
 
-            pointFXY.X -= (float) dlt1;
-            pointFXY.Y += (float) dlt2;
+            pointFXY.X -= (float) widthX;
+            pointFXY.Y += (float) widthY;
             DrawLine(partsGr);
 
             pointFXY.Y += (float) (s * 0.82f);
@@ -53,74 +52,72 @@ namespace _3DPartsDraw
             pointFXY.Y = (float) (-s * 0.82f);
             DrawPixel(partsGr);
 
-            pointFXY.X += (float) ll1;
-            pointFXY.Y += (float) ll2;
+            pointFXY.X += (float) lengthX;
+            pointFXY.Y += (float) lengthY;
             DrawLine(partsGr);
 
             pointFXY.Y += (float) (s * 0.82f);
             DrawLine(partsGr);
         }
 
-        // ReSharper disable once UnusedMember.Global
         public void SlopeLeft(Graphics partsGr)
         {
-            var dlt1 = dl * 0.82f * 0.87f;
-            var dlt2 = Math.Sqrt(dl * 0.82f * dl * 0.82f - dlt1 * dlt1);
-            var ll1 = l * 0.82f * 0.87f;
-            var ll2 = Math.Sqrt(l * 0.82f * l * 0.82f - ll1 * ll1);
+            var widthX = dl * 0.82f * 0.87f;
+            var widthY = Math.Sqrt(dl * 0.82f * dl * 0.82f - widthX * widthX);
+            var lengthX = l * 0.82f * 0.87f;
+            var lengthY = Math.Sqrt(l * 0.82f * l * 0.82f - lengthX * lengthX);
 
             pointFXY.X = 0.0f;
             pointFXY.Y = 0.0f;
             DrawPixel(partsGr);
 
-            pointFXY.X -= (float) dlt1;
-            pointFXY.Y += (float) dlt2;
+            pointFXY.X -= (float) widthX;
+            pointFXY.Y += (float) widthY;
             DrawLine(partsGr);
 
-            pointFXY.X += (float) ll1;
+            pointFXY.X += (float) lengthX;
             // Adding s*0.82 to the l edge offsets the far side by the thickness; SlopeRight
             // subtracts it instead.
-            pointFXY.Y += (float) (ll2 + s * 0.82f);
+            pointFXY.Y += (float) (lengthY + s * 0.82f);
             DrawLine(partsGr);
 
-            pointFXY.X += (float) dlt1;
-            pointFXY.Y -= (float) dlt2;
+            pointFXY.X += (float) widthX;
+            pointFXY.Y -= (float) widthY;
             DrawLine(partsGr);
 
             pointFXY.X = 0.0f;
             pointFXY.Y = 0.0f;
             DrawLine(partsGr);
 
-            pointFXY.X += (float) ll1;
-            pointFXY.Y += (float) ll2;
+            pointFXY.X += (float) lengthX;
+            pointFXY.Y += (float) lengthY;
             DrawLine(partsGr);
 
             pointFXY.Y += (float) (s * 0.82f);
             DrawLine(partsGr);
         }
 
-        // ReSharper disable once UnusedMember.Global
         public void SlopeRight(Graphics partsGr)
         {
-            var dlt1 = dl * 0.82f * 0.87f;
-            var dlt2 = Math.Sqrt(dl * 0.82f * dl * 0.82f - dlt1 * dlt1);
-            var ll1 = l * 0.82f * 0.87f;
-            var ll2 = Math.Sqrt(l * 0.82f * l * 0.82f - ll1 * ll1);
+            var widthX = dl * 0.82f * 0.87f;
+            var widthY = Math.Sqrt(dl * 0.82f * dl * 0.82f - widthX * widthX);
+            var lengthX = l * 0.82f * 0.87f;
+            var lengthY = Math.Sqrt(l * 0.82f * l * 0.82f - lengthX * lengthX);
 
             pointFXY.X = 0.0f;
             pointFXY.Y = 0.0f;
             DrawPixel(partsGr);
 
-            pointFXY.X -= (float) dlt1;
-            pointFXY.Y += (float) dlt2;
+            pointFXY.X -= (float) widthX;
+            pointFXY.Y += (float) widthY;
             DrawLine(partsGr);
 
-            pointFXY.X += (float) ll1;
-            pointFXY.Y += (float) (ll2 - s * 0.82f);
+            pointFXY.X += (float) lengthX;
+            pointFXY.Y += (float) (lengthY - s * 0.82f);
             DrawLine(partsGr);
 
-            pointFXY.X += (float) dlt1;
-            pointFXY.Y -= (float) dlt2;
+            pointFXY.X += (float) widthX;
+            pointFXY.Y -= (float) widthY;
             DrawLine(partsGr);
 
             pointFXY.X = 0.0f;
@@ -130,8 +127,8 @@ namespace _3DPartsDraw
             pointFXY.Y -= (float) (s * 0.82f);
             DrawLine(partsGr);
 
-            pointFXY.X -= (float) dlt1;
-            pointFXY.Y += (float) dlt2;
+            pointFXY.X -= (float) widthX;
+            pointFXY.Y += (float) widthY;
             DrawLine(partsGr);
 
             pointFXY.Y += (float) (s * 0.82f);
@@ -141,69 +138,68 @@ namespace _3DPartsDraw
             pointFXY.Y = (float) (-s * 0.82f);
             DrawPixel(partsGr);
 
-            pointFXY.X += (float) ll1;
-            pointFXY.Y += (float) ll2;
+            pointFXY.X += (float) lengthX;
+            pointFXY.Y += (float) lengthY;
             DrawLine(partsGr);
         }
 
-        // ReSharper disable once UnusedMember.Global
         public void LongHole(Graphics partsGr)
         {
-            double dlt1 = (double) (dl * 0.82f * 0.87f);
-            double dlt2 = Math.Sqrt((double) (dl * 0.82f) * (double) (dl * 0.82f) - dlt1 * dlt1);
-            double ll1 = (double) (l * 0.82f * 0.87f);
-            double ll2 = Math.Sqrt((double) (l * 0.82f) * (double) (l * 0.82f) - ll1 * ll1);
-            PointF pointF = new PointF();
-            PointF pointF2 = new PointF();
-            pointF.X = (float) (dlt1 / 2.0);
-            pointF.Y = (float) (dlt2 / 2.0);
-            pointF2.X = (float) (ll1 / 2.0);
-            pointF2.Y = (float) (ll2 / 2.0);
+            double widthX = dl * 0.82f * 0.87f;
+            double widthY = Math.Sqrt(dl * 0.82f * (dl * 0.82f) - widthX * widthX);
+            double lengthX = l * 0.82f * 0.87f;
+            double lengthY = Math.Sqrt(l * 0.82f * (l * 0.82f) - lengthX * lengthX);
+            PointF halfWidth = new PointF();
+            PointF halfLength = new PointF();
+            halfWidth.X = (float) (widthX / 2.0);
+            halfWidth.Y = (float) (widthY / 2.0);
+            halfLength.X = (float) (lengthX / 2.0);
+            halfLength.Y = (float) (lengthY / 2.0);
             // This moves pointFCentre back by half the l edge for the first En call only. The later
             // calls reset it from pointFStart, with Y taken from pointSize.Y.
-            pointFCentre.X -= (float) pointF2.X;
-            pointFCentre.Y -= (float) pointF2.Y;
+            pointFCentre.X -= halfLength.X;
+            pointFCentre.Y -= halfLength.Y;
             DrawPixel(partsGr);
             kst = 120.0;
             ken = 330.0;
             // Worked: 120 and 330 times 0.01745 give kh 2.094 and ke 5.759.
-            kh = (double) (kst * 0.017449999f);
-            ke = (double) (ken * 0.017449999f);
-            float k = (float) dl * 0.5f;
-            En(partsGr, k);
+            kh = kst * 0.017449999f;
+            ke = ken * 0.017449999f;
+            float r = (float) dl * 0.5f;
+            En(partsGr, r);
             pointFXY.X = 0.0f;
             pointFXY.Y = 0.0f;
             DrawPixel(partsGr);
-            pointFXY.X -= (float) pointF.X;
-            pointFXY.Y += (float) pointF.Y;
+            pointFXY.X -= halfWidth.X;
+            pointFXY.Y += halfWidth.Y;
             DrawPixel(partsGr);
-            pointFXY.X += (float) ll1;
-            pointFXY.Y += (float) ll2;
+            pointFXY.X += (float) lengthX;
+            pointFXY.Y += (float) lengthY;
             DrawLine(partsGr);
-            pointFXY.X += (float) pointF.X;
-            pointFXY.Y -= (float) pointF.Y;
+            pointFXY.X += halfWidth.X;
+            pointFXY.Y -= halfWidth.Y;
             DrawPixel(partsGr);
             pointFx0y0 = pointFStart;
             pointFCentre.X = pointFx0y0.X;
             // This must run before the next line, which overwrites pointFx0y0.Y. Swapped,
             // pointFCentre.Y would be pointSize.Y minus the flipped value, which is pointFStart's
             // own Y.
-            pointFCentre.Y = (float) pointSize.Y - pointFx0y0.Y;
-            pointFx0y0.Y = (float) pointSize.Y - pointFx0y0.Y;
+            pointFCentre.Y = pointSize.Y - pointFx0y0.Y;
+            pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
             kst = -60.0;
             ken = 150.0;
-            kh = (double) (kst * 0.017449999f);
-            ke = (double) (ken * 0.017449999f);
-            k = (float) dl * 0.5f;
-            En(partsGr, k);
+            kh = kst * 0.017449999f;
+            ke = ken * 0.017449999f;
+            r = (float) dl * 0.5f;
+            En(partsGr, r);
             pointFXY.X = 0.0f;
             pointFXY.Y = 0.0f;
             DrawPixel(partsGr);
-            pointFXY.X += (float) pointF.X;
-            pointFXY.Y -= (float) pointF.Y;
+            pointFXY.X += halfWidth.X;
+            pointFXY.Y -= halfWidth.Y;
             DrawPixel(partsGr);
-            pointFXY.X -= (float) ll1;
-            pointFXY.Y -= (float) ll2;
+            pointFXY.X -= (float) lengthX;
+            pointFXY.Y -= (float) lengthY;
             DrawLine(partsGr);
             pointFXY.X = 0.0f;
             pointFXY.Y = 0.0f;
@@ -213,60 +209,56 @@ namespace _3DPartsDraw
             DrawPixel(partsGr);
             pointFx0y0 = pointFStart;
             pointFCentre.X = pointFx0y0.X;
-            pointFCentre.Y = (float) pointSize.Y - pointFx0y0.Y;
-            pointFx0y0.Y = (float) pointSize.Y - pointFx0y0.Y;
+            pointFCentre.Y = pointSize.Y - pointFx0y0.Y;
+            pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
             kst = 0.0;
             ken = 136.0;
-            kh = (double) (kst * 0.017449999f);
-            ke = (double) (ken * 0.017449999f);
-            k = (float) dl * 0.5f;
-            En(partsGr, k);
-            pointFXY.X -= (float) ll1;
-            pointFXY.Y -= (float) ll2;
+            kh = kst * 0.017449999f;
+            ke = ken * 0.017449999f;
+            r = (float) dl * 0.5f;
+            En(partsGr, r);
+            pointFXY.X -= (float) lengthX;
+            pointFXY.Y -= (float) lengthY;
             DrawLine(partsGr);
-            pointFXY.X += (float) pointF.X;
-            pointFXY.Y -= (float) pointF.Y;
+            pointFXY.X += halfWidth.X;
+            pointFXY.Y -= halfWidth.Y;
             DrawPixel(partsGr);
             pointFx0y0 = pointFStart;
             pointFCentre.X = pointFx0y0.X;
-            pointFCentre.Y = (float) pointSize.Y - pointFx0y0.Y;
-            pointFx0y0.Y = (float) pointSize.Y - pointFx0y0.Y;
+            pointFCentre.Y = pointSize.Y - pointFx0y0.Y;
+            pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
             kst = 120.0;
             ken = 178.0;
-            kh = (double) (kst * 0.017449999f);
-            ke = (double) (ken * 0.017449999f);
-            k = (float) dl * 0.5f;
-            En(partsGr, k);
+            kh = kst * 0.017449999f;
+            ke = ken * 0.017449999f;
+            r = (float) dl * 0.5f;
+            En(partsGr, r);
         }
 
-        // ReSharper disable once UnusedMember.Global
         public void Hole(Graphics partsGr)
         {
-            double num = 0.6154090762138367;
-            float rad = (float) (dl * 0.5);
+            double isoAngle = 0.6154090762138367;
+            float r = (float) (dl * 0.5);
             kh = 0.0;
             ke = 6.2831854820251465;
-            En(partsGr, rad);
+            En(partsGr, r);
             // cos of 0.6154 is 0.8165, so l 10 moves pointFCentre.Y by -8.165 from pointFx0y0.Y. The
             // second span, 0.2 to 2.95, is 2.75, less than π.
-            pointFCentre.Y = (float) ((double) pointFx0y0.Y - l * Math.Cos(num));
+            pointFCentre.Y = (float) (pointFx0y0.Y - l * Math.Cos(isoAngle));
             kh = 0.20000000298023224;
             ke = 2.950000047683716;
-            En(partsGr, rad);
+            En(partsGr, r);
             GuideLine(partsGr, (float) (-1.0 * l));
         }
 
-        // ReSharper disable once UnusedMember.Global
         public void Tap(Graphics partsGr)
         {
             kh = 0.0;
             ke = 6.283185307179586;
-            float dia = 0.0f;
-            ScrewHole(partsGr, dia);
+            ScrewHole(partsGr, 0);
             GuideLine(partsGr, (float) (-1.0 * l));
         }
 
-        // ReSharper disable once UnusedMember.Global
         public void Plot(Graphics partsGr)
         {
             // Returning before the pen swap leaves linePen and smoothOff untouched when
@@ -274,10 +266,10 @@ namespace _3DPartsDraw
             if (plotDirection == 0) return;
             linePen.Dispose();
             linePen = new Pen(Color.OrangeRed, lineSize);
-            // num squared plus num2 squared equals (dl*0.82) squared, so cases 2, 3, 5 and 6 start
+            // diagonalX squared plus diagonalY squared equals (dl*0.82) squared, so cases 2, 3, 5 and 6 start
             // dl*0.82 from the origin, as cases 1 and 4 do.
-            float num = (float) (dl * 0.82f) * 0.87f;
-            float num2 = (float) Math.Sqrt(dl * 0.82f * dl * 0.82f -
+            float diagonalX = (float) (dl * 0.82f) * 0.87f;
+            float diagonalY = (float) Math.Sqrt(dl * 0.82f * dl * 0.82f -
                                            dl * 0.82f * 0.87f * dl * 0.82f * 0.87f);
             pointFXY.X = 0.0f;
             pointFXY.Y = 0.0f;
@@ -293,15 +285,15 @@ namespace _3DPartsDraw
                     DrawLine(partsGr);
                     break;
                 case 2:
-                    pointFXY.X += num;
-                    pointFXY.Y += num2 + 1f;
+                    pointFXY.X += diagonalX;
+                    pointFXY.Y += diagonalY + 1f;
                     DrawPixel(partsGr);
                     pointFXY.Y -= 2f;
                     DrawLine(partsGr);
                     break;
                 case 3:
-                    pointFXY.X += num;
-                    pointFXY.Y -= num2 + 1f;
+                    pointFXY.X += diagonalX;
+                    pointFXY.Y -= diagonalY + 1f;
                     DrawPixel(partsGr);
                     pointFXY.Y -= 2f;
                     DrawLine(partsGr);
@@ -314,15 +306,15 @@ namespace _3DPartsDraw
                     DrawLine(partsGr);
                     break;
                 case 5:
-                    pointFXY.X -= num;
-                    pointFXY.Y -= num2 + 1f;
+                    pointFXY.X -= diagonalX;
+                    pointFXY.Y -= diagonalY + 1f;
                     DrawPixel(partsGr);
                     pointFXY.Y -= 2f;
                     DrawLine(partsGr);
                     break;
                 case 6:
-                    pointFXY.X -= num;
-                    pointFXY.Y += num2 + 1f;
+                    pointFXY.X -= diagonalX;
+                    pointFXY.Y += diagonalY + 1f;
                     DrawPixel(partsGr);
                     pointFXY.Y -= 2f;
                     DrawLine(partsGr);
@@ -336,553 +328,517 @@ namespace _3DPartsDraw
             smoothOff = false;
         }
 
-        // ReSharper disable once UnusedMember.Global
-        // ReSharper disable once InconsistentNaming
         public void FlatGear(Graphics partsGr)
         {
             bool reverse = false;
-            // d1 is the angle per repeat: l 20 gives 0.314. With l zero, d1 is infinite and each
+            // toothPitch is the angle per repeat: l 20 gives 0.314. With l zero, toothPitch is infinite and each
             // loop body runs once with infinite angles.
-            double d1 = Math.PI * 2.0 / l;
-            // Worked: dl 2, l 20 give rad1 = 20 + 2 = 22 and num = 22 - 4.5 = 17.5. Each repeat
-            // goes num, rad1, rad1, num.
-            float rad1 = (float) (dl * l * 0.5 + dl);
-            float num = (float) (rad1 - 2.25 * dl);
-            float hol = (float) (dn * 0.5);
-            // cos of 0.6154 is 0.8165, so num2 is 0.8165*s. Every Y below is scaled by the sine of
+            double toothPitch = Math.PI * 2.0 / l;
+            // Worked: dl 2, l 20 give tipRadius = 20 + 2 = 22 and rootRadius = 22 - 4.5 = 17.5. Each repeat
+            // goes rootRadius, tipRadius, tipRadius, rootRadius.
+            float tipRadius = (float) (dl * l * 0.5 + dl);
+            float rootRadius = (float) (tipRadius - 2.25 * dl);
+            float boreRadius = (float) (dn * 0.5);
+            // cos of 0.6154 is 0.8165, so faceHeight is 0.8165*s. Every Y below is scaled by the sine of
             // the same value, 0.5774.
-            double num2 = s * Math.Cos(0.6154090762138367);
-            // ReSharper disable once PossibleLossOfFraction
-            // ReSharper disable once InconsistentNaming
-            // ReSharper disable once TooWideLocalVariableScope
-            double dlt = dl * l * 0.5;
-            float x;
-            float y;
-            var Fef = 0.6154090762138367;
+            double faceHeight = s * Math.Cos(0.6154090762138367);
+            double pitchRadius = dl * l * 0.5;
+            float cornerX;
+            float cornerY;
+            var isoAngle = 0.6154090762138367;
 
             // This scales the field kn itself, so every call multiplies the stored value by
             // 0.01745 again. The sign tests below see the scaled value, which keeps its sign.
             kn *= 0.01745f;
-            // ReSharper disable once InconsistentNaming
-            var kns = s * (Math.Tan(kn) + 0.001f) / dlt;
-            pointFCentre.Y = (float) (pointFx0y0.Y + num2);
-            float rad = hol;
+            var twistAngle = s * (Math.Tan(kn) + 0.001f) / pitchRadius;
+            pointFCentre.Y = (float) (pointFx0y0.Y + faceHeight);
             kh = Math.PI;
             // The first tooth loop reuses the kh and ke set for this En call. With kn above zero
             // it runs from π to 9.5, a span of 6.36, a little over one turn. With kn zero or below
-            // it starts at π+kns and spans 6.3.
+            // it starts at π+twistAngle and spans 6.3.
             ke = 9.5;
-            En(partsGr, rad);
+            En(partsGr, boreRadius);
             if (kn <= 0.0)
             {
-                kh = Math.PI + kns;
+                kh = Math.PI + twistAngle;
                 ke = kh + 6.3f;
             }
 
-            for (var num3 = kh; num3 <= ke; num3 += d1)
+            for (var angle = kh; angle <= ke; angle += toothPitch)
             {
-                pointFXY.X = (float) (num * Math.Cos(num3));
-                pointFXY.Y = (float) (num * Math.Sin(num3) * Math.Sin(Fef));
-                // num3 equals kh exactly only before any d1 is added, so only the first point goes
+                pointFXY.X = (float) (rootRadius * Math.Cos(angle));
+                pointFXY.Y = (float) (rootRadius * Math.Sin(angle) * Math.Sin(isoAngle));
+                // angle equals kh exactly only before any toothPitch is added, so only the first point goes
                 // to DrawPixel.
-                if (num3 == kh) DrawPixel(partsGr);
+                if (angle == kh) DrawPixel(partsGr);
                 else DrawLine(partsGr);
-                var num4 = num3 + d1 / 6.0;
-                pointFXY.X = (float) (rad1 * Math.Cos(num4));
-                pointFXY.Y = (float) (rad1 * Math.Sin(num4) * Math.Sin(Fef));
+                var edgeAngle = angle + toothPitch / 6.0;
+                pointFXY.X = (float) (tipRadius * Math.Cos(edgeAngle));
+                pointFXY.Y = (float) (tipRadius * Math.Sin(edgeAngle) * Math.Sin(isoAngle));
                 DrawLine(partsGr);
                 if (reverse)
                 {
-                    x = pointFXY.X;
-                    y = pointFXY.Y;
-                    pointFCentre.Y = (float) (pointFx0y0.Y + num2);
-                    for (var num5 = num4 + kns * 1.01f; num5 >= num4; num5 -= kns / 20.0)
+                    cornerX = pointFXY.X;
+                    cornerY = pointFXY.Y;
+                    pointFCentre.Y = (float) (pointFx0y0.Y + faceHeight);
+                    for (var sweepAngle = edgeAngle + twistAngle * 1.01f; sweepAngle >= edgeAngle; sweepAngle -= twistAngle / 20.0)
                     {
-                        pointFXY.X = (float) (rad1 * Math.Cos(num5));
-                        pointFXY.Y = (float) (rad1 * Math.Sin(num5) * Math.Sin(Fef));
-                        if (num5 == num4 + kns * 1.01f) DrawPixel(partsGr);
+                        pointFXY.X = (float) (tipRadius * Math.Cos(sweepAngle));
+                        pointFXY.Y = (float) (tipRadius * Math.Sin(sweepAngle) * Math.Sin(isoAngle));
+                        if (sweepAngle == edgeAngle + twistAngle * 1.01f) DrawPixel(partsGr);
                         DrawLine(partsGr);
-                        pointFCentre.Y -= (float) (num2 / 20.0);
+                        pointFCentre.Y -= (float) (faceHeight / 20.0);
                     }
 
                     pointFCentre.Y = pointFx0y0.Y;
-                    pointFXY.X = x;
-                    pointFXY.Y = y;
+                    pointFXY.X = cornerX;
+                    pointFXY.Y = cornerY;
                     DrawPixel(partsGr);
                 }
 
-                num4 = num3 + d1 * 0.5;
-                pointFXY.X = (float) (rad1 * Math.Cos(num4));
-                pointFXY.Y = (float) (rad1 * Math.Sin(num4) * Math.Sin(Fef));
+                edgeAngle = angle + toothPitch * 0.5;
+                pointFXY.X = (float) (tipRadius * Math.Cos(edgeAngle));
+                pointFXY.Y = (float) (tipRadius * Math.Sin(edgeAngle) * Math.Sin(isoAngle));
                 DrawLine(partsGr);
                 if (reverse)
                 {
-                    x = pointFXY.X;
-                    y = pointFXY.Y;
-                    pointFCentre.Y = (float) (pointFx0y0.Y + num2);
-                    for (var num5 = num4 + kns * 1.01f; num5 >= num4; num5 -= kns / 20.0)
+                    cornerX = pointFXY.X;
+                    cornerY = pointFXY.Y;
+                    pointFCentre.Y = (float) (pointFx0y0.Y + faceHeight);
+                    for (var sweepAngle = edgeAngle + twistAngle * 1.01f; sweepAngle >= edgeAngle; sweepAngle -= twistAngle / 20.0)
                     {
-                        pointFXY.X = (float) (rad1 * Math.Cos(num5));
-                        pointFXY.Y = (float) (rad1 * Math.Sin(num5) * Math.Sin(Fef));
-                        if (num5 == num4 + kns * 1.01f) DrawPixel(partsGr);
+                        pointFXY.X = (float) (tipRadius * Math.Cos(sweepAngle));
+                        pointFXY.Y = (float) (tipRadius * Math.Sin(sweepAngle) * Math.Sin(isoAngle));
+                        if (sweepAngle == edgeAngle + twistAngle * 1.01f) DrawPixel(partsGr);
                         DrawLine(partsGr);
-                        pointFCentre.Y -= (float) (num2 / 20.0);
+                        pointFCentre.Y -= (float) (faceHeight / 20.0);
                     }
 
                     pointFCentre.Y = pointFx0y0.Y;
-                    pointFXY.X = x;
-                    pointFXY.Y = y;
+                    pointFXY.X = cornerX;
+                    pointFXY.Y = cornerY;
                     DrawPixel(partsGr);
                 }
 
-                num4 = num3 + d1 * 0.667f;
-                pointFXY.X = (float) (num * Math.Cos(num4));
-                pointFXY.Y = (float) (num * Math.Sin(num4) * Math.Sin(Fef));
+                edgeAngle = angle + toothPitch * 0.667f;
+                pointFXY.X = (float) (rootRadius * Math.Cos(edgeAngle));
+                pointFXY.Y = (float) (rootRadius * Math.Sin(edgeAngle) * Math.Sin(isoAngle));
                 DrawLine(partsGr);
             }
 
             pointFCentre.Y = pointFx0y0.Y;
             // Only this second pass, at pointFx0y0.Y, has reverse set. It covers about half a
-            // turn, from near π to 6.3, and kns shifts the start or the end depending on the sign
+            // turn, from near π to 6.3, and twistAngle shifts the start or the end depending on the sign
             // of kn.
             reverse = true;
             if (kn > 0.0)
             {
-                kh = Math.PI - kns;
+                kh = Math.PI - twistAngle;
                 ke = 6.3f;
             }
             else
             {
                 kh = Math.PI;
-                ke = 6.3f - kns;
+                ke = 6.3f - twistAngle;
             }
 
-            for (var num3 = kh; num3 <= ke; num3 += d1)
+            for (var angle = kh; angle <= ke; angle += toothPitch)
             {
-                pointFXY.X = (float) (num * Math.Cos(num3));
-                pointFXY.Y = (float) (num * Math.Sin(num3) * Math.Sin(Fef));
-                if (num3 == kh) DrawPixel(partsGr);
+                pointFXY.X = (float) (rootRadius * Math.Cos(angle));
+                pointFXY.Y = (float) (rootRadius * Math.Sin(angle) * Math.Sin(isoAngle));
+                if (angle == kh) DrawPixel(partsGr);
                 else DrawLine(partsGr);
-                var num4 = num3 + d1 / 6.0;
-                pointFXY.X = (float) (rad1 * Math.Cos(num4));
-                pointFXY.Y = (float) (rad1 * Math.Sin(num4) * Math.Sin(Fef));
+                var edgeAngle = angle + toothPitch / 6.0;
+                pointFXY.X = (float) (tipRadius * Math.Cos(edgeAngle));
+                pointFXY.Y = (float) (tipRadius * Math.Sin(edgeAngle) * Math.Sin(isoAngle));
                 DrawLine(partsGr);
                 if (reverse)
                 {
-                    x = pointFXY.X;
-                    y = pointFXY.Y;
-                    pointFCentre.Y = (float) (pointFx0y0.Y + num2);
-                    // If kns is zero, for example with s zero, the step kns/20 is zero and this
-                    // loop never ends; with kns negative it does not run at all. Angles fall from
-                    // num4+1.01*kns in 20ths of kns, giving 21 points, the last at num4+0.01*kns.
-                    // pointFCentre.Y drops by num2/20 after each drawn point, so the last point
+                    cornerX = pointFXY.X;
+                    cornerY = pointFXY.Y;
+                    pointFCentre.Y = (float) (pointFx0y0.Y + faceHeight);
+                    // If twistAngle is zero, for example with s zero, the step twistAngle/20 is zero and this
+                    // loop never ends; with twistAngle negative it does not run at all. Angles fall from
+                    // edgeAngle+1.01*twistAngle in 20ths of twistAngle, giving 21 points, the last at edgeAngle+0.01*twistAngle.
+                    // pointFCentre.Y drops by faceHeight/20 after each drawn point, so the last point
                     // lands at pointFx0y0.Y.
-                    for (var num5 = num4 + kns * 1.01f; num5 >= num4; num5 -= kns / 20.0)
+                    for (var sweepAngle = edgeAngle + twistAngle * 1.01f; sweepAngle >= edgeAngle; sweepAngle -= twistAngle / 20.0)
                     {
-                        pointFXY.X = (float) (rad1 * Math.Cos(num5));
-                        pointFXY.Y = (float) (rad1 * Math.Sin(num5) * Math.Sin(Fef));
-                        if (num5 == num4 + kns * 1.01f) DrawPixel(partsGr);
+                        pointFXY.X = (float) (tipRadius * Math.Cos(sweepAngle));
+                        pointFXY.Y = (float) (tipRadius * Math.Sin(sweepAngle) * Math.Sin(isoAngle));
+                        if (sweepAngle == edgeAngle + twistAngle * 1.01f) DrawPixel(partsGr);
                         DrawLine(partsGr);
-                        pointFCentre.Y -= (float) (num2 / 20.0);
+                        pointFCentre.Y -= (float) (faceHeight / 20.0);
                     }
 
                     // Restoring the height and the saved tip corner makes the profile continue
                     // from the corner, not from the arc's last point.
                     pointFCentre.Y = pointFx0y0.Y;
-                    pointFXY.X = x;
-                    pointFXY.Y = y;
+                    pointFXY.X = cornerX;
+                    pointFXY.Y = cornerY;
                     DrawPixel(partsGr);
                 }
 
-                num4 = num3 + d1 * 0.5;
-                pointFXY.X = (float) (rad1 * Math.Cos(num4));
-                pointFXY.Y = (float) (rad1 * Math.Sin(num4) * Math.Sin(Fef));
+                edgeAngle = angle + toothPitch * 0.5;
+                pointFXY.X = (float) (tipRadius * Math.Cos(edgeAngle));
+                pointFXY.Y = (float) (tipRadius * Math.Sin(edgeAngle) * Math.Sin(isoAngle));
                 DrawLine(partsGr);
                 if (reverse)
                 {
-                    x = pointFXY.X;
-                    y = pointFXY.Y;
-                    pointFCentre.Y = (float) (pointFx0y0.Y + num2);
-                    // Same sweep as above, starting from the second tip corner at d1*0.5.
-                    for (var num5 = num4 + kns * 1.01f; num5 >= num4; num5 -= kns / 20.0)
+                    cornerX = pointFXY.X;
+                    cornerY = pointFXY.Y;
+                    pointFCentre.Y = (float) (pointFx0y0.Y + faceHeight);
+                    // Same sweep as above, starting from the second tip corner at toothPitch*0.5.
+                    for (var sweepAngle = edgeAngle + twistAngle * 1.01f; sweepAngle >= edgeAngle; sweepAngle -= twistAngle / 20.0)
                     {
-                        pointFXY.X = (float) (rad1 * Math.Cos(num5));
-                        pointFXY.Y = (float) (rad1 * Math.Sin(num5) * Math.Sin(Fef));
-                        if (num5 == num4 + kns * 1.01f) DrawPixel(partsGr);
+                        pointFXY.X = (float) (tipRadius * Math.Cos(sweepAngle));
+                        pointFXY.Y = (float) (tipRadius * Math.Sin(sweepAngle) * Math.Sin(isoAngle));
+                        if (sweepAngle == edgeAngle + twistAngle * 1.01f) DrawPixel(partsGr);
                         DrawLine(partsGr);
-                        pointFCentre.Y -= (float) (num2 / 20.0);
+                        pointFCentre.Y -= (float) (faceHeight / 20.0);
                     }
 
                     pointFCentre.Y = pointFx0y0.Y;
-                    pointFXY.X = x;
-                    pointFXY.Y = y;
+                    pointFXY.X = cornerX;
+                    pointFXY.Y = cornerY;
                     DrawPixel(partsGr);
                 }
 
-                num4 = num3 + d1 * 0.667f;
-                pointFXY.X = (float) (num * Math.Cos(num4));
-                pointFXY.Y = (float) (num * Math.Sin(num4) * Math.Sin(Fef));
+                edgeAngle = angle + toothPitch * 0.667f;
+                pointFXY.X = (float) (rootRadius * Math.Cos(edgeAngle));
+                pointFXY.Y = (float) (rootRadius * Math.Sin(edgeAngle) * Math.Sin(isoAngle));
                 DrawLine(partsGr);
             }
         }
 
-        // ReSharper disable once UnusedMember.Global
         public void BevelGear(Graphics partsGr)
         {
-            double fzp = 0.6154090762138367;
-            var sin1 = Math.Sin(fzp);
-            var cos1 = Math.Cos(fzp);
-            var h = s * 0.01745f;
-            var sin2 = Math.Sin(h);
-            var cos2 = Math.Cos(h);
-            // s must be nonzero, because tan divides ky4, ky5 and ky4s.
-            var tan = Math.Tan(h);
-            float rad;
-            var ky1 = (float) (dl * l * 0.5);
-            var ky2 = (float) (ky1 + dl * cos2);
-            var ky3 = (float) (ky1 - dl * 1.25 * cos2);
-            var ky4 = (float) (ky2 - th / tan);
-            var ky5 = (float) (-ky1 / tan);
-            var ky6 = (float) (ky5 + dl * sin2);
-            var ky7 = (float) (ky5 - dl * 1.25 * sin2);
-            var ky8 = (float) (ky6 - th);
-            float ky9;
-            float ky10;
-            var dlt = ky1 / sin2;
-            // Worked: dl 2, l 20, s 45 give ky1 20, sin2 0.707 and dlt 28.28. sl 5 then gives dlt2
-            // 0.823 and ky1s 16.46. sl equal to dlt makes dlt2 zero and collapses every value
+            double isoAngle = 0.6154090762138367;
+            var sinIso = Math.Sin(isoAngle);
+            var cosIso = Math.Cos(isoAngle);
+            var coneAngle = s * 0.01745f;
+            var sinCone = Math.Sin(coneAngle);
+            var cosCone = Math.Cos(coneAngle);
+            // s must be nonzero, because tanCone divides backRadius, pitchHeight and frontRadius.
+            var tanCone = Math.Tan(coneAngle);
+            float r;
+            var pitchRadius = (float) (dl * l * 0.5);
+            var tipRadius = (float) (pitchRadius + dl * cosCone);
+            var rootRadius = (float) (pitchRadius - dl * 1.25 * cosCone);
+            var backRadius = (float) (tipRadius - th / tanCone);
+            var pitchHeight = (float) (-pitchRadius / tanCone);
+            var tipHeight = (float) (pitchHeight + dl * sinCone);
+            var rootHeight = (float) (pitchHeight - dl * 1.25 * sinCone);
+            var backHeight = (float) (tipHeight - th);
+            float tipY;
+            float rootY;
+            var coneDistance = pitchRadius / sinCone;
+            // Worked: dl 2, l 20, s 45 give pitchRadius 20, sinCone 0.707 and coneDistance 28.28. sl 5 then gives smallScale
+            // 0.823 and smallPitchRadius 16.46. sl equal to coneDistance makes smallScale zero and collapses every value
             // scaled by it.
-            var dlt2 = (dlt - (double) sl) / dlt;
-            // ReSharper disable once InconsistentNaming
-            var ky6s = (float) (ky6 * dlt2);
-            // ReSharper disable once InconsistentNaming
-            var ky7s = (float) (ky7 * dlt2);
-            // ReSharper disable once InconsistentNaming
-            var ky8s = (float) (ky8 + (double) dh);
-            // ReSharper disable once InconsistentNaming
-            var ky1s = (float) (ky1 * dlt2);
-            // ReSharper disable once InconsistentNaming
-            var ky2s = (float) (ky2 * dlt2);
-            // ReSharper disable once InconsistentNaming
-            var ky3s = (float) (ky3 * dlt2);
-            // ReSharper disable once InconsistentNaming
-            var ky4s = (float) (ky2s - (ky6s - ky8s) / tan);
+            var smallScale = (coneDistance - sl) / coneDistance;
+            var smallTipHeight = (float) (tipHeight * smallScale);
+            var smallRootHeight = (float) (rootHeight * smallScale);
+            var frontHeight = (float) (backHeight + dh);
+            var smallPitchRadius = (float) (pitchRadius * smallScale);
+            var smallTipRadius = (float) (tipRadius * smallScale);
+            var smallRootRadius = (float) (rootRadius * smallScale);
+            var frontRadius = (float) (smallTipRadius - (smallTipHeight - frontHeight) / tanCone);
             pointFXY.X = (float) (-5.0 / scope);
             DrawPixel(partsGr);
             pointFXY.X = (float) (5.0 / scope);
             DrawLine(partsGr);
-            pointFXY.Y = (float) (ky8s * cos1);
+            pointFXY.Y = (float) (frontHeight * cosIso);
             DrawPixel(partsGr);
             pointFXY.X = (float) (-5.0 / scope);
             DrawLine(partsGr);
-            pointFXY.Y = (float) (ky8 * cos1);
-            pointFXY.X = -ky4;
+            pointFXY.Y = (float) (backHeight * cosIso);
+            pointFXY.X = -backRadius;
             DrawPixel(partsGr);
-            pointFXY.X = ky4;
+            pointFXY.X = backRadius;
             DrawLine(partsGr);
             pointFXY.X = 0.0f;
             DrawPixel(partsGr);
             pointFXY.Y = 0.0f;
             DrawLine(partsGr);
-            pointFCentre.Y = (float) (pointFx0y0.Y + ky8s * cos1);
-            rad = ky4s;
+            pointFCentre.Y = (float) (pointFx0y0.Y + frontHeight * cosIso);
+            r = frontRadius;
             kh = 0.0;
             ke = 6.2831854820251465;
-            En(partsGr, rad);
-            rad = (float) (dn * 0.5);
-            En(partsGr, rad);
-            pointFCentre.Y = (float) (pointFx0y0.Y + ky8 * cos1);
-            En(partsGr, rad);
-            rad = ky4;
-            En(partsGr, rad);
-            float radOut;
-            float radIn;
+            En(partsGr, r);
+            r = (float) (dn * 0.5);
+            En(partsGr, r);
+            pointFCentre.Y = (float) (pointFx0y0.Y + backHeight * cosIso);
+            En(partsGr, r);
+            r = backRadius;
+            En(partsGr, r);
+            float tipR;
+            float rootR;
             // The 0.001 is added outside the tan term, so twist stays above zero at kn zero, even
             // when sl is zero.
-            var twist = (sl * Math.Tan(kn * 0.01745f) + 0.001f) / ((ky1 + ky1s) * 0.5f);
+            var twist = (sl * Math.Tan(kn * 0.01745f) + 0.001f) / ((pitchRadius + smallPitchRadius) * 0.5f);
             // The inner face comes first, at kh 0, so the twisted outer pass can end on its tips.
             kh = 0.0;
-            radOut = ky2s;
-            radIn = ky3s;
-            ky9 = (float) (pointFx0y0.Y + ky6s * cos1);
-            ky10 = (float) (pointFx0y0.Y + ky7s * cos1);
-            var pitch = Math.PI * 2.0 / l;
-            for (var angle = kh; angle <= kh + Math.PI * 2.0; angle += pitch)
+            tipR = smallTipRadius;
+            rootR = smallRootRadius;
+            tipY = (float) (pointFx0y0.Y + smallTipHeight * cosIso);
+            rootY = (float) (pointFx0y0.Y + smallRootHeight * cosIso);
+            var toothPitch = Math.PI * 2.0 / l;
+            for (var angle = kh; angle <= kh + Math.PI * 2.0; angle += toothPitch)
             {
-                pointFCentre.Y = ky10;
-                pointFXY.X = (float) (radIn * Math.Cos(angle));
-                pointFXY.Y = (float) (radIn * Math.Sin(angle) * sin1);
+                pointFCentre.Y = rootY;
+                pointFXY.X = (float) (rootR * Math.Cos(angle));
+                pointFXY.Y = (float) (rootR * Math.Sin(angle) * sinIso);
                 if (angle == kh) DrawPixel(partsGr);
                 DrawLine(partsGr);
-                pointFCentre.Y = ky9;
-                var angle2 = angle + pitch * 0.167f * cos1;
-                pointFXY.X = (float) (radOut * Math.Cos(angle2));
-                pointFXY.Y = (float) (radOut * Math.Sin(angle2) * sin1);
+                pointFCentre.Y = tipY;
+                var edgeAngle = angle + toothPitch * 0.167f * cosIso;
+                pointFXY.X = (float) (tipR * Math.Cos(edgeAngle));
+                pointFXY.Y = (float) (tipR * Math.Sin(edgeAngle) * sinIso);
                 DrawLine(partsGr);
-                angle2 = angle + pitch * 0.5 * cos1;
-                pointFXY.X = (float) (radOut * Math.Cos(angle2));
-                pointFXY.Y = (float) (radOut * Math.Sin(angle2) * sin1);
+                edgeAngle = angle + toothPitch * 0.5 * cosIso;
+                pointFXY.X = (float) (tipR * Math.Cos(edgeAngle));
+                pointFXY.Y = (float) (tipR * Math.Sin(edgeAngle) * sinIso);
                 DrawLine(partsGr);
-                pointFCentre.Y = ky10;
-                angle2 = angle + pitch * 0.667f;
-                pointFXY.X = (float) (radIn * Math.Cos(angle2));
-                pointFXY.Y = (float) (radIn * Math.Sin(angle2) * sin1);
+                pointFCentre.Y = rootY;
+                edgeAngle = angle + toothPitch * 0.667f;
+                pointFXY.X = (float) (rootR * Math.Cos(edgeAngle));
+                pointFXY.Y = (float) (rootR * Math.Sin(edgeAngle) * sinIso);
                 DrawLine(partsGr);
             }
 
             // Starting at -twist and adding the twist arc below returns to the tip angle that the
             // first loop drew at kh 0, so each arc ends on a tip of the inner face.
             kh = -twist;
-            radOut = ky2;
-            radIn = ky3;
-            ky9 = (float) (pointFx0y0.Y + ky6 * cos1);
-            ky10 = (float) (pointFx0y0.Y + ky7 * cos1);
-            pitch = Math.PI * 2.0 / l;
-            for (var angle = kh; angle <= kh + Math.PI * 2.0; angle += pitch)
+            tipR = tipRadius;
+            rootR = rootRadius;
+            tipY = (float) (pointFx0y0.Y + tipHeight * cosIso);
+            rootY = (float) (pointFx0y0.Y + rootHeight * cosIso);
+            toothPitch = Math.PI * 2.0 / l;
+            for (var angle = kh; angle <= kh + Math.PI * 2.0; angle += toothPitch)
             {
-                pointFCentre.Y = ky10;
-                pointFXY.X = (float) (radIn * Math.Cos(angle));
-                pointFXY.Y = (float) (radIn * Math.Sin(angle) * sin1);
+                pointFCentre.Y = rootY;
+                pointFXY.X = (float) (rootR * Math.Cos(angle));
+                pointFXY.Y = (float) (rootR * Math.Sin(angle) * sinIso);
                 if (angle == kh) DrawPixel(partsGr);
                 DrawLine(partsGr);
-                pointFCentre.Y = ky9;
-                var angle2 = angle + pitch * 0.167f * cos1;
-                pointFXY.X = (float) (radOut * Math.Cos(angle2));
-                pointFXY.Y = (float) (radOut * Math.Sin(angle2) * sin1);
+                pointFCentre.Y = tipY;
+                var edgeAngle = angle + toothPitch * 0.167f * cosIso;
+                pointFXY.X = (float) (tipR * Math.Cos(edgeAngle));
+                pointFXY.Y = (float) (tipR * Math.Sin(edgeAngle) * sinIso);
                 DrawLine(partsGr);
-                var x = pointFXY.X;
-                var y = pointFXY.Y;
-                var radius = radOut;
-                pointFCentre.Y = (float) (pointFx0y0.Y + ky6 * cos1);
-                // Angle, height and radius move in the same 20 steps, from ky6 to ky6s and from
-                // ky2 to ky2s. The 21st point therefore sits at ky9 and radius ky2s, the tip ring
+                var cornerX = pointFXY.X;
+                var cornerY = pointFXY.Y;
+                var radius = tipR;
+                pointFCentre.Y = (float) (pointFx0y0.Y + tipHeight * cosIso);
+                // Angle, height and radius move in the same 20 steps, from tipHeight to smallTipHeight and from
+                // tipRadius to smallTipRadius. The 21st point therefore sits at tipY and radius smallTipRadius, the tip ring
                 // of the first loop. The 1.01 margin keeps the last step from being lost to
                 // rounding. A negative twist fails the condition at once, so no arc is drawn.
-                for (var angle3 = angle2; angle3 <= angle2 + twist * 1.01f; angle3 += twist / 20.0)
+                for (var sweepAngle = edgeAngle; sweepAngle <= edgeAngle + twist * 1.01f; sweepAngle += twist / 20.0)
                 {
-                    pointFXY.X = (float) (radius * Math.Cos(angle3));
-                    pointFXY.Y = (float) (radius * Math.Sin(angle3) * sin1);
-                    if (angle3 == angle2) DrawPixel(partsGr);
+                    pointFXY.X = (float) (radius * Math.Cos(sweepAngle));
+                    pointFXY.Y = (float) (radius * Math.Sin(sweepAngle) * sinIso);
+                    if (sweepAngle == edgeAngle) DrawPixel(partsGr);
                     DrawLine(partsGr);
-                    pointFCentre.Y += (float) ((ky6s - ky6) * cos1 / 20.0);
-                    radius -= (ky2 - ky2s) / 20f;
+                    pointFCentre.Y += (float) ((smallTipHeight - tipHeight) * cosIso / 20.0);
+                    radius -= (tipRadius - smallTipRadius) / 20f;
                 }
 
-                pointFCentre.Y = ky9;
-                pointFXY.X = x;
-                pointFXY.Y = y;
+                pointFCentre.Y = tipY;
+                pointFXY.X = cornerX;
+                pointFXY.Y = cornerY;
                 DrawPixel(partsGr);
-                angle2 = angle + pitch * 0.5 * cos1;
-                pointFXY.X = (float) (radOut * Math.Cos(angle2));
-                pointFXY.Y = (float) (radOut * Math.Sin(angle2) * sin1);
+                edgeAngle = angle + toothPitch * 0.5 * cosIso;
+                pointFXY.X = (float) (tipR * Math.Cos(edgeAngle));
+                pointFXY.Y = (float) (tipR * Math.Sin(edgeAngle) * sinIso);
                 DrawLine(partsGr);
-                x = pointFXY.X;
-                y = pointFXY.Y;
-                radius = radOut;
-                pointFCentre.Y = (float) (pointFx0y0.Y + ky6 * cos1);
-                for (var angle3 = angle2; angle3 <= angle2 + twist * 1.01f; angle3 += twist / 20.0)
+                cornerX = pointFXY.X;
+                cornerY = pointFXY.Y;
+                radius = tipR;
+                pointFCentre.Y = (float) (pointFx0y0.Y + tipHeight * cosIso);
+                for (var sweepAngle = edgeAngle; sweepAngle <= edgeAngle + twist * 1.01f; sweepAngle += twist / 20.0)
                 {
-                    pointFXY.X = (float) (radius * Math.Cos(angle3));
-                    pointFXY.Y = (float) (radius * Math.Sin(angle3) * sin1);
-                    if (angle3 == angle2) DrawPixel(partsGr);
+                    pointFXY.X = (float) (radius * Math.Cos(sweepAngle));
+                    pointFXY.Y = (float) (radius * Math.Sin(sweepAngle) * sinIso);
+                    if (sweepAngle == edgeAngle) DrawPixel(partsGr);
                     DrawLine(partsGr);
-                    pointFCentre.Y += (float) ((ky6s - ky6) * cos1 / 20.0);
-                    radius -= (ky2 - ky2s) / 20f;
+                    pointFCentre.Y += (float) ((smallTipHeight - tipHeight) * cosIso / 20.0);
+                    radius -= (tipRadius - smallTipRadius) / 20f;
                 }
 
-                pointFCentre.Y = ky9;
-                pointFXY.X = x;
-                pointFXY.Y = y;
+                pointFCentre.Y = tipY;
+                pointFXY.X = cornerX;
+                pointFXY.Y = cornerY;
                 DrawPixel(partsGr);
             }
         }
 
-        // ReSharper disable once UnusedMember.Global
         public void WormWheel(Graphics partsGr)
         {
-            double num = 35.267f;
-            var dl2 = (float) (sl * 0.5);
-            // gqtan is half of th times 0.01745. The test th*0.5 > num below compares the same
-            // half of th before conversion. Worked: th 90 gives gqtan 0.785, and 45 > 35.267 draws
+            double isoAngle = 35.267f;
+            var wormPitchRadius = (float) (sl * 0.5);
+            // halfApexAngle is half of th times 0.01745. The test th*0.5 > isoAngle below compares the same
+            // half of th before conversion. Worked: th 90 gives halfApexAngle 0.785, and 45 > 35.267 draws
             // the extra arc.
-            var gqtan = th * 0.008724999614059925;
-            var rad2 = s * 0.5;
-            var rad = (float) (dn * 0.5);
-            var siqkt = Math.Sin(num * 0.01745f);
-            var coskt = Math.Cos(num * 0.01745f);
-            var ing = (float) (dl2 - dl);
-            var tawing = (float) (dl2 + 1.2f * dl);
-            var tarqkl = dl2 + dl * l * 0.5;
-            // Worked: dl 2, l 30, sl 20, th 90 give ing 8, tawing 12.4, tarqkl 40, dl3 = 40 -
-            // 8*0.707 = 34.34, tan3 = 5.66, dl4 = 31.23 and tan4 = 8.77.
-            var dl3 =(float) (tarqkl - ing * Math.Cos(gqtan));
-            var tan3 = ing * Math.Sin(gqtan);
-            var dl4 = (float) (tarqkl - tawing * Math.Cos(gqtan));
-            var tan4 = tawing * Math.Sin(gqtan);
-            // tan(gqtan) is a divisor, so th zero makes ly1 infinite.
-            var ly1 = (float) (tarqkl - rad2 / Math.Tan(gqtan));
+            var halfApexAngle = th * 0.008724999614059925;
+            var halfThickness = s * 0.5;
+            var r = (float) (dn * 0.5);
+            var sinIso = Math.Sin(isoAngle * 0.01745f);
+            var cosIso = Math.Cos(isoAngle * 0.01745f);
+            var tipArcRadius = (float) (wormPitchRadius - dl);
+            var rootArcRadius = (float) (wormPitchRadius + 1.2f * dl);
+            var centreDistance = wormPitchRadius + dl * l * 0.5;
+            // Worked: dl 2, l 30, sl 20, th 90 give tipArcRadius 8, rootArcRadius 12.4, centreDistance 40, tipRadius = 40 -
+            // 8*0.707 = 34.34, tipOffset = 5.66, rootRadius = 31.23 and rootOffset = 8.77.
+            var tipRadius =(float) (centreDistance - tipArcRadius * Math.Cos(halfApexAngle));
+            var tipOffset = tipArcRadius * Math.Sin(halfApexAngle);
+            var rootRadius = (float) (centreDistance - rootArcRadius * Math.Cos(halfApexAngle));
+            var rootOffset = rootArcRadius * Math.Sin(halfApexAngle);
+            // tan(halfApexAngle) is a divisor, so th zero makes faceRadius infinite.
+            var faceRadius = (float) (centreDistance - halfThickness / Math.Tan(halfApexAngle));
             pointFXY.X = 0.0f;
-            pointFXY.Y = dl3;
+            pointFXY.Y = tipRadius;
             DrawPixel(partsGr);
-            pointFXY.Y = -dl3;
+            pointFXY.Y = -tipRadius;
             DrawLine(partsGr);
             pointFXY.X = (float) (-10.0 / scope);
             pointFXY.Y = 0.0f;
             DrawPixel(partsGr);
             pointFXY.X = (float) (10.0 / scope);
             DrawLine(partsGr);
-            pointFXY.X = -ly1;
-            pointFXY.Y = (float) ((double) rad2 * (double) coskt);
+            pointFXY.X = -faceRadius;
+            pointFXY.Y = (float) (halfThickness * cosIso);
             DrawPixel(partsGr);
-            pointFXY.X = ly1;
+            pointFXY.X = faceRadius;
             DrawLine(partsGr);
             pointFXY.X = (float) (-10.0 / scope);
-            pointFXY.Y = (float) (-rad2 * coskt);
+            pointFXY.Y = (float) (-halfThickness * cosIso);
             DrawPixel(partsGr);
             pointFXY.X = (float) (10.0 / scope);
             DrawLine(partsGr);
-            pointFCentre.Y = (float) (pointFx0y0.Y + rad2 * coskt);
-            rad = ly1;
+            pointFCentre.Y = (float) (pointFx0y0.Y + halfThickness * cosIso);
+            r = faceRadius;
             kh = 0.0;
             ke = 6.2831854820251465;
-            En(partsGr, rad);
-            rad = (float) (dn * 0.5);
-            En(partsGr, rad);
-            if (th * 0.5 > num)
+            En(partsGr, r);
+            r = (float) (dn * 0.5);
+            En(partsGr, r);
+            if (th * 0.5 > isoAngle)
             {
-                pointFCentre.Y = (float) (pointFx0y0.Y - rad2 * coskt);
-                rad = ly1;
+                pointFCentre.Y = (float) (pointFx0y0.Y - halfThickness * cosIso);
+                r = faceRadius;
                 kh = 3.66f;
                 ke = 5.76f;
-                En(partsGr, rad);
+                En(partsGr, r);
             }
 
-            // verth equals num7*kn/l at num7 = gqtan, the angle the rim arcs add at their ends, so
+            // faceTwist equals arcAngle*kn/l at arcAngle = halfApexAngle, the angle the rim arcs add at their ends, so
             // the tooth loops meet those arcs.
-            var verth = gqtan * kn / l;
-            kh = 2.62f + verth;
-            ke = 8.9f + verth;
+            var faceTwist = halfApexAngle * kn / l;
+            kh = 2.62f + faceTwist;
+            ke = 8.9f + faceTwist;
             for (var angle = kh; angle <= ke; angle += Math.PI * 2.0 / l)
             {
-                pointFCentre.Y = (float) (pointFx0y0.Y + tan4 * coskt);
+                pointFCentre.Y = (float) (pointFx0y0.Y + rootOffset * cosIso);
                 // The 0.02 window admits only the first pass while 2π/l exceeds 0.02, which needs
                 // l below 314.16. For larger l, later passes also go to DrawPixel.
-                if ((double) angle <= kh + 0.02f)
+                if (angle <= kh + 0.02f)
                 {
-                    var radius = (float) (dl4 * Math.Cos(angle));
-                    var num7 = (float) (dl4 * Math.Sin(angle) * siqkt);
-                    pointFXY.X = radius;
-                    pointFXY.Y = num7;
+                    pointFXY.X = (float) (rootRadius * Math.Cos(angle));
+                    pointFXY.Y = (float) (rootRadius * Math.Sin(angle) * sinIso);
                     DrawPixel(partsGr);
                 }
 
-                pointFCentre.Y = (float) (pointFx0y0.Y + tan3 * coskt);
-                var num8 = (float) (dl3 * Math.Cos(angle + 1.22f / l));
-                var num9 = (float) (dl3 * Math.Sin(angle + 1.22f / l) * siqkt);
-                pointFXY.X = num8;
-                pointFXY.Y = num9;
+                pointFCentre.Y = (float) (pointFx0y0.Y + tipOffset * cosIso);
+                pointFXY.X = (float) (tipRadius * Math.Cos(angle + 1.22f / l));
+                pointFXY.Y = (float) (tipRadius * Math.Sin(angle + 1.22f / l) * sinIso);
                 DrawLine(partsGr);
-                num8 = (float) (dl3 * Math.Cos(angle + Math.PI / l));
-                num9 = (float) (dl3 * Math.Sin(angle + Math.PI / l) * siqkt);
-                pointFXY.X = num8;
-                pointFXY.Y = num9;
+                pointFXY.X = (float) (tipRadius * Math.Cos(angle + Math.PI / l));
+                pointFXY.Y = (float) (tipRadius * Math.Sin(angle + Math.PI / l) * sinIso);
                 DrawLine(partsGr);
-                pointFCentre.Y = (float) (pointFx0y0.Y + tan4 * coskt);
-                num8 = (float) (dl4 * Math.Cos(angle + 4.36f / l));
-                num9 = (float) (dl4 * Math.Sin(angle + 4.36f / l) * siqkt);
-                pointFXY.X = num8;
-                pointFXY.Y = num9;
+                pointFCentre.Y = (float) (pointFx0y0.Y + rootOffset * cosIso);
+                pointFXY.X = (float) (rootRadius * Math.Cos(angle + 4.36f / l));
+                pointFXY.Y = (float) (rootRadius * Math.Sin(angle + 4.36f / l) * sinIso);
                 DrawLine(partsGr);
-                num8 = (float) (dl4 * Math.Cos(angle + Math.PI * 2.0 / l));
-                num9 = (float) (dl4 * Math.Sin(angle + Math.PI * 2.0 / l) * siqkt);
-                pointFXY.X = num8;
-                pointFXY.Y = num9;
+                pointFXY.X = (float) (rootRadius * Math.Cos(angle + Math.PI * 2.0 / l));
+                pointFXY.Y = (float) (rootRadius * Math.Sin(angle + Math.PI * 2.0 / l) * sinIso);
                 DrawLine(partsGr);
             }
 
             pointFCentre.Y = pointFx0y0.Y;
-            kh = 2.62f - verth;
-            ke = 6.81f - verth;
-            // Negated heights with kh at 2.62-verth match the rim arcs at -gqtan.
-            tan3 = -tan3;
-            tan4 = -tan4;
+            kh = 2.62f - faceTwist;
+            ke = 6.81f - faceTwist;
+            // Negated heights with kh at 2.62-faceTwist match the rim arcs at -halfApexAngle.
+            tipOffset = -tipOffset;
+            rootOffset = -rootOffset;
             for (var angle = kh; angle <= ke; angle += Math.PI * 2.0 / l)
             {
-                pointFCentre.Y = (float) (pointFx0y0.Y + tan4 * coskt);
-                if ((double) angle <= kh + 0.02f)
+                pointFCentre.Y = (float) (pointFx0y0.Y + rootOffset * cosIso);
+                if (angle <= kh + 0.02f)
                 {
-                    var radius = (float) (dl4 * Math.Cos(angle));
-                    var num6 = (float) (dl4 * Math.Sin(angle) * siqkt);
-                    pointFXY.X = radius;
-                    pointFXY.Y = num6;
+                    pointFXY.X = (float) (rootRadius * Math.Cos(angle));
+                    pointFXY.Y = (float) (rootRadius * Math.Sin(angle) * sinIso);
                     DrawPixel(partsGr);
                 }
 
-                pointFCentre.Y = (float) (pointFx0y0.Y + tan3 * coskt);
-                var num8 = (float) (dl3 * Math.Cos(angle + 1.22f / l));
-                var num9 = (float) (dl3 * Math.Sin(angle + 1.22f / l) * siqkt);
-                pointFXY.X = num8;
-                pointFXY.Y = num9;
+                pointFCentre.Y = (float) (pointFx0y0.Y + tipOffset * cosIso);
+                pointFXY.X = (float) (tipRadius * Math.Cos(angle + 1.22f / l));
+                pointFXY.Y = (float) (tipRadius * Math.Sin(angle + 1.22f / l) * sinIso);
                 DrawLine(partsGr);
-                num8 = (float) (dl3 * Math.Cos(angle + Math.PI / l));
-                num9 = (float) (dl3 * Math.Sin(angle + Math.PI / l) * siqkt);
-                pointFXY.X = num8;
-                pointFXY.Y = num9;
+                pointFXY.X = (float) (tipRadius * Math.Cos(angle + Math.PI / l));
+                pointFXY.Y = (float) (tipRadius * Math.Sin(angle + Math.PI / l) * sinIso);
                 DrawLine(partsGr);
-                pointFCentre.Y = (float) (pointFx0y0.Y + tan4 * coskt);
-                num8 = (float) (dl4 * Math.Cos(angle + 4.36f / l));
-                num9 = (float) (dl4 * Math.Sin(angle + 4.36f / l) * siqkt);
-                pointFXY.X = num8;
-                pointFXY.Y = num9;
+                pointFCentre.Y = (float) (pointFx0y0.Y + rootOffset * cosIso);
+                pointFXY.X = (float) (rootRadius * Math.Cos(angle + 4.36f / l));
+                pointFXY.Y = (float) (rootRadius * Math.Sin(angle + 4.36f / l) * sinIso);
                 DrawLine(partsGr);
-                num8 = (float) (dl4 * Math.Cos(angle + Math.PI * 2.0 / l));
-                num9 = (float) (dl4 * Math.Sin(angle + Math.PI * 2.0 / l) * siqkt);
-                pointFXY.X = num8;
-                pointFXY.Y = num9;
+                pointFXY.X = (float) (rootRadius * Math.Cos(angle + Math.PI * 2.0 / l));
+                pointFXY.Y = (float) (rootRadius * Math.Sin(angle + Math.PI * 2.0 / l) * sinIso);
                 DrawLine(partsGr);
             }
 
             pointFCentre.Y = pointFx0y0.Y;
-            rad = tawing;
+            r = rootArcRadius;
             kh = 2.62f;
             ke = 6.81f;
-            // At num7 = gqtan each arc starts at radius dl4, height tan4*coskt and angle
-            // num10+verth, the corner the first tooth loop draws. At -gqtan it reaches the
-            // mirrored corner of the second loop, which subtracts verth and uses negated heights.
-            for (var num10 = kh; num10 <= ke; num10 += Math.PI * 2.0 / l)
+            // At arcAngle = halfApexAngle each arc starts at radius rootRadius, height rootOffset*cosIso and angle
+            // toothAngle+faceTwist, the corner the first tooth loop draws. At -halfApexAngle it reaches the
+            // mirrored corner of the second loop, which subtracts faceTwist and uses negated heights.
+            for (var toothAngle = kh; toothAngle <= ke; toothAngle += Math.PI * 2.0 / l)
             {
-                // th must be positive here. With th zero, gqtan and the step 0.1*gqtan are zero
+                // th must be positive here. With th zero, halfApexAngle and the step 0.1*halfApexAngle are zero
                 // and this loop never ends; with th negative the body never runs. The sweep goes
-                // from gqtan down to about -1.1*gqtan in tenths, 21 or 22 points depending on
+                // from halfApexAngle down to about -1.1*halfApexAngle in tenths, 21 or 22 points depending on
                 // rounding.
-                for (var num7 = gqtan; num7 >= -1.1 * gqtan; num7 -= 0.1f * gqtan)
+                for (var arcAngle = halfApexAngle; arcAngle >= -1.1 * halfApexAngle; arcAngle -= 0.1f * halfApexAngle)
                 {
-                    var radius = (float) (tarqkl - rad * Math.Cos(num7));
-                    var num8 = num7 * kn / l;
-                    pointFCentre.Y = (float) (pointFx0y0.Y + rad * Math.Sin(num7) * coskt);
-                    pointFXY.X = (float) (radius * Math.Cos(num10 + num8));
-                    pointFXY.Y = (float) (radius * Math.Sin(num10 + num8) * siqkt);
-                    if (num7 == gqtan) DrawPixel(partsGr);
+                    var radius = (float) (centreDistance - r * Math.Cos(arcAngle));
+                    var twist = arcAngle * kn / l;
+                    pointFCentre.Y = (float) (pointFx0y0.Y + r * Math.Sin(arcAngle) * cosIso);
+                    pointFXY.X = (float) (radius * Math.Cos(toothAngle + twist));
+                    pointFXY.Y = (float) (radius * Math.Sin(toothAngle + twist) * sinIso);
+                    if (arcAngle == halfApexAngle) DrawPixel(partsGr);
                     else DrawLine(partsGr);
                 }
             }
 
             pointFCentre.Y = pointFx0y0.Y;
-            rad = ing;
+            r = tipArcRadius;
             kh = 2.62f + 1.22f / l;
             ke = 6.81f + 1.22f / l;
-            // At num12 = gqtan these arcs start at radius dl3 and height tan3*coskt, with the same
+            // At arcAngle = halfApexAngle these arcs start at radius tipRadius and height tipOffset*cosIso, with the same
             // +1.22/l angle offset as the tooth loops.
-            for (var num11 = kh; num11 <= ke; num11 += Math.PI * 2.0 / l)
+            for (var toothAngle = kh; toothAngle <= ke; toothAngle += Math.PI * 2.0 / l)
             {
-                for (var num12 = gqtan; num12 >= -1.1f * gqtan; num12 -= 0.1f * gqtan)
+                for (var arcAngle = halfApexAngle; arcAngle >= -1.1f * halfApexAngle; arcAngle -= 0.1f * halfApexAngle)
                 {
-                    var radius = (float) (tarqkl - rad * Math.Cos(num12));
-                    var num8 = num12 * kn / l;
-                    pointFCentre.Y = (float) (pointFx0y0.Y + rad * Math.Sin(num12) * coskt);
-                    pointFXY.X = (float) (radius * Math.Cos(num11 + num8));
-                    pointFXY.Y = (float) (radius * Math.Sin(num11 + num8) * siqkt);
-                    if (num12 == gqtan) DrawPixel(partsGr);
+                    var radius = (float) (centreDistance - r * Math.Cos(arcAngle));
+                    var twist = arcAngle * kn / l;
+                    pointFCentre.Y = (float) (pointFx0y0.Y + r * Math.Sin(arcAngle) * cosIso);
+                    pointFXY.X = (float) (radius * Math.Cos(toothAngle + twist));
+                    pointFXY.Y = (float) (radius * Math.Sin(toothAngle + twist) * sinIso);
+                    if (arcAngle == halfApexAngle) DrawPixel(partsGr);
                     else DrawLine(partsGr);
                 }
             }
@@ -890,7 +846,6 @@ namespace _3DPartsDraw
 
         // 多角柱: dl is the corner radius of the base, l the height and s the number of sides.
         // The base's centre is at the origin and a corner points to the front.
-        // ReSharper disable once UnusedMember.Global
         public void Prism(Graphics partsGr)
         {
             var n = (int) s;
@@ -919,7 +874,6 @@ namespace _3DPartsDraw
         }
 
         // 多角錐: as the prism, with the apex l above the base's centre.
-        // ReSharper disable once UnusedMember.Global
         public void Pyramid(Graphics partsGr)
         {
             var n = (int) s;
@@ -947,7 +901,6 @@ namespace _3DPartsDraw
 
         // 台形・四角錐: a bottom of dl by l and a top of dt by lt, s above it and centred over it;
         // a top of 0 by 0 makes a pyramid. dl runs to the left and back, l to the right and back.
-        // ReSharper disable once UnusedMember.Global
         public void Trapezoid(Graphics partsGr)
         {
             var points = new double[8, 3];
@@ -1027,7 +980,6 @@ namespace _3DPartsDraw
 
         // カラー・円柱: outer diameter dl, inner diameter s (0 for a solid cylinder), length l.
         // The bottom's centre is at the origin.
-        // ReSharper disable once UnusedMember.Global
         public void Collar(Graphics partsGr)
         {
             var outer = (float) (dl * 0.5);
@@ -1071,7 +1023,6 @@ namespace _3DPartsDraw
 
         // 段付シャフト: small diameter l, large diameter dl, total length s, large part sl long at
         // the bottom. The bottom's centre is at the origin.
-        // ReSharper disable once UnusedMember.Global
         public void Shaft(Graphics partsGr)
         {
             var large = (float) (dl * 0.5);
@@ -1116,7 +1067,6 @@ namespace _3DPartsDraw
         }
 
         // 球・真円: the outline of a sphere of radius dl, a true circle, centred on the origin.
-        // ReSharper disable once UnusedMember.Global
         public void Circle(Graphics partsGr)
         {
             ks = 1.0;
@@ -1129,7 +1079,6 @@ namespace _3DPartsDraw
         }
 
         // 半球(表): a half sphere of radius dl with its flat face up, at the origin.
-        // ReSharper disable once UnusedMember.Global
         public void FrontHemisphere(Graphics partsGr)
         {
             kh = 0.0;
@@ -1147,7 +1096,6 @@ namespace _3DPartsDraw
 
         // 半球(裏): the half sphere with its flat face down; only the front of that face's edge
         // shows.
-        // ReSharper disable once UnusedMember.Global
         public void RearHemisphere(Graphics partsGr)
         {
             kh = Math.PI;
@@ -1165,17 +1113,16 @@ namespace _3DPartsDraw
         // 角穴: an opening dl wide (to the left and back) and l long (to the right and back) from
         // its front corner at the origin, s deep. Its far walls and floor show through the
         // opening.
-        // ReSharper disable once UnusedMember.Global
         public void SquareHole(Graphics partsGr)
         {
-            var dlt1 = (float) (dl * 0.82f * 0.87f);
-            var dlt2 = (float) Math.Sqrt(dl * 0.82f * dl * 0.82f - dlt1 * dlt1);
-            var ll1 = (float) (l * 0.82f * 0.87f);
-            var ll2 = (float) Math.Sqrt(l * 0.82f * l * 0.82f - ll1 * ll1);
+            var widthX = (float) (dl * 0.82f * 0.87f);
+            var widthY = (float) Math.Sqrt(dl * 0.82f * dl * 0.82f - widthX * widthX);
+            var lengthX = (float) (l * 0.82f * 0.87f);
+            var lengthY = (float) Math.Sqrt(l * 0.82f * l * 0.82f - lengthX * lengthX);
             var corners = new[]
             {
-                new PointF(0.0f, 0.0f), new PointF(-dlt1, dlt2), new PointF(ll1 - dlt1, ll2 + dlt2),
-                new PointF(ll1, ll2)
+                new PointF(0.0f, 0.0f), new PointF(-widthX, widthY), new PointF(lengthX - widthX, lengthY + widthY),
+                new PointF(lengthX, lengthY)
             };
 
             var opening = new PointF[4];
@@ -1209,7 +1156,6 @@ namespace _3DPartsDraw
         // 角丸直方体: a box dl wide (to the left and back), l long (to the right and back) and s
         // high below its top face, with its upright edges rounded to the radius sl. The origin is
         // the top front corner of the box before rounding, as in PanelFront.
-        // ReSharper disable once UnusedMember.Global
         public void RoundCornerPanelFront(Graphics partsGr)
         {
             var r = Math.Min(sl, Math.Min(dl, l) * 0.5);
