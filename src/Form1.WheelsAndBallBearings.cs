@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace _3DPartsDraw {
     public partial class Form1 : Form {
-        public void Worm(System.Drawing.Graphics partsGr) {
+        public void Worm(Graphics partsGr) {
             // This angle is in degrees and is turned into radians by 0.017453, which is π/180. Its
             // sine, about 0.5774, flattens circles in Y. Its cosine, about 0.8165, shortens
             // lengths along the axis, so l = 20 puts the ends at ±8.165.
@@ -187,7 +187,7 @@ namespace _3DPartsDraw {
                 }
             }
         }
-        public void Ratchet(System.Drawing.Graphics partsGr) {
+        public void Ratchet(Graphics partsGr) {
             // 0.6154 rad is the same angle as the 35.267 degrees used in Worm.
             double isoAngle = 0.6154090762138367;
             float outerRadius = (float)dl * 0.5f;
@@ -197,7 +197,7 @@ namespace _3DPartsDraw {
             // Here l is the tooth count, since the loops step by 2π/l. Tooth depth is
             // 0.52·R·sin(2π/l). With R = 50 and l = 12, sin(0.5236) = 0.5, so the root radius is
             // 37.
-            float rootRadius = (float)(outerRadius - 0.52f * outerRadius * Math.Sin((6.2829999923706055 / l)));
+            float rootRadius = (float)(outerRadius - 0.52f * outerRadius * Math.Sin(6.2829999923706055 / l));
             pointFXY.X = (float)(-10 / scope);
             pointFXY.Y = 0;
             DrawPixel(partsGr);
@@ -291,7 +291,7 @@ namespace _3DPartsDraw {
                 }
             }
         }
-        public void Sprocket(System.Drawing.Graphics partsGr) {
+        public void Sprocket(Graphics partsGr) {
             double pitchRadius = dl * 0.5;
             double boreRadius = dn * 0.5;
             double isoAngle = 0.6154090762138367;
@@ -302,7 +302,7 @@ namespace _3DPartsDraw {
             // and l = 20 give a pitch of 15.64 and a thickness of 7.82. They also give a tip
             // radius of 53.13, a shoulder radius of 51.09 and a roller radius of 4.69. The boxes
             // show 15.6 and 7.8.
-            double pitch = pitchRadius * Math.Sin((3.1419999599456787 / l)) * 2;
+            double pitch = pitchRadius * Math.Sin(3.1419999599456787 / l) * 2;
             double thickness = 0.5 * pitch;
             double tipRadius = pitchRadius + 0.20000000298023224 * pitch;
             double shoulderRadius = pitchRadius + 0.07000000029802322 * pitch;
@@ -451,7 +451,7 @@ namespace _3DPartsDraw {
                 DrawLine(partsGr);
             }
         }
-        public void RadialBearing(System.Drawing.Graphics partsGr) {
+        public void RadialBearing(Graphics partsGr) {
             // 0.8165 is the cosine of the 0.6154 rad angle used for the other parts, so heights
             // here shrink the same way axial lengths do elsewhere.
             double heightScale = 0.8165000081062317;
@@ -497,7 +497,7 @@ namespace _3DPartsDraw {
             // 37.5·4.19/16.675 = 9.42, truncated to 9. dl must exceed l, or the ball size is zero
             // or negative.
             ballDiameter = (outerRadius - innerRadius) * 0.667f;
-            int ballCount = (int)((pitchRadius * 4.19f / ballDiameter));
+            int ballCount = (int)(pitchRadius * 4.19f / ballDiameter);
             // The count is held within 7 to 15 whatever the proportions.
             if (ballCount < 7) {
                 ballCount = 7;
@@ -573,7 +573,7 @@ namespace _3DPartsDraw {
             // The end 7.85 lies just under 1.571 + 2π = 7.854. So exactly ballCount balls are
             // drawn, and none is drawn twice at the start angle. With 9 balls the step is 0.698
             // rad.
-            for (double ballAngle = 1.5709999799728394; ballAngle <= 7.849999904632568; ballAngle += ((6.283f / ballCount))) {
+            for (double ballAngle = 1.5709999799728394; ballAngle <= 7.849999904632568; ballAngle += 6.283f / ballCount) {
                 radius = ((float)(ballDiameter * 0.5));
                 pointFCentre.X = ((float)(ballCenter.X + pitchRadius * Math.Cos(ballAngle)));
                 // This is the same sine as the face ellipses, about 0.577, so the ball centres
@@ -582,7 +582,7 @@ namespace _3DPartsDraw {
                 En(partsGr, radius);
             }
         }
-        public void ThrustBall(System.Drawing.Graphics partsGr) {
+        public void ThrustBall(Graphics partsGr) {
             double heightScale = 0.8165000081062317;
             double ballDiameter;
             double ballCenterHeight;
@@ -624,7 +624,7 @@ namespace _3DPartsDraw {
             // Balls fill 0.8 of the ring section here. Example: dl = 100 and l = 50 give a ball of
             // 20 and a count of 37.5·4.19/20 = 7.86, so 7 balls.
             ballDiameter = (outerRadius - innerRadius) * 0.8f;
-            int ballCount = (int)((pitchRadius * 4.19f / ballDiameter));
+            int ballCount = (int)(pitchRadius * 4.19f / ballDiameter);
             if (ballCount < 7) {
                 ballCount = 7;
             }
@@ -694,7 +694,7 @@ namespace _3DPartsDraw {
             kh = 3.0399999618530273;
             ke = 6.380000114440918;
             ks = 1;
-            for (double ballAngle = 1.5709999799728394; ballAngle <= 7.849999904632568; ballAngle += ((6.283f / ballCount))) {
+            for (double ballAngle = 1.5709999799728394; ballAngle <= 7.849999904632568; ballAngle += 6.283f / ballCount) {
                 radius = ((float)(ballDiameter * 0.5));
                 pointFCentre.X = ((float)(ballCenter.X + pitchRadius * Math.Cos(ballAngle)));
                 pointFCentre.Y = ((float)(ballCenter.Y + pitchRadius * Math.Sin(ballAngle) * Math.Sin(0.6154090762138367)));
