@@ -8,7 +8,7 @@ namespace _3DPartsDraw
     public partial class Form1 : System.Windows.Forms.Form
     {
         //==================================================================================
-        #region 総合移動平面グラフ ラジアルローラ図(Radial Roller / Full Bearing) ====
+        #region ラジアルころ軸受 ラジアルローラ図(Radial Roller Bearing) ====
         // ローラの詳細図 ▽
         public void RadialRoller(Graphics partsGr)
         {
@@ -29,7 +29,7 @@ namespace _3DPartsDraw
             //中心角度円半径
             pitchRadius = (float)(outerRadius + innerRadius) * 0.5f;
             innerStepRadius = (float)(innerRadius * 1.06);
-            upperHeight = (double)(s - innerRadius * 0.06f);
+            upperHeight = s - innerRadius * 0.06f;
             lowerHeight = innerRadius * 0.06f;
 
             #region 単斜線描画部 ====
@@ -187,8 +187,8 @@ namespace _3DPartsDraw
         // ローラの詳細図 △
         #endregion
 
-        #region 両スラスト平面グラフ ニードルローラ図(Double Thrust Roller / One Side Bearing) ====
-        // スラストローラの詳細図 ▽
+        #region 円錐ころ軸受 テーパローラ図(Tapered Roller Bearing) ====
+        // 円錐ころ軸受の詳細図 ▽
         public void TaperRollerFront(Graphics partsGr)
         {
             #region 変数定義 ====
@@ -202,7 +202,7 @@ namespace _3DPartsDraw
             outerStepRadius = (float)(outerRadius - 0.06f * innerRadius);
             pitchRadius = (float)(outerRadius + innerRadius) * 0.5f;
             innerStepRadius = (float)(innerRadius * 1.06f);
-            upperHeight = (double)(s - innerRadius * 0.06f);
+            upperHeight = s - innerRadius * 0.06f;
             lowerHeight = innerRadius * 0.06f;
             #endregion
 
@@ -379,8 +379,8 @@ namespace _3DPartsDraw
             }
             #endregion
         }
-        // スラストローラの詳細図 △
-        // スラストローラの詳細図 ▽
+        // 円錐ころ軸受の詳細図 △
+        // 円錐ころ軸受の詳細図 ▽
         public void TaperRollerRear(Graphics partsGr)
         {
             #region 変数定義 ====
@@ -394,7 +394,7 @@ namespace _3DPartsDraw
             outerStepRadius = (float)(outerRadius - 0.06f * innerRadius);
             pitchRadius = (float)(outerRadius + innerRadius) * 0.5f;
             innerStepRadius = (float)(innerRadius * 1.06);
-            upperHeight = (double)(s - innerRadius * 0.06f);
+            upperHeight = s - innerRadius * 0.06f;
             lowerHeight = innerRadius * 0.06f;
             #endregion
 
@@ -558,10 +558,10 @@ namespace _3DPartsDraw
             }
             #endregion
         }
-        // スラストローラの詳細図 △
+        // 円錐ころ軸受の詳細図 △
         #endregion
 
-        #region 単スラスト平面グラフ ニードルローラ図(Double Thrust Roller / One Side Bearing) ====
+        #region 針状ころ軸受 ニードルローラ図(Needle Roller Bearing) ====
         // ニードルベアリング詳細図 ▽
         public void NeedleBearing(Graphics partsGr)
         {
@@ -745,26 +745,26 @@ namespace _3DPartsDraw
         // ニードルベアリング詳細図 △
         #endregion
 
-        #region カッコ 見出し ====
+        #region 直線(値指定) ====
 
-        // 水平線引く
+        // 指定方向に直線を引く
         public void LineSet(Graphics partsGr)
         {
             #region 数式定義 ====
             // plotDirection 0, or any value outside 1..6, draws nothing.
             if (plotDirection != 0)
             {
-                double dr;
-                double ds;
-                // ds is chosen so that sqrt(dr² + ds²) = dl * 0.82, making the slanted leaders as
-                // long as the vertical ones in cases 1 and 4. dl = 100 gives dr ≈ 71.3, ds ≈ 40.4
+                double diagonalX;
+                double diagonalY;
+                // diagonalY is chosen so that sqrt(diagonalX² + diagonalY²) = dl * 0.82, making the slanted leaders as
+                // long as the vertical ones in cases 1 and 4. dl = 100 gives diagonalX ≈ 71.3, diagonalY ≈ 40.4
                 // and a length of 82.
-                dr = dl * 0.82f * 0.87f;
-                ds = Math.Sqrt(dl * 0.82f * (dl * 0.82f) - dr * dr);
+                diagonalX = dl * 0.82f * 0.87f;
+                diagonalY = Math.Sqrt(dl * 0.82f * (dl * 0.82f) - diagonalX * diagonalX);
 
                 switch (plotDirection)
                 {
-                    // 右下方 ×印
+                    // 上方
                     case 1:
                         {
                             pointFXY.X = 0;
@@ -774,34 +774,34 @@ namespace _3DPartsDraw
                             pointFXY.Y += (float)(dl * 0.82f);
                             // smoothOff is raised only around the vertical leaders and cleared
                             // straight after, so later DrawLine calls see it false again.
-                            smoothOff = true; ;
+                            smoothOff = true;
                             DrawLine(partsGr);
                             smoothOff = false;
                             break;
                         }
-                    // 左下方 ・印
+                    // 右上方
                     case 2:
                         {
                             pointFXY.X = 0;
                             pointFXY.Y = 0;
                             DrawPixel(partsGr);
-                            pointFXY.X += (float)dr;
-                            pointFXY.Y += (float)ds;
+                            pointFXY.X += (float)diagonalX;
+                            pointFXY.Y += (float)diagonalY;
                             DrawLine(partsGr);
                             break;
                         }
-                    // 左上方 □印
+                    // 右下方
                     case 3:
                         {
                             pointFXY.X = 0;
                             pointFXY.Y = 0;
                             DrawPixel(partsGr);
-                            pointFXY.X += (float)dr;
-                            pointFXY.Y -= (float)ds;
+                            pointFXY.X += (float)diagonalX;
+                            pointFXY.Y -= (float)diagonalY;
                             DrawLine(partsGr);
                             break;
                         }
-                    // 右上方 △印
+                    // 下方
                     case 4:
                         {
                             pointFXY.X = 0;
@@ -809,30 +809,30 @@ namespace _3DPartsDraw
                             DrawPixel(partsGr);
                             pointFXY.X = 0;
                             pointFXY.Y -= (float)(dl * 0.82f);
-                            smoothOff = true; ;
+                            smoothOff = true;
                             DrawLine(partsGr);
                             smoothOff = false;
                             break;
                         }
-                    // 左方 +印
+                    // 左下方
                     case 5:
                         {
                             pointFXY.X = 0;
                             pointFXY.Y = 0;
                             DrawPixel(partsGr);
-                            pointFXY.X -= (float)dr;
-                            pointFXY.Y -= (float)ds;
+                            pointFXY.X -= (float)diagonalX;
+                            pointFXY.Y -= (float)diagonalY;
                             DrawLine(partsGr);
                             break;
                         }
-                    // 右方 ◇印
+                    // 左上方
                     case 6:
                         {
                             pointFXY.X = 0;
                             pointFXY.Y = 0;
                             DrawPixel(partsGr);
-                            pointFXY.X -= (float)dr;
-                            pointFXY.Y += (float)ds;
+                            pointFXY.X -= (float)diagonalX;
+                            pointFXY.Y += (float)diagonalY;
                             DrawLine(partsGr);
                             break;
                         }
@@ -875,7 +875,7 @@ namespace _3DPartsDraw
             // Converts the cell ascent from design units to pixels. For example, lineHeight 20 px,
             // ascent 1854 and lineSpacing 2355 give 15.7 px. Subtracting it from pointFStart.Y
             // puts the baseline, not the top of the text, at that point.
-            float vLocation = (lineHeight * ascent) / lineSpacing;
+            float baselineOffset = (lineHeight * ascent) / lineSpacing;
 
             //スムージング
             partsGr.TextRenderingHint = TextRenderingHint.AntiAlias;
@@ -885,7 +885,7 @@ namespace _3DPartsDraw
             // the others turned a quarter to the right.
             if (mono && vRadio.Checked)
             {
-                float y = pointFStart.Y - vLocation;
+                float y = pointFStart.Y - baselineOffset;
                 foreach (char c in drawStr)
                 {
                     SizeF size = partsGr.MeasureString(c.ToString(), drawFont);
@@ -906,7 +906,7 @@ namespace _3DPartsDraw
             }
 
             // 文字描く
-            partsGr.DrawString(drawStr, fontDialog.Font, drawBrush, pointFStart.X, pointFStart.Y - vLocation, drawFormat);
+            partsGr.DrawString(drawStr, fontDialog.Font, drawBrush, pointFStart.X, pointFStart.Y - baselineOffset, drawFormat);
             drawBrush.Dispose();
             drawFormat.Dispose();
         }
@@ -921,16 +921,16 @@ namespace _3DPartsDraw
             Brush drawBrush = new SolidBrush(Color.Black);
 
             //bitmapの作成
-            float wVal, hVal;
+            float scale, scaledHeight;
             Bitmap drawBmp = new Bitmap(160, 160);
             // This blank 160 x 160 bitmap is shown at once, in place of the last one, which is
             // released, and it is what gets drawn when plotDirection is outside 1..6.
             strImgBox.BackgroundImage?.Dispose();
             strImgBox.BackgroundImage = drawBmp;
 
-            Graphics ImgBoxGraphics = Graphics.FromImage(drawBmp);
-            SizeF pStrSizeF;
-            Matrix mt = new Matrix();
+            Graphics g = Graphics.FromImage(drawBmp);
+            SizeF textSize;
+            Matrix matrix = new Matrix();
             StringFormat drawFmt = new StringFormat(StringFormat.GenericTypographic);
 
             switch (plotDirection)
@@ -938,112 +938,112 @@ namespace _3DPartsDraw
 
                 case 1:
                     //逆正
-                    mt = new Matrix(1.1f, -0.63f, -0.15f, 1.1f, 0, 0);
-                    ImgBoxGraphics.Transform = mt;
+                    matrix = new Matrix(1.1f, -0.63f, -0.15f, 1.1f, 0, 0);
+                    g.Transform = matrix;
                     // GDI+ prepends each transform call by default, so the 1.5 vertical stretch is
-                    // applied to the text before mt.
-                    ImgBoxGraphics.ScaleTransform(1, 1.5f);
-                    ImgBoxGraphics.DrawString(drawStr, fontDialog.Font, drawBrush, 24, 48, drawFmt);
+                    // applied to the text before matrix.
+                    g.ScaleTransform(1, 1.5f);
+                    g.DrawString(drawStr, fontDialog.Font, drawBrush, 24, 48, drawFmt);
                     break;
 
                 case 2:
                     //左斜
-                    mt = new Matrix(1.1f, 0.63f, 0.15f, 1.1f, 0, 0);
-                    ImgBoxGraphics.Transform = mt;
-                    ImgBoxGraphics.ScaleTransform(1, 1.5f);
-                    ImgBoxGraphics.DrawString(drawStr, fontDialog.Font, drawBrush, 24, 24, drawFmt);
+                    matrix = new Matrix(1.1f, 0.63f, 0.15f, 1.1f, 0, 0);
+                    g.Transform = matrix;
+                    g.ScaleTransform(1, 1.5f);
+                    g.DrawString(drawStr, fontDialog.Font, drawBrush, 24, 24, drawFmt);
                     break;
 
                 case 3:
                     //左横
-                    mt.Shear(-1.5f, 0.57f);
-                    ImgBoxGraphics.Transform = mt;
-                    ImgBoxGraphics.DrawString(drawStr, fontDialog.Font, drawBrush, 64, 24, drawFmt);
+                    matrix.Shear(-1.5f, 0.57f);
+                    g.Transform = matrix;
+                    g.DrawString(drawStr, fontDialog.Font, drawBrush, 64, 24, drawFmt);
                     break;
 
                 case 4:
                     //左横転倒
-                    mt.Shear(1.5f, -0.57f);
-                    ImgBoxGraphics.Transform = mt;
-                    ImgBoxGraphics.DrawString(drawStr, fontDialog.Font, drawBrush, 0 + 0, 12 * 3, drawFmt);
+                    matrix.Shear(1.5f, -0.57f);
+                    g.Transform = matrix;
+                    g.DrawString(drawStr, fontDialog.Font, drawBrush, 0 + 0, 12 * 3, drawFmt);
                     break;
 
                 case 5:
 
                     //文字幅計算
-                    pStrSizeF = ImgBoxGraphics.MeasureString(drawStr, fontDialog.Font);
+                    textSize = g.MeasureString(drawStr, fontDialog.Font);
 
 
                     // Width and height are swapped because the text is turned a quarter turn. The
                     // 5-pixel margin absorbs the truncating casts.
-                    drawBmp = new Bitmap((int)pStrSizeF.Height + 5, (int)pStrSizeF.Width + 5);
-                    // wVal scales the text width to the picture box height, so hVal equals that
-                    // height. Text 300 wide in a 150-high box gives wVal 0.5 and hVal 150.
-                    wVal = this.strImgBox.Height / pStrSizeF.Width; //高比
-                    hVal = pStrSizeF.Width * wVal;
+                    drawBmp = new Bitmap((int)textSize.Height + 5, (int)textSize.Width + 5);
+                    // scale fits the text width to the picture box height, so scaledHeight equals that
+                    // height. Text 300 wide in a 150-high box gives scale 0.5 and scaledHeight 150.
+                    scale = this.strImgBox.Height / textSize.Width; //高比
+                    scaledHeight = textSize.Width * scale;
 
-                    ImgBoxGraphics = Graphics.FromImage(drawBmp);
+                    g = Graphics.FromImage(drawBmp);
 
                     //幅調整
-                    mt.Shear(0, -0.667f);
-                    ImgBoxGraphics.Transform = mt;
+                    matrix.Shear(0, -0.667f);
+                    g.Transform = matrix;
 
-                    if (pStrSizeF.Width > this.strImgBox.Height)
+                    if (textSize.Width > this.strImgBox.Height)
                     {
-                        drawBmp = new Bitmap((int)pStrSizeF.Height, (int)hVal);
-                        ImgBoxGraphics = Graphics.FromImage(drawBmp);
-                        ImgBoxGraphics.Transform = mt;
-                        ImgBoxGraphics.TranslateTransform(0, drawBmp.Height);
-                        ImgBoxGraphics.ScaleTransform(wVal, wVal);
+                        drawBmp = new Bitmap((int)textSize.Height, (int)scaledHeight);
+                        g = Graphics.FromImage(drawBmp);
+                        g.Transform = matrix;
+                        g.TranslateTransform(0, drawBmp.Height);
+                        g.ScaleTransform(scale, scale);
                     }
                     else
                     {
                         // Moves the origin to the bottom edge so that text rotated by -90 runs
                         // upward inside the bitmap instead of above it.
-                        ImgBoxGraphics.TranslateTransform(0, drawBmp.Height);
+                        g.TranslateTransform(0, drawBmp.Height);
                     }
 
                     // Because of prepend order, the final mapping is: stretch by 1.5 vertically,
                     // rotate by -90, then apply the translation and shear set above.
-                    ImgBoxGraphics.RotateTransform(-90);
-                    ImgBoxGraphics.ScaleTransform(1, 1.5f);
-                    ImgBoxGraphics.DrawString(drawStr, fontDialog.Font, drawBrush, 0, 0, drawFmt);
+                    g.RotateTransform(-90);
+                    g.ScaleTransform(1, 1.5f);
+                    g.DrawString(drawStr, fontDialog.Font, drawBrush, 0, 0, drawFmt);
 
                     break;
 
                 case 6:
 
                     //文字幅計算
-                    pStrSizeF = ImgBoxGraphics.MeasureString(drawStr, fontDialog.Font);
+                    textSize = g.MeasureString(drawStr, fontDialog.Font);
 
                     drawBmp = new Bitmap(128, 128);
-                    wVal = this.strImgBox.Height / pStrSizeF.Width; //高比
-                    hVal = pStrSizeF.Width * wVal;
+                    scale = this.strImgBox.Height / textSize.Width; //高比
+                    scaledHeight = textSize.Width * scale;
 
-                    ImgBoxGraphics = Graphics.FromImage(drawBmp);
+                    g = Graphics.FromImage(drawBmp);
 
                     //幅調整
-                    mt = new Matrix(1.1f, -0.63f, 1.9f, 1.1f, 0, 0);
-                    ImgBoxGraphics.Transform = mt;
+                    matrix = new Matrix(1.1f, -0.63f, 1.9f, 1.1f, 0, 0);
+                    g.Transform = matrix;
 
-                    if (pStrSizeF.Width > this.strImgBox.Height)
+                    if (textSize.Width > this.strImgBox.Height)
                     {
-                        drawBmp = new Bitmap((int)pStrSizeF.Height, (int)hVal);
-                        ImgBoxGraphics = Graphics.FromImage(drawBmp);
-                        ImgBoxGraphics.TranslateTransform(0, drawBmp.Width / 3);
-                        ImgBoxGraphics.ScaleTransform(wVal, wVal);
+                        drawBmp = new Bitmap((int)textSize.Height, (int)scaledHeight);
+                        g = Graphics.FromImage(drawBmp);
+                        g.TranslateTransform(0, drawBmp.Width / 3);
+                        g.ScaleTransform(scale, scale);
                     }
                     else
                     {
                         // Here the origin moves only a third of the way down, and the later 1.5 x
                         // 0.5 scale is applied before the rotation.
-                        ImgBoxGraphics.TranslateTransform(0, drawBmp.Height / 3);
+                        g.TranslateTransform(0, drawBmp.Height / 3);
                     }
 
-                    ImgBoxGraphics.ScaleTransform(1.5f, 0.5f);
-                    ImgBoxGraphics.RotateTransform(-90);
+                    g.ScaleTransform(1.5f, 0.5f);
+                    g.RotateTransform(-90);
 
-                    ImgBoxGraphics.DrawString(drawStr, fontDialog.Font, drawBrush, 0, 0, drawFmt);
+                    g.DrawString(drawStr, fontDialog.Font, drawBrush, 0, 0, drawFmt);
 
                     break;
             }
@@ -1054,26 +1054,26 @@ namespace _3DPartsDraw
             //PictureBox塗替え
             this.strImgBox.BackgroundImage = drawBmp;
             partsGr.DrawImage(drawBmp, pointFStart.X, pointFStart.Y);
-            ImgBoxGraphics.Dispose();
+            g.Dispose();
             drawBrush.Dispose();
             drawFmt.Dispose();
-            mt.Dispose();
+            matrix.Dispose();
         }
         #endregion
 
-        #region 面取り(CUTCORN)
-        // CUTCORN
+        #region 円錐(輪切)(CutCone)
+        // 円錐(輪切)
         public void CutCone(Graphics partsGr)
         {
 
-            //ローラ部 CUTCORN①
-            float blrad = (float)dl;
-            float glrad = (float)l;
+            //底面と天面の半径
+            float bottomRadius = (float)dl;
+            float topRadius = (float)l;
 
             kh = 0;
             ke = (float)(2 * Math.PI);
             ks = 0.577f;
-            En(partsGr, blrad);
+            En(partsGr, bottomRadius);
 
             pointFXY.X = (float)(10 / scope);
             pointFXY.Y = 0;
@@ -1119,38 +1119,38 @@ namespace _3DPartsDraw
             kh = 0;
             ke = (float)(2 * Math.PI);
             ks = 0.577f;
-            En(partsGr, glrad);
+            En(partsGr, topRadius);
 
-            GuideLine(partsGr, (float)(l));
-            GuideLine(partsGr, -1 * (float)(l));
+            GuideLine(partsGr, (float)l);
+            GuideLine(partsGr, -1 * (float)l);
         }
         #endregion
 
         #region 表組み ====
-        // CUTCORN 挿入図の下に表を書く
+        // 表 罫線を書く
         public void Table(Graphics partsGr)
         {
-            float vZenMen;
-            // With l = 40 and s = 10, vZenMen is 4, so rows fall every 16 px inside a 160 px high
+            float rowHeight;
+            // With l = 40 and s = 10, rowHeight is 4, so rows fall every 16 px inside a 160 px high
             // box.
-            vZenMen = (float)(l / s);
+            rowHeight = (float)(l / s);
 
             //クリスプモード
             partsGr.SmoothingMode = SmoothingMode.None;
             partsGr.PixelOffsetMode = PixelOffsetMode.None;
 
             //全面長さ y=0
-            partsGr.DrawRectangle(linePen, cursorX - (float)((dl) * 4), cursorY - (float)((l) * 4), (float)((dl) * 4), (float)((l) * 4));
+            partsGr.DrawRectangle(linePen, cursorX - (float)(dl * 4), cursorY - (float)(l * 4), (float)(dl * 4), (float)(l * 4));
 
             // The box is dl * 4 wide and l * 4 high, with its bottom-right corner at the cursor.
             // count 0 lies on the top edge, so s lines give s rows, and an s of 0 or less draws
             // none.
             for (int count = 0; count < s; count++)
             {
-                partsGr.DrawLine(linePen, cursorX - (float)((dl) * 4), cursorY - (float)((l) * 4) + vZenMen * 4 * count, cursorX, cursorY - (float)((l) * 4) + vZenMen * 4 * count);
+                partsGr.DrawLine(linePen, cursorX - (float)(dl * 4), cursorY - (float)(l * 4) + rowHeight * 4 * count, cursorX, cursorY - (float)(l * 4) + rowHeight * 4 * count);
             }
             // The divider sits sl * 4 to the right of the left edge: sl = 5 puts it 20 px in.
-            if (sl != 0) partsGr.DrawLine(linePen, cursorX - (float)(dl * 4 - sl * 4), cursorY - (float)((l) * 4), cursorX - (float)(dl * 4 - sl * 4), cursorY);
+            if (sl != 0) partsGr.DrawLine(linePen, cursorX - (float)(dl * 4 - sl * 4), cursorY - (float)(l * 4), cursorX - (float)(dl * 4 - sl * 4), cursorY);
 
             //元に戻す
             //高精度描画
