@@ -269,27 +269,27 @@ namespace _3DPartsDraw
 
         /// <summary>
         /// Saves the drawing as PNG. It returns false only when a file was written, and true when
-        /// writing failed. If no file name is available or flag is false, it returns flag
-        /// unchanged.
+        /// writing failed. If no file name is available or unsaved is false, it returns
+        /// unsaved unchanged.
         /// </summary>
-        public bool Save(bool flag)
+        public bool Save(bool unsaved)
         {
             try
             {
                 // A cancelled dialog gives no file name, so nothing is written.
                 string filePath = saveFileDialog.ShowDialog() == DialogResult.OK ? saveFileDialog.FileName : "";
-                if (!string.IsNullOrEmpty(filePath) && flag)
+                if (!string.IsNullOrEmpty(filePath) && unsaved)
                 {
                     drawPicture.Image.Save(filePath, System.Drawing.Imaging.ImageFormat.Png);
-                    flag = false;
+                    unsaved = false;
                 }
-                return flag;
+                return unsaved;
             }
             catch
             {
                 MessageBox.Show("保存に失敗しました。", "警告", MessageBoxButtons.OK);
-                flag = true;
-                return flag;
+                unsaved = true;
+                return unsaved;
             }
         }
 
@@ -304,18 +304,18 @@ namespace _3DPartsDraw
                 // Loading the file into a Bitmap throws on an empty (cancelled) or unreadable
                 // path, and the catch below reports it. The image is read from a copy in memory,
                 // so the file is not held open and can be saved over.
-                Bitmap clone = new Bitmap(new MemoryStream(File.ReadAllBytes(filePath)));
+                Bitmap image = new Bitmap(new MemoryStream(File.ReadAllBytes(filePath)));
 
                 // Images smaller than the current canvas in either dimension are rejected. Larger
                 // images replace the canvas as they are.
-                if (clone.Width < drawPicture.Image.Width || clone.Height < drawPicture.Image.Height)
+                if (image.Width < drawPicture.Image.Width || image.Height < drawPicture.Image.Height)
                 {
-                    clone.Dispose();
+                    image.Dispose();
                     MessageBox.Show("図面サイズが小さいです。", "警告", MessageBoxButtons.OK);
                 }
                 else
                 {
-                    drawPicture.Image = clone;
+                    drawPicture.Image = image;
                 }
             }
             catch
@@ -339,12 +339,12 @@ namespace _3DPartsDraw
             }
             // The new canvas is the size of the picture box, not of the old image, and keeps the
             // old image's resolution.
-            Bitmap clone = new Bitmap(drawPicture.Width, drawPicture.Height);
-            clone.SetResolution(drawPicture.Image.HorizontalResolution, drawPicture.Image.VerticalResolution);
+            Bitmap blank = new Bitmap(drawPicture.Width, drawPicture.Height);
+            blank.SetResolution(drawPicture.Image.HorizontalResolution, drawPicture.Image.VerticalResolution);
             // GridDraw runs once before and once after the new image is assigned, so it acts on
             // both the old image and the new one.
             GridDraw();
-            drawPicture.Image = clone;
+            drawPicture.Image = blank;
             GridDraw();
             ResetData();
         }
@@ -526,7 +526,7 @@ namespace _3DPartsDraw
             //切り取り座標と大きさを指定して、32bppARGBのフォーマットで、指定した位置から、指定したサイズの画像を切り取ってコピーします。
             eraseForm.erasePictureBox.Image = drawBitmap.Clone(srcRect, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             //描画領域の（背景画像を描く）
-            eraseForm.erasePictureBox.BackgroundImage = undoBitmap.Clone(srcRect, System.Drawing.Imaging.PixelFormat.Format32bppArgb); ;
+            eraseForm.erasePictureBox.BackgroundImage = undoBitmap.Clone(srcRect, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             //解像度を100ppiに設定
             drawBitmap.SetResolution(100, 100);
             // Both bitmaps use 100 ppi, so DrawImage into srcRect keeps the patch at its pixel

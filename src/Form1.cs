@@ -355,15 +355,15 @@ namespace _3DPartsDraw {
             // With 100 dpi, Millimeter units and a page scale of 0.25, one drawing unit is 0.25
             // mm, so 4 units make 1 mm. This matches the default scope of 4.
             image.SetResolution(100, 100);
-            Graphics image_g = Graphics.FromImage(image);
+            Graphics imageGraphics = Graphics.FromImage(image);
             // The drawing layer is filled transparent, so the grid set as BackgroundImage shows
             // through under the strokes.
-            Brush white = new SolidBrush(Color.Transparent);
-            image_g.FillRectangle(white, new Rectangle(0, 0, image.Width, image.Height));
-            image_g.PageUnit = GraphicsUnit.Millimeter;
-            image_g.PageScale = 0.25f;
-            image_g.Dispose();
-            white.Dispose();
+            Brush transparent = new SolidBrush(Color.Transparent);
+            imageGraphics.FillRectangle(transparent, new Rectangle(0, 0, image.Width, image.Height));
+            imageGraphics.PageUnit = GraphicsUnit.Millimeter;
+            imageGraphics.PageScale = 0.25f;
+            imageGraphics.Dispose();
+            transparent.Dispose();
             drawPicture.Image = image;
             // Both pictures get the same Bitmap instance here, not two copies. Drawing on one
             // changes what the other shows until one of them is given a new image.
@@ -455,41 +455,41 @@ namespace _3DPartsDraw {
             Pen red = new Pen(Color.Red, 0.1f);
 
             //画像のサイズ調整
-            Graphics imgSize = Graphics.FromImage(image);
+            Graphics imageGraphics = Graphics.FromImage(image);
             // At 100 dpi: (210 + 5) × 100 / 25.4 = 846.4, giving 846 pixels wide. (297 + 5) × 100
             // / 25.4 = 1189.0, giving 1188 pixels high, because floating-point rounding puts the
             // product just under 1189 before truncation.
-            drawPicture.Width = (int)((paperWidth + 5) * imgSize.DpiX / 25.4f);
-            drawPicture.Height = (int)((paperHeight + 5) * imgSize.DpiY / 25.4f);
+            drawPicture.Width = (int)((paperWidth + 5) * imageGraphics.DpiX / 25.4f);
+            drawPicture.Height = (int)((paperHeight + 5) * imageGraphics.DpiY / 25.4f);
             undoPicture.Width = drawPicture.Width;
             undoPicture.Height = drawPicture.Height;
 
             //Page作成
-            imgSize.Dispose();
+            imageGraphics.Dispose();
             image.Dispose();
             image = new Bitmap(drawPicture.Size.Width, drawPicture.Size.Height);
             image.SetResolution(100, 100);
-            imgSize = Graphics.FromImage(image);
+            imageGraphics = Graphics.FromImage(image);
             // This value is the pixel width × dpi / 25.4, for example 846 × 100 / 25.4 ≈ 3330. It
             // is used as a bound both for the pixel-unit fill and for the quarter-mm grid loop
             // below.
-            pageWidth = (int)(image.Width * imgSize.DpiX / 25.4f);
-            pageHeight = (int)(image.Height * imgSize.DpiY / 25.4f);
+            pageWidth = (int)(image.Width * imageGraphics.DpiX / 25.4f);
+            pageHeight = (int)(image.Height * imageGraphics.DpiY / 25.4f);
 
             //表やコピー、編集の度に背景もリフレッシュされないように、
             //背景は決まった書式を敷かない限りピクチャに設定しないように設定とする
 
-            imgSize.FillRectangle(white, 0, 0, pageWidth, pageHeight); //White
+            imageGraphics.FillRectangle(white, 0, 0, pageWidth, pageHeight); //White
 
             // From here on, coordinates are in 0.25 mm units (pixels under Mono). The 0.1 pen
             // widths are 0.025 mm, which GDI+ still draws as at least one pixel wide.
-            imgSize.PageUnit = pageUnit;
-            imgSize.PageScale = 0.25f;
+            imageGraphics.PageUnit = pageUnit;
+            imageGraphics.PageScale = 0.25f;
 
             int gridY = 0;
             // A step of 4 units is 1 mm. Every 20 units (5 mm) the line is LightSkyBlue. Every 40
             // units (10 mm) LightPink overrides it, so the 10 mm lines are pink and not blue.
-            for (int gridX = 0; gridX <= pageWidth; gridX += 4) {//	'pageWidth)
+            for (int gridX = 0; gridX <= pageWidth; gridX += 4) {
                 if (gridX % 20 == 0) {
                     pen = new Pen(Color.LightSkyBlue, 0.1f);
                 } else {
@@ -499,26 +499,26 @@ namespace _3DPartsDraw {
                     pen.Dispose();
                     pen = new Pen(Color.LightPink, 0.1f); //LightPink
                 }
-                imgSize.DrawLine(pen, gridX, 0, gridX, pageHeight);
+                imageGraphics.DrawLine(pen, gridX, 0, gridX, pageHeight);
                 // gridY advances in step with gridX, so horizontal lines are drawn only for the
                 // same count of steps as the vertical lines, bounded by pageWidth, not pageHeight.
-                imgSize.DrawLine(pen, 0, gridY, pageWidth, gridY);//	' 縦線
+                imageGraphics.DrawLine(pen, 0, gridY, pageWidth, gridY); // 横線
                 pen.Dispose();
                 gridY += 4;
             }
 
             // 210 × 4 by 297 × 4 units is the A4 sheet outline in quarter millimetres.
-            imgSize.DrawRectangle(blue, 0, 0, paperWidth * 4, paperHeight * 4);
+            imageGraphics.DrawRectangle(blue, 0, 0, paperWidth * 4, paperHeight * 4);
             // PrintableArea comes from the printer settings and is drawn as is, in the current
             // quarter-millimetre units.
-            imgSize.DrawRectangles(red, new RectangleF[] { printDocument.DefaultPageSettings.PrintableArea });
+            imageGraphics.DrawRectangles(red, new RectangleF[] { printDocument.DefaultPageSettings.PrintableArea });
 
             //背景も生成。（線の描き直しを防ぐ）
             drawPicture.BackgroundImage = image;
             // Both pictures share one background image, so the grid stays the same when undo swaps
             // the drawing layer.
             undoPicture.BackgroundImage = image;
-            imgSize.Dispose();
+            imageGraphics.Dispose();
             white.Dispose();
             blue.Dispose();
             red.Dispose();

@@ -6,9 +6,9 @@ namespace _3DPartsDraw
 {
     public partial class Form2 : Form//部品の自由描画
     {
-        private int changeButton = 0;
-        private int eraseCount = 0;
-        private int eraseArea = 1;//ペンサイズの初期値
+        private int penMode = 0;
+        private int editCount = 0;
+        private int penSize = 1;//ペンサイズの初期値
         public Bitmap eraseBitmap = new Bitmap(80, 50);//編集結果の画像
 
         public Form2()
@@ -22,14 +22,14 @@ namespace _3DPartsDraw
         {
             eraseButton.BackColor = Color.Orange;
             thickButton.BackColor = Color.PaleGreen;
-            changeButton = 1;
+            penMode = 1;
         }
 
         private void ThickButton_Click(object sender, EventArgs e)//点打ちボタンクリック
         {
             thickButton.BackColor = Color.Orange;
             eraseButton.BackColor = Color.PaleTurquoise;
-            changeButton = 2;
+            penMode = 2;
         }
 
         private void ErasePictureBox_MouseDown(object sender, MouseEventArgs e)//マウスクリック時の挙動
@@ -38,78 +38,77 @@ namespace _3DPartsDraw
             // A preview shown since the last edit is released; the committed image is kept.
             if (erasePictureBox.Image != copyPictureBox.Image) erasePictureBox.Image?.Dispose();
             erasePictureBox.Image = bitmap;//Edit画像
-            Color changeColor = Color.Transparent;
-            if (changeButton == 1)
-                changeColor = Color.Transparent;
-            if (changeButton == 2)
-                changeColor = pixelLabel.BackColor;//点色
+            Color paintColor = Color.Transparent;
+            if (penMode == 1)
+                paintColor = Color.Transparent;
+            if (penMode == 2)
+                paintColor = pixelLabel.BackColor;//点色
             // The first click only records the picture; from the second click on, the previous
             // result becomes the undo image.
-            if (eraseCount >= 1)
+            if (editCount >= 1)
                 eUndoPictureBox.BackgroundImage = erasePictureBox.Image;//一つ戻る
 
             // The box zooms the 80x50 bitmap by the smaller of width/80 and height/50 (4x at the
             // designed 320x200), so a click maps to a pixel by dividing by that zoom and rounding
             // with a quarter-pixel bias; at 4x a click at (10, 6) hits pixel (2, 1).
             float zoom = Math.Min(erasePictureBox.Width / 80f, erasePictureBox.Height / 50f);
-            int chX = (int)Math.Floor(e.X / zoom + 0.25f);
-            int cnY = (int)Math.Floor(e.Y / zoom + 0.25f);
+            int pixelX = (int)Math.Floor(e.X / zoom + 0.25f);
+            int pixelY = (int)Math.Floor(e.Y / zoom + 0.25f);
 
-            Image imChange = erasePictureBox.Image;
-            Bitmap imW = new Bitmap(imChange);
-            imW.SetResolution(100, 100);
+            Bitmap edited = new Bitmap(erasePictureBox.Image);
+            edited.SetResolution(100, 100);
             try
             {
-                // Sizes 5 and 10 paint a square from -eraseArea/2 to +eraseArea/2, so 5 gives 5x5
+                // Sizes 5 and 10 paint a square from -penSize/2 to +penSize/2, so 5 gives 5x5
                 // pixels and 10 gives 11x11; size 1 paints a single pixel. Near the border the
                 // square is painted where it lies on the bitmap.
-                if (eraseArea >= 3)
+                if (penSize >= 3)
                 {
-                    for (int i = -eraseArea / 2; i <= eraseArea / 2; i++)
-                        for (int n = -eraseArea / 2; n <= eraseArea / 2; n++)
-                            if (chX + i >= 0 && chX + i < imW.Width && cnY + n >= 0 && cnY + n < imW.Height)
-                                imW.SetPixel(chX + i, cnY + n, changeColor);
+                    for (int i = -penSize / 2; i <= penSize / 2; i++)
+                        for (int n = -penSize / 2; n <= penSize / 2; n++)
+                            if (pixelX + i >= 0 && pixelX + i < edited.Width && pixelY + n >= 0 && pixelY + n < edited.Height)
+                                edited.SetPixel(pixelX + i, pixelY + n, paintColor);
                 }
                 else
-                    imW.SetPixel(chX, cnY, changeColor);
+                    edited.SetPixel(pixelX, pixelY, paintColor);
                 // SetPixel throws when the single pixel lies past the bitmap edge; then nothing is
                 // painted and the count is not raised.
-                eraseCount++;
+                editCount++;
             }
             catch (Exception)
             {
             }
-            erasePictureBox.Image = imW;
-            eUndoPictureBox.Image = imW;
+            erasePictureBox.Image = edited;
+            eUndoPictureBox.Image = edited;
             // copyPictureBox holds the committed image that every new click and preview starts
             // from.
-            copyPictureBox.Image = imW;
+            copyPictureBox.Image = edited;
             erasePictureBox.Refresh();
         }
 
         private void ErasePictureBox_MouseMove(object sender, MouseEventArgs e)//マウスカーソル移動時に四角表示
         {
             // No preview square for the single-pixel pen.
-            if (eraseArea < 3)
+            if (penSize < 3)
                 return;
             Bitmap bitmap = new Bitmap(copyPictureBox.Image);
             // The last preview is released; the committed image is kept.
             if (erasePictureBox.Image != copyPictureBox.Image) erasePictureBox.Image?.Dispose();
             erasePictureBox.Image = bitmap;
-            PointF pt = new PointF(0f, 0f);
+            PointF corner = new PointF(0f, 0f);
             // The preview is drawn in bitmap pixels on a fresh copy of the current image, so the
             // last frame's square does not linger.
-            float cSize = (eraseArea * 4 / 4f + 0.25f);
+            float squareSize = (penSize * 4 / 4f + 0.25f);
             float zoom = Math.Min(erasePictureBox.Width / 80f, erasePictureBox.Height / 50f);
-            pt.X = (e.X - eraseArea * zoom / 2) / zoom + 0.25f;
-            pt.Y = (e.Y - eraseArea * zoom / 2) / zoom + 0.25f;
+            corner.X = (e.X - penSize * zoom / 2) / zoom + 0.25f;
+            corner.Y = (e.Y - penSize * zoom / 2) / zoom + 0.25f;
 
-            Pen myPen = new Pen(Color.Orange, 0.1f);
-            myPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot;
+            Pen previewPen = new Pen(Color.Orange, 0.1f);
+            previewPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot;
             System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(erasePictureBox.Image);
-            g.DrawRectangle(myPen, pt.X, pt.Y, cSize, cSize);
+            g.DrawRectangle(previewPen, corner.X, corner.Y, squareSize, squareSize);
             g.Dispose();
-            myPen.Dispose();
+            previewPen.Dispose();
         }
 
         private void OkButton_Click(object sender, EventArgs e)//OKボタンクリック
@@ -123,12 +122,12 @@ namespace _3DPartsDraw
         private void UndoButton_Click(object sender, EventArgs e)//一つ戻るボタンクリック
         {
             // Undo needs at least two edits, matching the first edit never storing an undo image.
-            if (eraseCount >= 2)
+            if (editCount >= 2)
             {
                 erasePictureBox.Image = eUndoPictureBox.BackgroundImage;
                 erasePictureBox.Refresh();
                 copyPictureBox.Image = erasePictureBox.Image;
-                eraseCount--;
+                editCount--;
             }
         }
 
@@ -145,7 +144,7 @@ namespace _3DPartsDraw
             size1Label.BackColor = Color.Tomato;
             size3Label.BackColor = Color.Transparent;
             size5Label.BackColor = Color.Transparent;
-            eraseArea = 1;
+            penSize = 1;
         }
 
         private void Size3Label_Click(object sender, EventArgs e)//ペンサイズ中
@@ -153,7 +152,7 @@ namespace _3DPartsDraw
             size1Label.BackColor = Color.Transparent;
             size3Label.BackColor = Color.Tomato;
             size5Label.BackColor = Color.Transparent;
-            eraseArea = 5;
+            penSize = 5;
         }
 
         private void Size5Label_Click(object sender, EventArgs e)//ペンサイズ大
@@ -161,7 +160,7 @@ namespace _3DPartsDraw
             size1Label.BackColor = Color.Transparent;
             size3Label.BackColor = Color.Transparent;
             size5Label.BackColor = Color.Tomato;
-            eraseArea = 10;
+            penSize = 10;
         }
     }
 }
