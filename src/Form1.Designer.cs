@@ -244,14 +244,14 @@ namespace _3DPartsDraw
             this.plotLabel = new System.Windows.Forms.Label();
             this.plotPanel = new System.Windows.Forms.Panel();
             this.label10 = new System.Windows.Forms.Label();
-            this.RdownLabel = new System.Windows.Forms.Label();
+            this.rightDownLabel = new System.Windows.Forms.Label();
             this.buttonImageList = new System.Windows.Forms.ImageList(this.components);
-            this.LupLabel = new System.Windows.Forms.Label();
+            this.leftUpLabel = new System.Windows.Forms.Label();
             this.upLabel = new System.Windows.Forms.Label();
-            this.LdownLabel = new System.Windows.Forms.Label();
+            this.leftDownLabel = new System.Windows.Forms.Label();
             this.downLabel = new System.Windows.Forms.Label();
-            this.RupLabel = new System.Windows.Forms.Label();
-            this.partsNameText = new System.Windows.Forms.Label();
+            this.rightUpLabel = new System.Windows.Forms.Label();
+            this.partsNameLabel = new System.Windows.Forms.Label();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.lRadio = new System.Windows.Forms.RadioButton();
@@ -259,7 +259,7 @@ namespace _3DPartsDraw
             this.sRadio = new System.Windows.Forms.RadioButton();
             this.strImgBox = new System.Windows.Forms.PictureBox();
             this.anakei2NumericUpDown = new System.Windows.Forms.NumericUpDown();
-            this.anakei2label = new System.Windows.Forms.Label();
+            this.anakei2Label = new System.Windows.Forms.Label();
             this.nejiNagasaLabel = new System.Windows.Forms.Label();
             this.nejiNagasaNumericUpDown = new System.Windows.Forms.NumericUpDown();
             this.nagasa1Label = new System.Windows.Forms.Label();
@@ -304,7 +304,7 @@ namespace _3DPartsDraw
             this.hanonagasa2Label = new System.Windows.Forms.Label();
             this.gaikei2NumericUpDown = new System.Windows.Forms.NumericUpDown();
             this.gaikei2Label = new System.Windows.Forms.Label();
-            this.hanotakasanumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.hanotakasaNumericUpDown = new System.Windows.Forms.NumericUpDown();
             this.hanotakasa1Label = new System.Windows.Forms.Label();
             this.nejireNumericUpDown = new System.Windows.Forms.NumericUpDown();
             this.nejire1Label = new System.Windows.Forms.Label();
@@ -349,14 +349,14 @@ namespace _3DPartsDraw
             this.toolStripButton5 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton7 = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
-            this.lineToolStripComboBox = new System.Windows.Forms.ToolStripDropDownButton();
+            this.lineTypeToolStripDropDownButton = new System.Windows.Forms.ToolStripDropDownButton();
             this.実線ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.破線ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.点線ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.一点鎖線ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.二点鎖線ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
-            this.thinToolStripComboBox = new System.Windows.Forms.ToolStripDropDownButton();
+            this.lineWidthToolStripDropDownButton = new System.Windows.Forms.ToolStripDropDownButton();
             this.細ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.中ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.太ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -403,7 +403,7 @@ namespace _3DPartsDraw
             ((System.ComponentModel.ISupportInitialize)(this.gaikeiNumericUpDown)).BeginInit();
             this.tabPage4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gaikei2NumericUpDown)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hanotakasanumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.hanotakasaNumericUpDown)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nejireNumericUpDown)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.hanonagasaNumericUpDown)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ensuiNumericUpDown)).BeginInit();
@@ -832,7 +832,7 @@ namespace _3DPartsDraw
             this.細線ToolStripMenuItem,
             this.中線ToolStripMenuItem,
             this.太線ToolStripMenuItem});
-            this.線幅設定ToolStripMenuItem.Image = global::_3DPartsDraw.Properties.Resources.think;
+            this.線幅設定ToolStripMenuItem.Image = global::_3DPartsDraw.Properties.Resources.thick;
             this.線幅設定ToolStripMenuItem.Name = "線幅設定ToolStripMenuItem";
             this.線幅設定ToolStripMenuItem.Size = new System.Drawing.Size(145, 22);
             this.線幅設定ToolStripMenuItem.Text = "線幅設定(&T)";
@@ -976,7 +976,7 @@ namespace _3DPartsDraw
             this.panel2.Controls.Add(this.textBox);
             this.panel2.Controls.Add(this.plotLabel);
             this.panel2.Controls.Add(this.plotPanel);
-            this.panel2.Controls.Add(this.partsNameText);
+            this.panel2.Controls.Add(this.partsNameLabel);
             this.panel2.Controls.Add(this.tabControl1);
             this.panel2.Controls.Add(this.label3);
             this.panel2.Controls.Add(this.rotaryNumeric);
@@ -1044,12 +1044,12 @@ namespace _3DPartsDraw
             // 
             this.plotPanel.BackColor = System.Drawing.Color.Lavender;
             this.plotPanel.Controls.Add(this.label10);
-            this.plotPanel.Controls.Add(this.RdownLabel);
-            this.plotPanel.Controls.Add(this.LupLabel);
+            this.plotPanel.Controls.Add(this.rightDownLabel);
+            this.plotPanel.Controls.Add(this.leftUpLabel);
             this.plotPanel.Controls.Add(this.upLabel);
-            this.plotPanel.Controls.Add(this.LdownLabel);
+            this.plotPanel.Controls.Add(this.leftDownLabel);
             this.plotPanel.Controls.Add(this.downLabel);
-            this.plotPanel.Controls.Add(this.RupLabel);
+            this.plotPanel.Controls.Add(this.rightUpLabel);
             this.plotPanel.Location = new System.Drawing.Point(7, 558);
             this.plotPanel.Name = "plotPanel";
             this.plotPanel.Size = new System.Drawing.Size(72, 72);
@@ -1064,16 +1064,16 @@ namespace _3DPartsDraw
             this.label10.Size = new System.Drawing.Size(16, 16);
             this.label10.TabIndex = 7;
             // 
-            // RdownLabel
+            // rightDownLabel
             // 
-            this.RdownLabel.BackColor = System.Drawing.Color.Transparent;
-            this.RdownLabel.ImageIndex = 5;
-            this.RdownLabel.ImageList = this.buttonImageList;
-            this.RdownLabel.Location = new System.Drawing.Point(42, 37);
-            this.RdownLabel.Name = "RdownLabel";
-            this.RdownLabel.Size = new System.Drawing.Size(24, 24);
-            this.RdownLabel.TabIndex = 9;
-            this.RdownLabel.Click += new System.EventHandler(this.RdownLabel_Click);
+            this.rightDownLabel.BackColor = System.Drawing.Color.Transparent;
+            this.rightDownLabel.ImageIndex = 5;
+            this.rightDownLabel.ImageList = this.buttonImageList;
+            this.rightDownLabel.Location = new System.Drawing.Point(42, 37);
+            this.rightDownLabel.Name = "rightDownLabel";
+            this.rightDownLabel.Size = new System.Drawing.Size(24, 24);
+            this.rightDownLabel.TabIndex = 9;
+            this.rightDownLabel.Click += new System.EventHandler(this.RightDownLabel_Click);
             // 
             // buttonImageList
             // 
@@ -1092,16 +1092,16 @@ namespace _3DPartsDraw
             this.buttonImageList.Images.SetKeyName(10, "LdownR.png");
             this.buttonImageList.Images.SetKeyName(11, "RdownR.png");
             // 
-            // LupLabel
+            // leftUpLabel
             // 
-            this.LupLabel.BackColor = System.Drawing.Color.Transparent;
-            this.LupLabel.ImageIndex = 2;
-            this.LupLabel.ImageList = this.buttonImageList;
-            this.LupLabel.Location = new System.Drawing.Point(9, 12);
-            this.LupLabel.Name = "LupLabel";
-            this.LupLabel.Size = new System.Drawing.Size(20, 24);
-            this.LupLabel.TabIndex = 8;
-            this.LupLabel.Click += new System.EventHandler(this.LupLabel_Click);
+            this.leftUpLabel.BackColor = System.Drawing.Color.Transparent;
+            this.leftUpLabel.ImageIndex = 2;
+            this.leftUpLabel.ImageList = this.buttonImageList;
+            this.leftUpLabel.Location = new System.Drawing.Point(9, 12);
+            this.leftUpLabel.Name = "leftUpLabel";
+            this.leftUpLabel.Size = new System.Drawing.Size(20, 24);
+            this.leftUpLabel.TabIndex = 8;
+            this.leftUpLabel.Click += new System.EventHandler(this.LeftUpLabel_Click);
             // 
             // upLabel
             // 
@@ -1114,16 +1114,16 @@ namespace _3DPartsDraw
             this.upLabel.TabIndex = 7;
             this.upLabel.Click += new System.EventHandler(this.UpLabel_Click);
             // 
-            // LdownLabel
+            // leftDownLabel
             // 
-            this.LdownLabel.BackColor = System.Drawing.Color.Transparent;
-            this.LdownLabel.ImageIndex = 4;
-            this.LdownLabel.ImageList = this.buttonImageList;
-            this.LdownLabel.Location = new System.Drawing.Point(9, 37);
-            this.LdownLabel.Name = "LdownLabel";
-            this.LdownLabel.Size = new System.Drawing.Size(20, 24);
-            this.LdownLabel.TabIndex = 8;
-            this.LdownLabel.Click += new System.EventHandler(this.LdownLabel_Click);
+            this.leftDownLabel.BackColor = System.Drawing.Color.Transparent;
+            this.leftDownLabel.ImageIndex = 4;
+            this.leftDownLabel.ImageList = this.buttonImageList;
+            this.leftDownLabel.Location = new System.Drawing.Point(9, 37);
+            this.leftDownLabel.Name = "leftDownLabel";
+            this.leftDownLabel.Size = new System.Drawing.Size(20, 24);
+            this.leftDownLabel.TabIndex = 8;
+            this.leftDownLabel.Click += new System.EventHandler(this.LeftDownLabel_Click);
             // 
             // downLabel
             // 
@@ -1136,27 +1136,27 @@ namespace _3DPartsDraw
             this.downLabel.TabIndex = 8;
             this.downLabel.Click += new System.EventHandler(this.DownLabel_Click);
             // 
-            // RupLabel
+            // rightUpLabel
             // 
-            this.RupLabel.BackColor = System.Drawing.Color.Transparent;
-            this.RupLabel.ImageIndex = 3;
-            this.RupLabel.ImageList = this.buttonImageList;
-            this.RupLabel.Location = new System.Drawing.Point(42, 12);
-            this.RupLabel.Name = "RupLabel";
-            this.RupLabel.Size = new System.Drawing.Size(24, 24);
-            this.RupLabel.TabIndex = 8;
-            this.RupLabel.Click += new System.EventHandler(this.RupLabel_Click);
+            this.rightUpLabel.BackColor = System.Drawing.Color.Transparent;
+            this.rightUpLabel.ImageIndex = 3;
+            this.rightUpLabel.ImageList = this.buttonImageList;
+            this.rightUpLabel.Location = new System.Drawing.Point(42, 12);
+            this.rightUpLabel.Name = "rightUpLabel";
+            this.rightUpLabel.Size = new System.Drawing.Size(24, 24);
+            this.rightUpLabel.TabIndex = 8;
+            this.rightUpLabel.Click += new System.EventHandler(this.RightUpLabel_Click);
             // 
-            // partsNameText
+            // partsNameLabel
             // 
-            this.partsNameText.BackColor = System.Drawing.Color.SeaShell;
-            this.partsNameText.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.partsNameText.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.partsNameText.Location = new System.Drawing.Point(7, 1);
-            this.partsNameText.Name = "partsNameText";
-            this.partsNameText.Size = new System.Drawing.Size(142, 25);
-            this.partsNameText.TabIndex = 5;
-            this.partsNameText.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.partsNameLabel.BackColor = System.Drawing.Color.SeaShell;
+            this.partsNameLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.partsNameLabel.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.partsNameLabel.Location = new System.Drawing.Point(7, 1);
+            this.partsNameLabel.Name = "partsNameLabel";
+            this.partsNameLabel.Size = new System.Drawing.Size(142, 25);
+            this.partsNameLabel.TabIndex = 5;
+            this.partsNameLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // tabControl1
             // 
@@ -1178,7 +1178,7 @@ namespace _3DPartsDraw
             this.tabPage1.Controls.Add(this.sRadio);
             this.tabPage1.Controls.Add(this.strImgBox);
             this.tabPage1.Controls.Add(this.anakei2NumericUpDown);
-            this.tabPage1.Controls.Add(this.anakei2label);
+            this.tabPage1.Controls.Add(this.anakei2Label);
             this.tabPage1.Controls.Add(this.nejiNagasaLabel);
             this.tabPage1.Controls.Add(this.nejiNagasaNumericUpDown);
             this.tabPage1.Controls.Add(this.nagasa1Label);
@@ -1252,15 +1252,15 @@ namespace _3DPartsDraw
             this.anakei2NumericUpDown.TabIndex = 8;
             this.anakei2NumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // anakei2label
+            // anakei2Label
             // 
-            this.anakei2label.AutoSize = true;
-            this.anakei2label.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.anakei2label.Location = new System.Drawing.Point(3, 101);
-            this.anakei2label.Name = "anakei2label";
-            this.anakei2label.Size = new System.Drawing.Size(55, 12);
-            this.anakei2label.TabIndex = 7;
-            this.anakei2label.Text = "穴径(mm)";
+            this.anakei2Label.AutoSize = true;
+            this.anakei2Label.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.anakei2Label.Location = new System.Drawing.Point(3, 101);
+            this.anakei2Label.Name = "anakei2Label";
+            this.anakei2Label.Size = new System.Drawing.Size(55, 12);
+            this.anakei2Label.TabIndex = 7;
+            this.anakei2Label.Text = "穴径(mm)";
             // 
             // nejiNagasaLabel
             // 
@@ -1875,7 +1875,7 @@ namespace _3DPartsDraw
             this.tabPage4.Controls.Add(this.hanonagasa2Label);
             this.tabPage4.Controls.Add(this.gaikei2NumericUpDown);
             this.tabPage4.Controls.Add(this.gaikei2Label);
-            this.tabPage4.Controls.Add(this.hanotakasanumericUpDown);
+            this.tabPage4.Controls.Add(this.hanotakasaNumericUpDown);
             this.tabPage4.Controls.Add(this.hanotakasa1Label);
             this.tabPage4.Controls.Add(this.nejireNumericUpDown);
             this.tabPage4.Controls.Add(this.nejire1Label);
@@ -2006,26 +2006,26 @@ namespace _3DPartsDraw
             this.gaikei2Label.TabIndex = 28;
             this.gaikei2Label.Text = "外径(mm)";
             // 
-            // hanotakasanumericUpDown
+            // hanotakasaNumericUpDown
             // 
-            this.hanotakasanumericUpDown.DecimalPlaces = 1;
-            this.hanotakasanumericUpDown.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.hanotakasanumericUpDown.Location = new System.Drawing.Point(67, 331);
-            this.hanotakasanumericUpDown.Maximum = new decimal(new int[] {
+            this.hanotakasaNumericUpDown.DecimalPlaces = 1;
+            this.hanotakasaNumericUpDown.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.hanotakasaNumericUpDown.Location = new System.Drawing.Point(67, 331);
+            this.hanotakasaNumericUpDown.Maximum = new decimal(new int[] {
             1000,
             0,
             0,
             0});
-            this.hanotakasanumericUpDown.Minimum = new decimal(new int[] {
+            this.hanotakasaNumericUpDown.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.hanotakasanumericUpDown.Name = "hanotakasanumericUpDown";
-            this.hanotakasanumericUpDown.Size = new System.Drawing.Size(69, 23);
-            this.hanotakasanumericUpDown.TabIndex = 27;
-            this.hanotakasanumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.hanotakasanumericUpDown.Value = new decimal(new int[] {
+            this.hanotakasaNumericUpDown.Name = "hanotakasaNumericUpDown";
+            this.hanotakasaNumericUpDown.Size = new System.Drawing.Size(69, 23);
+            this.hanotakasaNumericUpDown.TabIndex = 27;
+            this.hanotakasaNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.hanotakasaNumericUpDown.Value = new decimal(new int[] {
             1,
             0,
             0,
@@ -2539,9 +2539,9 @@ namespace _3DPartsDraw
             this.toolStripButton5,
             this.toolStripButton7,
             this.toolStripSeparator3,
-            this.lineToolStripComboBox,
+            this.lineTypeToolStripDropDownButton,
             this.toolStripSeparator6,
-            this.thinToolStripComboBox,
+            this.lineWidthToolStripDropDownButton,
             this.toolStripSeparator7,
             this.toolStripLabel3,
             this.toolStripButton8,
@@ -2627,21 +2627,21 @@ namespace _3DPartsDraw
             this.toolStripSeparator3.Name = "toolStripSeparator3";
             this.toolStripSeparator3.Size = new System.Drawing.Size(6, 25);
             // 
-            // lineToolStripComboBox
+            // lineTypeToolStripDropDownButton
             // 
-            this.lineToolStripComboBox.BackColor = System.Drawing.SystemColors.Control;
-            this.lineToolStripComboBox.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.lineTypeToolStripDropDownButton.BackColor = System.Drawing.SystemColors.Control;
+            this.lineTypeToolStripDropDownButton.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.実線ToolStripMenuItem1,
             this.破線ToolStripMenuItem1,
             this.点線ToolStripMenuItem1,
             this.一点鎖線ToolStripMenuItem1,
             this.二点鎖線ToolStripMenuItem1});
-            this.lineToolStripComboBox.Name = "lineToolStripComboBox";
-            this.lineToolStripComboBox.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
-            this.lineToolStripComboBox.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.lineToolStripComboBox.Size = new System.Drawing.Size(44, 22);
-            this.lineToolStripComboBox.Text = "実線";
-            this.lineToolStripComboBox.ToolTipText = "線の種類";
+            this.lineTypeToolStripDropDownButton.Name = "lineTypeToolStripDropDownButton";
+            this.lineTypeToolStripDropDownButton.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
+            this.lineTypeToolStripDropDownButton.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.lineTypeToolStripDropDownButton.Size = new System.Drawing.Size(44, 22);
+            this.lineTypeToolStripDropDownButton.Text = "実線";
+            this.lineTypeToolStripDropDownButton.ToolTipText = "線の種類";
             // 
             // 実線ToolStripMenuItem1
             // 
@@ -2685,16 +2685,16 @@ namespace _3DPartsDraw
             this.toolStripSeparator6.Name = "toolStripSeparator6";
             this.toolStripSeparator6.Size = new System.Drawing.Size(6, 25);
             // 
-            // thinToolStripComboBox
+            // lineWidthToolStripDropDownButton
             // 
-            this.thinToolStripComboBox.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.lineWidthToolStripDropDownButton.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.細ToolStripMenuItem,
             this.中ToolStripMenuItem,
             this.太ToolStripMenuItem});
-            this.thinToolStripComboBox.Name = "thinToolStripComboBox";
-            this.thinToolStripComboBox.Size = new System.Drawing.Size(47, 22);
-            this.thinToolStripComboBox.Text = "0.3㎜";
-            this.thinToolStripComboBox.ToolTipText = "線の太さ";
+            this.lineWidthToolStripDropDownButton.Name = "lineWidthToolStripDropDownButton";
+            this.lineWidthToolStripDropDownButton.Size = new System.Drawing.Size(47, 22);
+            this.lineWidthToolStripDropDownButton.Text = "0.3㎜";
+            this.lineWidthToolStripDropDownButton.ToolTipText = "線の太さ";
             // 
             // 細ToolStripMenuItem
             // 
@@ -2876,7 +2876,7 @@ namespace _3DPartsDraw
             this.tabPage4.ResumeLayout(false);
             this.tabPage4.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gaikei2NumericUpDown)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hanotakasanumericUpDown)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.hanotakasaNumericUpDown)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nejireNumericUpDown)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.hanonagasaNumericUpDown)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ensuiNumericUpDown)).EndInit();

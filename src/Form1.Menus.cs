@@ -48,7 +48,7 @@ namespace _3DPartsDraw
                     kt = 3.40275F;
                     DrawLine(partsGr);
                     break;
-                // Right-up, set by RupLabel_Click. The endpoint is (+arrowX, +arrowY).
+                // Right-up, set by RightUpLabel_Click. The endpoint is (+arrowX, +arrowY).
                 case 2:
                     pointFXY.X = 0;
                     pointFXY.Y = 0;
@@ -66,7 +66,7 @@ namespace _3DPartsDraw
                     kt = 3.40275F;
                     DrawLine(partsGr);
                     break;
-                // Right-down, set by RdownLabel_Click. The endpoint is (+arrowX, -arrowY).
+                // Right-down, set by RightDownLabel_Click. The endpoint is (+arrowX, -arrowY).
                 case 3:
                     pointFXY.X = 0;
                     pointFXY.Y = 0;
@@ -101,7 +101,7 @@ namespace _3DPartsDraw
                     kt = 3.40275F;
                     DrawLine(partsGr);
                     break;
-                // Left-down, set by LdownLabel_Click. The endpoint is (-arrowX, -arrowY).
+                // Left-down, set by LeftDownLabel_Click. The endpoint is (-arrowX, -arrowY).
                 case 5:
                     pointFXY.X = 0;
                     pointFXY.Y = 0;
@@ -119,7 +119,7 @@ namespace _3DPartsDraw
                     kt = 3.40275F;
                     DrawLine(partsGr);
                     break;
-                // Left-up, set by LupLabel_Click. The endpoint is (-arrowX, +arrowY).
+                // Left-up, set by LeftUpLabel_Click. The endpoint is (-arrowX, +arrowY).
                 case 6:
                     pointFXY.X = 0;
                     pointFXY.Y = 0;
@@ -161,10 +161,10 @@ namespace _3DPartsDraw
             plotDirection = 0;
             upLabel.ImageIndex = 0;
             downLabel.ImageIndex = 1;
-            LupLabel.ImageIndex = 2;
-            RupLabel.ImageIndex = 3;
-            LdownLabel.ImageIndex = 4;
-            RdownLabel.ImageIndex = 5;
+            leftUpLabel.ImageIndex = 2;
+            rightUpLabel.ImageIndex = 3;
+            leftDownLabel.ImageIndex = 4;
+            rightDownLabel.ImageIndex = 5;
         }
         private void UpLabel_Click(object sender, EventArgs e)
         {
@@ -181,31 +181,31 @@ namespace _3DPartsDraw
             plotDirection = 4;
         }
 
-        private void LupLabel_Click(object sender, EventArgs e)
+        private void LeftUpLabel_Click(object sender, EventArgs e)
         {
             PlotReset();
-            LupLabel.ImageIndex = 8;
+            leftUpLabel.ImageIndex = 8;
             plotDirection = 6;
         }
 
-        private void RupLabel_Click(object sender, EventArgs e)
+        private void RightUpLabel_Click(object sender, EventArgs e)
         {
             PlotReset();
-            RupLabel.ImageIndex = 9;
+            rightUpLabel.ImageIndex = 9;
             plotDirection = 2;
         }
 
-        private void LdownLabel_Click(object sender, EventArgs e)
+        private void LeftDownLabel_Click(object sender, EventArgs e)
         {
             PlotReset();
-            LdownLabel.ImageIndex = 10;
+            leftDownLabel.ImageIndex = 10;
             plotDirection = 5;
         }
 
-        private void RdownLabel_Click(object sender, EventArgs e)
+        private void RightDownLabel_Click(object sender, EventArgs e)
         {
             PlotReset();
-            RdownLabel.ImageIndex = 11;
+            rightDownLabel.ImageIndex = 11;
             plotDirection = 3;
         }
 
@@ -359,7 +359,7 @@ namespace _3DPartsDraw
         {
             // Preview always starts in portrait, and the label shows this.
             printDialog.PrinterSettings.DefaultPageSettings.Landscape = false;
-            printForm.label10.Text = "縦";
+            printForm.orientationLabel.Text = "縦";
             // The copy count is read before the preview opens and again after OK, because the user
             // can change it in the preview form.
             printDialog.PrinterSettings.Copies = (short)printForm.copiesNumericUpDown.Value;
@@ -490,14 +490,14 @@ namespace _3DPartsDraw
             {
                 詳細編集ToolStripMenuItem.Checked = true;
                 treeView1.SelectedNode = null;
-                partsNameText.Visible = false;
+                partsNameLabel.Visible = false;
                 editLabel.Visible = true;
                 editLabel.Text = "詳細編集中";
             }
             else
             {
                 詳細編集ToolStripMenuItem.Checked = false;
-                partsNameText.Visible = true;
+                partsNameLabel.Visible = true;
                 editLabel.Visible = false;
             }
         }
@@ -564,7 +564,7 @@ namespace _3DPartsDraw
             // are kept in step.
             if (細線ToolStripMenuItem.Checked == false)
             {
-                thinToolStripComboBox.Text = "0.3㎜";
+                lineWidthToolStripDropDownButton.Text = "0.3㎜";
                 細線ToolStripMenuItem.Checked = true;
                 中線ToolStripMenuItem.Checked = false;
                 太線ToolStripMenuItem.Checked = false;
@@ -589,7 +589,7 @@ namespace _3DPartsDraw
         {
             if (中線ToolStripMenuItem.Checked == false)
             {
-                thinToolStripComboBox.Text = "0.5㎜";
+                lineWidthToolStripDropDownButton.Text = "0.5㎜";
                 細線ToolStripMenuItem.Checked = false;
                 中線ToolStripMenuItem.Checked = true;
                 太線ToolStripMenuItem.Checked = false;
@@ -610,7 +610,7 @@ namespace _3DPartsDraw
         {
             if (太線ToolStripMenuItem.Checked == false)
             {
-                thinToolStripComboBox.Text = "0.7㎜";
+                lineWidthToolStripDropDownButton.Text = "0.7㎜";
                 細線ToolStripMenuItem.Checked = false;
                 中線ToolStripMenuItem.Checked = false;
                 太線ToolStripMenuItem.Checked = true;
@@ -633,7 +633,7 @@ namespace _3DPartsDraw
             // shows the part name again.
             詳細編集ToolStripMenuItem.Checked = false;
             矩形選択ToolStripMenuItem.Checked = false;
-            partsNameText.Visible = true;
+            partsNameLabel.Visible = true;
             editLabel.Visible = false;
         }
 
@@ -642,7 +642,7 @@ namespace _3DPartsDraw
             // Clearing every line type check first leaves exactly one checked, in both the menu
             // and the toolbar.
             LineTypeReset();
-            this.lineToolStripComboBox.Text = "実線";
+            this.lineTypeToolStripDropDownButton.Text = "実線";
             実線ToolStripMenuItem.Checked = true;
             実線ToolStripMenuItem1.Checked = true;
             linePen.DashStyle = DashStyle.Solid;
@@ -651,7 +651,7 @@ namespace _3DPartsDraw
         private void 破線ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             LineTypeReset();
-            lineToolStripComboBox.Text = "破線";
+            lineTypeToolStripDropDownButton.Text = "破線";
             破線ToolStripMenuItem.Checked = true;
             破線ToolStripMenuItem1.Checked = true;
             // A dashed line is shortLine on and spc off, read from the width chosen at this
@@ -663,7 +663,7 @@ namespace _3DPartsDraw
         private void 点線ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             LineTypeReset();
-            lineToolStripComboBox.Text = "点線";
+            lineTypeToolStripDropDownButton.Text = "点線";
             点線ToolStripMenuItem.Checked = true;
             点線ToolStripMenuItem1.Checked = true;
             linePen.DashStyle = DashStyle.Dot;
@@ -672,7 +672,7 @@ namespace _3DPartsDraw
         private void 一点鎖線ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             LineTypeReset();
-            lineToolStripComboBox.Text = "一点鎖線";
+            lineTypeToolStripDropDownButton.Text = "一点鎖線";
             一点鎖線ToolStripMenuItem.Checked = true;
             一点鎖線ToolStripMenuItem1.Checked = true;
             // A chain line is long dash, gap, short dash, gap.
@@ -683,7 +683,7 @@ namespace _3DPartsDraw
         private void 二点鎖線ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             LineTypeReset();
-            lineToolStripComboBox.Text = "二点鎖線";
+            lineTypeToolStripDropDownButton.Text = "二点鎖線";
             二点鎖線ToolStripMenuItem.Checked = true;
             二点鎖線ToolStripMenuItem1.Checked = true;
             // A double chain line is long dash followed by two short dashes, each followed by a
@@ -694,7 +694,7 @@ namespace _3DPartsDraw
 
         private void 実線ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            lineToolStripComboBox.Text = "実線";
+            lineTypeToolStripDropDownButton.Text = "実線";
             LineTypeReset();
             実線ToolStripMenuItem.Checked = true;
             実線ToolStripMenuItem1.Checked = true;
@@ -703,7 +703,7 @@ namespace _3DPartsDraw
 
         private void 破線ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            lineToolStripComboBox.Text = "破線";
+            lineTypeToolStripDropDownButton.Text = "破線";
             LineTypeReset();
             破線ToolStripMenuItem.Checked = true;
             破線ToolStripMenuItem1.Checked = true;
@@ -713,7 +713,7 @@ namespace _3DPartsDraw
 
         private void 点線ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            lineToolStripComboBox.Text = "点線";
+            lineTypeToolStripDropDownButton.Text = "点線";
             LineTypeReset();
             点線ToolStripMenuItem.Checked = true;
             点線ToolStripMenuItem1.Checked = true;
@@ -722,7 +722,7 @@ namespace _3DPartsDraw
 
         private void 一点鎖線ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            lineToolStripComboBox.Text = "一点鎖線";
+            lineTypeToolStripDropDownButton.Text = "一点鎖線";
             LineTypeReset();
             一点鎖線ToolStripMenuItem.Checked = true;
             一点鎖線ToolStripMenuItem1.Checked = true;
@@ -732,7 +732,7 @@ namespace _3DPartsDraw
 
         private void 二点鎖線ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            lineToolStripComboBox.Text = "二点鎖線";
+            lineTypeToolStripDropDownButton.Text = "二点鎖線";
             LineTypeReset();
             二点鎖線ToolStripMenuItem.Checked = true;
             二点鎖線ToolStripMenuItem1.Checked = true;
@@ -745,7 +745,7 @@ namespace _3DPartsDraw
         /// </summary>
         private void 細ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            thinToolStripComboBox.Text = "0.3㎜";
+            lineWidthToolStripDropDownButton.Text = "0.3㎜";
             細線ToolStripMenuItem.Checked = true;
             中線ToolStripMenuItem.Checked = false;
             太線ToolStripMenuItem.Checked = false;
@@ -762,7 +762,7 @@ namespace _3DPartsDraw
 
         private void 中ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            thinToolStripComboBox.Text = "0.5㎜";
+            lineWidthToolStripDropDownButton.Text = "0.5㎜";
             細線ToolStripMenuItem.Checked = false;
             中線ToolStripMenuItem.Checked = true;
             太線ToolStripMenuItem.Checked = false;
@@ -779,7 +779,7 @@ namespace _3DPartsDraw
 
         private void 太ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            thinToolStripComboBox.Text = "0.7㎜";
+            lineWidthToolStripDropDownButton.Text = "0.7㎜";
             細線ToolStripMenuItem.Checked = false;
             中線ToolStripMenuItem.Checked = false;
             太線ToolStripMenuItem.Checked = true;
@@ -820,7 +820,7 @@ namespace _3DPartsDraw
                 矩形選択ToolStripMenuItem.Checked = true;
                 picSelectFlag = false;
                 treeView1.SelectedNode = null;
-                partsNameText.Visible = false;
+                partsNameLabel.Visible = false;
                 this.editLabel.Visible = true;
                 editLabel.Text = "矩形選択　保存";
             }
@@ -828,7 +828,7 @@ namespace _3DPartsDraw
             {
                 矩形選択ToolStripMenuItem.Checked = false;
                 picSelectFlag = false;
-                partsNameText.Visible = true;
+                partsNameLabel.Visible = true;
                 editLabel.Visible = false;
             }
         }
@@ -838,7 +838,7 @@ namespace _3DPartsDraw
             lineFlag = false;
             picSelectFlag = false;
             矩形選択ToolStripMenuItem.Checked = false;
-            partsNameText.Visible = false;
+            partsNameLabel.Visible = false;
             this.editLabel.Visible = true;
             editLabel.Text = "部品読込";
 

@@ -169,7 +169,7 @@ namespace _3DPartsDraw
                     partsFlag = false;
                     pasteFlag = false;
                     picSelectFlag = false;
-                    partsNameText.Visible = true;
+                    partsNameLabel.Visible = true;
                     editLabel.Visible = false;
                     lrFlag = false;
                     udFlag = false;
@@ -653,7 +653,7 @@ namespace _3DPartsDraw
                         sl = (double)hanonagasaNumericUpDown.Value;
                         kn = (double)nejireNumericUpDown.Value;
                         dn = (double)anakeiNumericUpDown.Value;
-                        th = (double)hanotakasanumericUpDown.Value;
+                        th = (double)hanotakasaNumericUpDown.Value;
                         dh = (double)atusa4NumericUpDown.Value;
                         BevelGear(g);
                         break;

@@ -246,7 +246,7 @@ namespace _3DPartsDraw
                 }
 
                 editLabel.Visible = true;
-                partsNameText.Visible = false;
+                partsNameLabel.Visible = false;
 
                 // Previewing the image at the cursor marks it as ready to paste, and the edit
                 // label replaces the part name.
@@ -716,7 +716,7 @@ namespace _3DPartsDraw
                     sl = (double)hanonagasaNumericUpDown.Value;
                     kn = (double)nejireNumericUpDown.Value;
                     dn = (double)anakeiNumericUpDown.Value;
-                    th = (double)hanotakasanumericUpDown.Value;
+                    th = (double)hanotakasaNumericUpDown.Value;
                     dh = (double)atusa4NumericUpDown.Value;
                     BevelGear(g);
                     break;

@@ -23,7 +23,7 @@ namespace _3DPartsDraw
                 // When 詳細編集 is checked, the label visibility set by edit mode is kept. Only the
                 // unchecked state switches back to the part-name text box.
                 editLabel.Visible = false;
-                partsNameText.Visible = true;
+                partsNameLabel.Visible = true;
             }
 
 
@@ -33,7 +33,7 @@ namespace _3DPartsDraw
 
 
             //都度初期化
-            partsNameText.Text = partsName;
+            partsNameLabel.Text = partsName;
             // Every limit in this block is changed by some case below. For example, 針状ころ軸受 raises
             // the gaikei minimum to 30 and the naikei minimum to 8, 多角柱 caps nagasa3 at 12, and
             // スプロケットホイール raises hakazu, pitch and anakei. Putting them back on each selection
@@ -606,7 +606,7 @@ namespace _3DPartsDraw
                     nejiNagasaLabel.Visible = true;
                     nejiNagasaNumericUpDown.Visible = true;
 
-                    anakei2label.Visible = true;
+                    anakei2Label.Visible = true;
                     anakei2NumericUpDown.Visible = true;
 
 
@@ -696,7 +696,7 @@ namespace _3DPartsDraw
                     anakeiNumericUpDown.Visible = true;
                     hanotakasa1Label.Visible = true;
                     hanotakasa2Label.Visible = true;
-                    hanotakasanumericUpDown.Visible = true;
+                    hanotakasaNumericUpDown.Visible = true;
                     atusa4Label.Visible = true;
                     atusa4NumericUpDown.Visible = true;
 

@@ -20,7 +20,7 @@ namespace _3DPartsDraw
             this.nagasa1NumericUpDown.Visible = false;
             this.nejiNagasaLabel.Visible = false;
             this.nejiNagasaNumericUpDown.Visible = false;
-            this.anakei2label.Visible = false;
+            this.anakei2Label.Visible = false;
             this.anakei2NumericUpDown.Visible = false;
             this.plotLabel.Visible = false;
             this.plotPanel.Visible = false;
@@ -109,7 +109,7 @@ namespace _3DPartsDraw
             this.nejireNumericUpDown.Visible = false;
             this.hanotakasa1Label.Visible = false;
             this.hanotakasa2Label.Visible = false;
-            this.hanotakasanumericUpDown.Visible = false;
+            this.hanotakasaNumericUpDown.Visible = false;
             this.gaikei2Label.Visible = false;
             this.gaikei2NumericUpDown.Visible = false;
             this.plotLabel.Visible = false;

@@ -211,7 +211,7 @@ namespace _3DPartsDraw {
         private Label gaikeiLabel;
         private NumericUpDown gaikei2NumericUpDown;
         private Label gaikei2Label;
-        private NumericUpDown hanotakasanumericUpDown;
+        private NumericUpDown hanotakasaNumericUpDown;
         private Label hanotakasa1Label;
         private NumericUpDown nejireNumericUpDown;
         private Label nejire1Label;
@@ -234,7 +234,7 @@ namespace _3DPartsDraw {
         private NumericUpDown hakazuNumericUpDown;
         private Label hakazuLabel;
         private Label mojyuru1Label;
-        private Label partsNameText;
+        private Label partsNameLabel;
         private Label yuukou2Label;
         private Label nejire2Label;
         private Label hanotakasa2Label;
@@ -243,7 +243,7 @@ namespace _3DPartsDraw {
         private Label hutosaLabel;
         private ComboBox mojyuruComboBox;
         private Label mojyuru2Label;
-        private Label anakei2label;
+        private Label anakei2Label;
         private NumericUpDown anakei2NumericUpDown;
         private NumericUpDown hutosa2NumericUpDown;
         private Label hutosa2Label;
@@ -254,12 +254,12 @@ namespace _3DPartsDraw {
         private Panel plotPanel;
         private Label upLabel;
         private ImageList buttonImageList;
-        private Label LdownLabel;
+        private Label leftDownLabel;
         private Label downLabel;
-        private Label RupLabel;
-        private Label LupLabel;
+        private Label rightUpLabel;
+        private Label leftUpLabel;
         private Label label10;
-        private Label RdownLabel;
+        private Label rightDownLabel;
         private Label plotLabel;
         private ToolStripMenuItem 線色設定ToolStripMenuItem;
         private ToolStripMenuItem フォント設定ToolStripMenuItem;
@@ -313,11 +313,11 @@ namespace _3DPartsDraw {
         private ToolStripSeparator toolStripSeparator3;
         private ToolStripSeparator toolStripSeparator6;
         private ToolStripSeparator toolStripSeparator7;
-        private ToolStripDropDownButton lineToolStripComboBox;
+        private ToolStripDropDownButton lineTypeToolStripDropDownButton;
         private ToolStripMenuItem 実線ToolStripMenuItem1;
         private ToolStripMenuItem 破線ToolStripMenuItem1;
         private ToolStripMenuItem 点線ToolStripMenuItem1;
-        private ToolStripDropDownButton thinToolStripComboBox;
+        private ToolStripDropDownButton lineWidthToolStripDropDownButton;
         private ToolStripMenuItem 一点鎖線ToolStripMenuItem1;
         private ToolStripMenuItem 二点鎖線ToolStripMenuItem1;
         private ToolStripMenuItem 細ToolStripMenuItem;
@@ -401,7 +401,7 @@ namespace _3DPartsDraw {
             printForm.printPreviewControl.Document = printDocument;
             // Shows the default printer's paper source name on the preview form once, at start-up.
             // It is not refreshed if the printer changes later.
-            printForm.casseteLabel.Text = printDialog.PrinterSettings.DefaultPageSettings.PaperSource.SourceName;
+            printForm.cassetteLabel.Text = printDialog.PrinterSettings.DefaultPageSettings.PaperSource.SourceName;
         }
 
         public void FontView() {

@@ -16,8 +16,8 @@ namespace _3DPartsDraw
         private void InitializeComponent()
         {
             this.printPreviewControl = new System.Windows.Forms.PrintPreviewControl();
-            this.casseteLabel = new System.Windows.Forms.Label();
-            this.label10 = new System.Windows.Forms.Label();
+            this.cassetteLabel = new System.Windows.Forms.Label();
+            this.orientationLabel = new System.Windows.Forms.Label();
             this.copiesNumericUpDown = new System.Windows.Forms.NumericUpDown();
             this.okButton = new System.Windows.Forms.Button();
             this.cancelButton = new System.Windows.Forms.Button();
@@ -32,22 +32,22 @@ namespace _3DPartsDraw
             this.printPreviewControl.Size = new System.Drawing.Size(420, 594);
             this.printPreviewControl.TabIndex = 0;
             // 
-            // casseteLabel
+            // cassetteLabel
             // 
-            this.casseteLabel.AutoSize = true;
-            this.casseteLabel.Location = new System.Drawing.Point(5, 605);
-            this.casseteLabel.Name = "casseteLabel";
-            this.casseteLabel.Size = new System.Drawing.Size(0, 12);
-            this.casseteLabel.TabIndex = 1;
+            this.cassetteLabel.AutoSize = true;
+            this.cassetteLabel.Location = new System.Drawing.Point(5, 605);
+            this.cassetteLabel.Name = "cassetteLabel";
+            this.cassetteLabel.Size = new System.Drawing.Size(0, 12);
+            this.cassetteLabel.TabIndex = 1;
             // 
-            // label10
+            // orientationLabel
             // 
-            this.label10.AutoSize = true;
-            this.label10.Location = new System.Drawing.Point(150, 605);
-            this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(17, 12);
-            this.label10.TabIndex = 2;
-            this.label10.Text = "縦";
+            this.orientationLabel.AutoSize = true;
+            this.orientationLabel.Location = new System.Drawing.Point(150, 605);
+            this.orientationLabel.Name = "orientationLabel";
+            this.orientationLabel.Size = new System.Drawing.Size(17, 12);
+            this.orientationLabel.TabIndex = 2;
+            this.orientationLabel.Text = "縦";
             // 
             // copiesNumericUpDown
             // 
@@ -88,8 +88,8 @@ namespace _3DPartsDraw
             this.Controls.Add(this.cancelButton);
             this.Controls.Add(this.okButton);
             this.Controls.Add(this.copiesNumericUpDown);
-            this.Controls.Add(this.label10);
-            this.Controls.Add(this.casseteLabel);
+            this.Controls.Add(this.orientationLabel);
+            this.Controls.Add(this.cassetteLabel);
             this.Controls.Add(this.printPreviewControl);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -101,8 +101,8 @@ namespace _3DPartsDraw
         }
 
         public System.Windows.Forms.PrintPreviewControl printPreviewControl;
-        public System.Windows.Forms.Label casseteLabel;
-        public System.Windows.Forms.Label label10;
+        public System.Windows.Forms.Label cassetteLabel;
+        public System.Windows.Forms.Label orientationLabel;
         public System.Windows.Forms.NumericUpDown copiesNumericUpDown;
         private System.Windows.Forms.Button okButton;
         private System.Windows.Forms.Button cancelButton;

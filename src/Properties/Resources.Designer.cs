@@ -214,9 +214,9 @@ namespace _3DPartsDraw.Properties {
         /// <summary>
         ///   型 System.Drawing.Bitmap のローカライズされたリソースを検索します。
         /// </summary>
-        internal static System.Drawing.Bitmap think {
+        internal static System.Drawing.Bitmap thick {
             get {
-                object obj = ResourceManager.GetObject("think", resourceCulture);
+                object obj = ResourceManager.GetObject("thick", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

@@ -99,7 +99,7 @@ namespace _3DPartsDraw.Tests
             {
                 sheet.Select("立体記入寸法");
                 sheet.Get<TextBox>("textBox").Text = "HHHHHHHH";
-                sheet.ClickOn("RupLabel");
+                sheet.ClickOn("rightUpLabel");
                 Bitmap image = sheet.Click(400, 500);
                 Rectangle ink = Sheet.Ink(image);
                 Assert.True(ink.Left >= 400 && ink.Top >= 500, "the text was drawn at " + ink);
@@ -118,7 +118,7 @@ namespace _3DPartsDraw.Tests
             {
                 sheet.Select("立体記入寸法");
                 sheet.Get<TextBox>("textBox").Text = "HHHHHHHHHHHHHHHHHHHHHHHH";
-                sheet.ClickOn("LdownLabel");
+                sheet.ClickOn("leftDownLabel");
                 Rectangle ink = Sheet.Ink(sheet.Click(400, 500));
                 int boxHeight = sheet.Get<PictureBox>("strImgBox").Height;
                 Assert.True(ink.Top >= 500 && ink.Height > boxHeight * 3 / 4, "the text was drawn at " + ink);

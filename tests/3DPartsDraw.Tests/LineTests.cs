@@ -45,7 +45,7 @@ namespace _3DPartsDraw.Tests
             {
                 sheet.Select("直線(値指定)");
                 sheet.Value("nagasa1NumericUpDown", 50);
-                sheet.ClickOn("RupLabel");
+                sheet.ClickOn("rightUpLabel");
                 // 50 * 0.82 * 4 = 164 pixels: 0.87 of it across, the rest of it up.
                 Near(Rectangle.FromLTRB(400, 500 - 81, 400 + 143, 500), Sheet.Ink(sheet.Click(400, 500)));
             }
@@ -127,7 +127,7 @@ namespace _3DPartsDraw.Tests
             {
                 sheet.Select("プロット");
                 sheet.Value("nagasa1NumericUpDown", 10);
-                sheet.ClickOn("RupLabel");
+                sheet.ClickOn("rightUpLabel");
                 Near(Rectangle.FromLTRB(428, 480, 429, 488), Sheet.Ink(sheet.Click(400, 500)));
             }
         }
