@@ -68,7 +68,7 @@ namespace _3DPartsDraw
                     tabControl1.SelectTab(tabPage1); // タブページ移動
                     Tab1Reset(); // タブページリセット
 
-                    // ポイント1 : 呼び径、長さ系ラベル表示判断
+                    // 呼び径、長さ系ラベル表示判断
                     yobi1Label.Visible = true;
                     yobi1ComboBox.Visible = true;
                     nagasa1Label.Visible = true;
@@ -238,7 +238,7 @@ namespace _3DPartsDraw
                     tabControl1.SelectTab(tabPage1);// タブページ移動
                     Tab1Reset(); // タブページリセット
 
-                    // ポイント1 : 呼び径、長さ系ラベル表示判断
+                    // 呼び径、長さ系ラベル表示判断
                     yobi1Label.Visible = true;
                     yobi1ComboBox.Visible = true;
                     nagasa1Label.Visible = true;
@@ -275,7 +275,7 @@ namespace _3DPartsDraw
                     tabControl1.SelectTab(tabPage1); // タブページ移動
                     Tab1Reset(); // タブページリセット
 
-                    // ポイント1 : 呼び径、長さ系ラベル表示判断
+                    // 呼び径、長さ系ラベル表示判断
                     yobi1Label.Visible = true;
                     yobi1ComboBox.Visible = true;
                     nagasa1Label.Visible = true;
@@ -299,7 +299,7 @@ namespace _3DPartsDraw
                     tabControl1.SelectTab(tabPage1); // タブページ移動
                     Tab1Reset(); // タブページリセット
 
-                    // ポイント1 : 呼び径、長さ系ラベル表示判断
+                    // 呼び径、長さ系ラベル表示判断
                     yobi1Label.Visible = true;
                     yobi1ComboBox.Visible = true;
                     nagasa1Label.Visible = true;
@@ -317,7 +317,7 @@ namespace _3DPartsDraw
                     tabControl1.SelectTab(tabPage1); // タブページ移動
                     Tab1Reset(); // タブページリセット
 
-                    // ポイント1 : 呼び径、長さ系ラベル表示判断
+                    // 呼び径、長さ系ラベル表示判断
                     yobi1Label.Visible = true;
                     yobi1ComboBox.Visible = true;
                     nagasa1Label.Visible = true;
@@ -337,7 +337,7 @@ namespace _3DPartsDraw
                     tabControl1.SelectTab(tabPage1); // タブページ移動
                     Tab1Reset(); // タブページリセット
 
-                    // ポイント1 : 呼び径、長さ系ラベル表示判断
+                    // 呼び径、長さ系ラベル表示判断
                     yobi1Label.Visible = true;
                     yobi1ComboBox.Visible = true;
                     nagasa1Label.Visible = true;
@@ -408,7 +408,7 @@ namespace _3DPartsDraw
                     tabControl1.SelectTab(tabPage3); // タブページ移動
                     Tab3Reset(); // タブページリセット
 
-                    // ポイント1 : 呼び径、長さ系ラベル表示判断
+                    // 呼び径、長さ系ラベル表示判断
                     gaikeiLabel.Visible = true;
                     gaikeiNumericUpDown.Visible = true;
                     naikeiLabel.Visible = true;

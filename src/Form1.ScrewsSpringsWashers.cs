@@ -35,7 +35,7 @@ namespace _3DPartsDraw
 			DrawPixel(partsGr);
 			pointFXY.Y = (float)(-0.64f * d);
 			DrawLine(partsGr);
-			pointFXY.X = (float)(d);
+			pointFXY.X = (float)d;
 			DrawPixel(partsGr);
 			pointFXY.Y = 0;
 			DrawLine(partsGr);
@@ -54,7 +54,7 @@ namespace _3DPartsDraw
 			// drawing left. From here on the depth ellipse uses 0.58.
 			ks = 0.58f;
 			
-			r = (float)(d);
+			r = (float)d;
 			kh = 3;
 			ke = 6.4f;
 			En(partsGr, r);   //奥行き楕円（D/2のR）
@@ -153,7 +153,7 @@ namespace _3DPartsDraw
 			pointFXY.Y = pointFx0y0.Y - pointFCentre.Y;
 			DrawLine(partsGr);
 			
-			pointFXY.X = (float)(d);
+			pointFXY.X = (float)d;
 			DrawPixel(partsGr);
 			pointFXY.Y = 0;
 			DrawLine(partsGr);
@@ -182,7 +182,7 @@ namespace _3DPartsDraw
 			
 			ks = 0.58f;
 			
-			r = (float)(d);   //奥行きを表現する為の楕円
+			r = (float)d;   //奥行きを表現する為の楕円
 			kh = 2.09f;
 			ke = 7.33f;
 			En(partsGr, r);   //円弧(DのR)
@@ -238,7 +238,7 @@ namespace _3DPartsDraw
 			DrawPixel(partsGr);
 			pointFXY.Y = (float)(-0.45f * d);
 			DrawLine(partsGr);
-			pointFXY.X = (float)(d);
+			pointFXY.X = (float)d;
 			DrawPixel(partsGr);
 			pointFXY.Y = 0;
 			DrawLine(partsGr);
@@ -256,7 +256,7 @@ namespace _3DPartsDraw
 			// As in MinusHiraScrewFront, the arcs above use the ks left by earlier drawing.
 			ks = 0.58f;
 			
-			r = (float)(d);
+			r = (float)d;
 			kh = 3;
 			ke = 6.4f;
 			En(partsGr, r);   //円弧(D/2のR）
@@ -979,8 +979,8 @@ namespace _3DPartsDraw
 		{
 			// r1 averages dl and l, and r2 is half of l. For dl = 20, l = 4, r1 is 12 and
 			// r2 is 2. The second call repeats the ring with -r2.
-			float r1 = (float)((dl + l)) * 0.5f;
-			float r2 = (float)(l) * 0.5f;
+			float r1 = (float)(dl + l) * 0.5f;
+			float r2 = (float)l * 0.5f;
 			kh = 0;
 			ke = (float)(2 * Math.PI);
 			ks = 0.577f;
@@ -1597,7 +1597,7 @@ namespace _3DPartsDraw
 			ke = 2.9f;
 			En(partsGr, r);   //小座金リングの筒型外周寸法（Ｔ面側の右側外周線）
 			
-			r = (float)(d);      //小座金リングの筒型内側（Ｔ面側の内側径線）
+			r = (float)d;      //小座金リングの筒型内側（Ｔ面側の内側径線）
 			kh = 3.1f;
 			ke = 6.32f;
 			En(partsGr, r);   //小座金リングの筒型内側（Ｔ面側の内側径線）
