@@ -655,8 +655,8 @@ namespace _3DPartsDraw
 
             //六角形描写
             DrawData(partsGr, dataSides);
-            // dataSides holds the side edges and dataHexagon holds the lower hexagon curve. Both use the
-            // +0.82d offset set above.
+            // dataSides holds the side edges and dataHexagon holds the lower hexagon curve. Both
+            // use the +0.82d offset set above.
             DrawData(partsGr, dataHexagon);
 
 

@@ -74,8 +74,8 @@ namespace _3DPartsDraw
             rollerInner = (float)(pitchRadius - 0.4f * rollerDia);
 
             #region 斜線作図
-            // Only Y is set here, and pointFCentre.X keeps its earlier value. Heights are multiplied
-            // by proj before being added to the origin's Y.
+            // Only Y is set here, and pointFCentre.X keeps its earlier value. Heights are
+            // multiplied by proj before being added to the origin's Y.
             pointFCentre.Y = (float)(pointFx0y0.Y + s * proj);
 
             radius = outerStepRadius;
@@ -756,9 +756,9 @@ namespace _3DPartsDraw
             {
                 double diagonalX;
                 double diagonalY;
-                // diagonalY is chosen so that sqrt(diagonalX² + diagonalY²) = dl * 0.82, making the slanted leaders as
-                // long as the vertical ones in cases 1 and 4. dl = 100 gives diagonalX ≈ 71.3, diagonalY ≈ 40.4
-                // and a length of 82.
+                // diagonalY is chosen so that sqrt(diagonalX² + diagonalY²) = dl * 0.82, making the
+                // slanted leaders as long as the vertical ones in cases 1 and 4. dl = 100 gives
+                // diagonalX ≈ 71.3, diagonalY ≈ 40.4 and a length of 82.
                 diagonalX = dl * 0.82f * 0.87f;
                 diagonalY = Math.Sqrt(dl * 0.82f * (dl * 0.82f) - diagonalX * diagonalX);
 
@@ -977,8 +977,9 @@ namespace _3DPartsDraw
                     // Width and height are swapped because the text is turned a quarter turn. The
                     // 5-pixel margin absorbs the truncating casts.
                     drawBmp = new Bitmap((int)textSize.Height + 5, (int)textSize.Width + 5);
-                    // scale fits the text width to the picture box height, so scaledHeight equals that
-                    // height. Text 300 wide in a 150-high box gives scale 0.5 and scaledHeight 150.
+                    // scale fits the text width to the picture box height, so scaledHeight equals
+                    // that height. Text 300 wide in a 150-high box gives scale 0.5 and scaledHeight
+                    // 150.
                     scale = this.strImgBox.Height / textSize.Width; //高比
                     scaledHeight = textSize.Width * scale;
 

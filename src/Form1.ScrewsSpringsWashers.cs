@@ -1482,7 +1482,8 @@ namespace _3DPartsDraw
 					outerRadius = (float)(1.05f * d);
 					innerRadius = (float)(0.55f * d);
 					// Dividing by 0.82 cancels the 0.82 applied below, so the face offset is
-					// exactly 0.14d. For d = 7: outerRadius is 7.35, innerRadius is 3.85 and the offset is 0.98.
+					// exactly 0.14d. For d = 7: outerRadius is 7.35, innerRadius is 3.85 and the
+					// offset is 0.98.
 					thickness = (float)(0.14f * d) / 0.82f;
 					break;
 				#endregion
@@ -1494,8 +1495,8 @@ namespace _3DPartsDraw
 			En(partsGr, r);   //円弧(1.05DのR)
 			
 			kh = 0f;
-			// thickness is scaled by 0.82 like other lengths along the axis. For d = 10 medium, thickness =
-			// 2 gives an offset of 1.64. ke is still 6.3 from above.
+			// thickness is scaled by 0.82 like other lengths along the axis. For d = 10 medium,
+			// thickness = 2 gives an offset of 1.64. ke is still 6.3 from above.
 			pointFCentre.Y = (float)(pointFx0y0.Y + thickness * 0.82f);
 			En(partsGr, r);		//円弧(1.05DのR)
 			
@@ -1624,9 +1625,9 @@ namespace _3DPartsDraw
 		public void CalcIn(Graphics partsGr, float r1, float r2, float angle, float ts, int n)
 		{
 			// n must be nonzero. These are float divisions, so n = 0 gives infinite angles and NaN
-			// coordinates rather than an exception. For n = 6 the five points sit at angle plus 0.523,
-			// 0.453, 0.785, 1.118 and 1.047 rad. The last point lies on r1 one n-th of a turn
-			// (6.28/n) past angle. Y is scaled by 0.58, the value this file gives ks for depth
+			// coordinates rather than an exception. For n = 6 the five points sit at angle plus
+			// 0.523, 0.453, 0.785, 1.118 and 1.047 rad. The last point lies on r1 one n-th of a
+			// turn (6.28/n) past angle. Y is scaled by 0.58, the value this file gives ks for depth
 			// ellipses.
 			pointFXY.X = (float)(r1 * Math.Cos(angle + 3.14f/n));
 			pointFXY.Y = (float)(r1 * Math.Sin(angle + 3.14f/n) * 0.58f);

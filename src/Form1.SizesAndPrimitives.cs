@@ -964,11 +964,11 @@ namespace _3DPartsDraw
             //Z軸を中心に回転させる計算
             if (rotary != 0)
             {
-                // offsetX and offsetY are the point's offset from pointFx0y0. They are turned by rotary
-                // (radians), then the pointFCentre offset is taken back off because the scaling step
-                // below adds it again. The net effect is a rotation about pointFx0y0. Example:
-                // rotary = π/2, pointFCentre − pointFx0y0 = (0, 30), point (5, 0): the offset (5,
-                // 30) turns to (−30, 5), giving fx = −30 and fy = −25.
+                // offsetX and offsetY are the point's offset from pointFx0y0. They are turned by
+                // rotary (radians), then the pointFCentre offset is taken back off because the
+                // scaling step below adds it again. The net effect is a rotation about pointFx0y0.
+                // Example: rotary = π/2, pointFCentre − pointFx0y0 = (0, 30), point (5, 0): the
+                // offset (5, 30) turns to (−30, 5), giving fx = −30 and fy = −25.
                 float offsetX = pointFCentre.X - pointFx0y0.X + fx;
                 float offsetY = pointFCentre.Y - pointFx0y0.Y + fy;
                 fx = (float)(offsetX * Math.Cos(rotary) - offsetY * Math.Sin(rotary)
@@ -1372,8 +1372,8 @@ namespace _3DPartsDraw
             // switches the pen to a custom dash style.
             using (Pen old = linePen) linePen = new Pen(old.Color, lineSize)
             { DashPattern = dashValues };
-            // A vertical centre line on x = 0 from −guideLength to −2 · guideLength, relative to pointFCentre.
-            // BoltRear passes −l, so its line runs from l to 2l.
+            // A vertical centre line on x = 0 from −guideLength to −2 · guideLength, relative to
+            // pointFCentre. BoltRear passes −l, so its line runs from l to 2l.
             pointFXY.X = 0;
             pointFXY.Y = -1f * guideLength;
             DrawPixel(partsGr);

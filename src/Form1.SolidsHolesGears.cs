@@ -242,8 +242,8 @@ namespace _3DPartsDraw
             kh = 0.0;
             ke = 6.2831854820251465;
             En(partsGr, r);
-            // cos of 0.6154 is 0.8165, so l 10 moves pointFCentre.Y by -8.165 from pointFx0y0.Y. The
-            // second span, 0.2 to 2.95, is 2.75, less than π.
+            // cos of 0.6154 is 0.8165, so l 10 moves pointFCentre.Y by -8.165 from pointFx0y0.Y.
+            // The second span, 0.2 to 2.95, is 2.75, less than π.
             pointFCentre.Y = (float) (pointFx0y0.Y - l * Math.Cos(isoAngle));
             kh = 0.20000000298023224;
             ke = 2.950000047683716;
@@ -266,8 +266,8 @@ namespace _3DPartsDraw
             if (plotDirection == 0) return;
             linePen.Dispose();
             linePen = new Pen(Color.OrangeRed, lineSize);
-            // diagonalX squared plus diagonalY squared equals (dl*0.82) squared, so cases 2, 3, 5 and 6 start
-            // dl*0.82 from the origin, as cases 1 and 4 do.
+            // diagonalX squared plus diagonalY squared equals (dl*0.82) squared, so cases 2, 3, 5
+            // and 6 start dl*0.82 from the origin, as cases 1 and 4 do.
             float diagonalX = (float) (dl * 0.82f) * 0.87f;
             float diagonalY = (float) Math.Sqrt(dl * 0.82f * dl * 0.82f -
                                            dl * 0.82f * 0.87f * dl * 0.82f * 0.87f);
@@ -331,16 +331,16 @@ namespace _3DPartsDraw
         public void FlatGear(Graphics partsGr)
         {
             bool reverse = false;
-            // toothPitch is the angle per repeat: l 20 gives 0.314. With l zero, toothPitch is infinite and each
-            // loop body runs once with infinite angles.
+            // toothPitch is the angle per repeat: l 20 gives 0.314. With l zero, toothPitch is
+            // infinite and each loop body runs once with infinite angles.
             double toothPitch = Math.PI * 2.0 / l;
-            // Worked: dl 2, l 20 give tipRadius = 20 + 2 = 22 and rootRadius = 22 - 4.5 = 17.5. Each repeat
-            // goes rootRadius, tipRadius, tipRadius, rootRadius.
+            // Worked: dl 2, l 20 give tipRadius = 20 + 2 = 22 and rootRadius = 22 - 4.5 = 17.5.
+            // Each repeat goes rootRadius, tipRadius, tipRadius, rootRadius.
             float tipRadius = (float) (dl * l * 0.5 + dl);
             float rootRadius = (float) (tipRadius - 2.25 * dl);
             float boreRadius = (float) (dn * 0.5);
-            // cos of 0.6154 is 0.8165, so faceHeight is 0.8165*s. Every Y below is scaled by the sine of
-            // the same value, 0.5774.
+            // cos of 0.6154 is 0.8165, so faceHeight is 0.8165*s. Every Y below is scaled by the
+            // sine of the same value, 0.5774.
             double faceHeight = s * Math.Cos(0.6154090762138367);
             double pitchRadius = dl * l * 0.5;
             float cornerX;
@@ -368,8 +368,8 @@ namespace _3DPartsDraw
             {
                 pointFXY.X = (float) (rootRadius * Math.Cos(angle));
                 pointFXY.Y = (float) (rootRadius * Math.Sin(angle) * Math.Sin(isoAngle));
-                // angle equals kh exactly only before any toothPitch is added, so only the first point goes
-                // to DrawPixel.
+                // angle equals kh exactly only before any toothPitch is added, so only the first
+                // point goes to DrawPixel.
                 if (angle == kh) DrawPixel(partsGr);
                 else DrawLine(partsGr);
                 var edgeAngle = angle + toothPitch / 6.0;
@@ -427,8 +427,8 @@ namespace _3DPartsDraw
             }
 
             pointFCentre.Y = pointFx0y0.Y;
-            // Only this second pass, at pointFx0y0.Y, has reverse set. It covers about half a
-            // turn, from near π to 6.3, and twistAngle shifts the start or the end depending on the sign
+            // Only this second pass, at pointFx0y0.Y, has reverse set. It covers about half a turn,
+            // from near π to 6.3, and twistAngle shifts the start or the end depending on the sign
             // of kn.
             reverse = true;
             if (kn > 0.0)
@@ -457,11 +457,12 @@ namespace _3DPartsDraw
                     cornerX = pointFXY.X;
                     cornerY = pointFXY.Y;
                     pointFCentre.Y = (float) (pointFx0y0.Y + faceHeight);
-                    // If twistAngle is zero, for example with s zero, the step twistAngle/20 is zero and this
-                    // loop never ends; with twistAngle negative it does not run at all. Angles fall from
-                    // edgeAngle+1.01*twistAngle in 20ths of twistAngle, giving 21 points, the last at edgeAngle+0.01*twistAngle.
-                    // pointFCentre.Y drops by faceHeight/20 after each drawn point, so the last point
-                    // lands at pointFx0y0.Y.
+                    // If twistAngle is zero, for example with s zero, the step twistAngle/20 is
+                    // zero and this loop never ends; with twistAngle negative it does not run at
+                    // all. Angles fall from edgeAngle+1.01*twistAngle in 20ths of twistAngle,
+                    // giving 21 points, the last at edgeAngle+0.01*twistAngle. pointFCentre.Y drops
+                    // by faceHeight/20 after each drawn point, so the last point lands at
+                    // pointFx0y0.Y.
                     for (var sweepAngle = edgeAngle + twistAngle * 1.01f; sweepAngle >= edgeAngle; sweepAngle -= twistAngle / 20.0)
                     {
                         pointFXY.X = (float) (tipRadius * Math.Cos(sweepAngle));
@@ -533,9 +534,9 @@ namespace _3DPartsDraw
             float tipY;
             float rootY;
             var coneDistance = pitchRadius / sinCone;
-            // Worked: dl 2, l 20, s 45 give pitchRadius 20, sinCone 0.707 and coneDistance 28.28. sl 5 then gives smallScale
-            // 0.823 and smallPitchRadius 16.46. sl equal to coneDistance makes smallScale zero and collapses every value
-            // scaled by it.
+            // Worked: dl 2, l 20, s 45 give pitchRadius 20, sinCone 0.707 and coneDistance 28.28.
+            // sl 5 then gives smallScale 0.823 and smallPitchRadius 16.46. sl equal to coneDistance
+            // makes smallScale zero and collapses every value scaled by it.
             var smallScale = (coneDistance - sl) / coneDistance;
             var smallTipHeight = (float) (tipHeight * smallScale);
             var smallRootHeight = (float) (rootHeight * smallScale);
@@ -631,10 +632,11 @@ namespace _3DPartsDraw
                 var cornerY = pointFXY.Y;
                 var radius = tipR;
                 pointFCentre.Y = (float) (pointFx0y0.Y + tipHeight * cosIso);
-                // Angle, height and radius move in the same 20 steps, from tipHeight to smallTipHeight and from
-                // tipRadius to smallTipRadius. The 21st point therefore sits at tipY and radius smallTipRadius, the tip ring
-                // of the first loop. The 1.01 margin keeps the last step from being lost to
-                // rounding. A negative twist fails the condition at once, so no arc is drawn.
+                // Angle, height and radius move in the same 20 steps, from tipHeight to
+                // smallTipHeight and from tipRadius to smallTipRadius. The 21st point therefore
+                // sits at tipY and radius smallTipRadius, the tip ring of the first loop. The 1.01
+                // margin keeps the last step from being lost to rounding. A negative twist fails
+                // the condition at once, so no arc is drawn.
                 for (var sweepAngle = edgeAngle; sweepAngle <= edgeAngle + twist * 1.01f; sweepAngle += twist / 20.0)
                 {
                     pointFXY.X = (float) (radius * Math.Cos(sweepAngle));
@@ -678,9 +680,9 @@ namespace _3DPartsDraw
         {
             double isoAngle = 35.267f;
             var wormPitchRadius = (float) (sl * 0.5);
-            // halfApexAngle is half of th times 0.01745. The test th*0.5 > isoAngle below compares the same
-            // half of th before conversion. Worked: th 90 gives halfApexAngle 0.785, and 45 > 35.267 draws
-            // the extra arc.
+            // halfApexAngle is half of th times 0.01745. The test th*0.5 > isoAngle below compares
+            // the same half of th before conversion. Worked: th 90 gives halfApexAngle 0.785, and
+            // 45 > 35.267 draws the extra arc.
             var halfApexAngle = th * 0.008724999614059925;
             var halfThickness = s * 0.5;
             var r = (float) (dn * 0.5);
@@ -689,8 +691,9 @@ namespace _3DPartsDraw
             var tipArcRadius = (float) (wormPitchRadius - dl);
             var rootArcRadius = (float) (wormPitchRadius + 1.2f * dl);
             var centreDistance = wormPitchRadius + dl * l * 0.5;
-            // Worked: dl 2, l 30, sl 20, th 90 give tipArcRadius 8, rootArcRadius 12.4, centreDistance 40, tipRadius = 40 -
-            // 8*0.707 = 34.34, tipOffset = 5.66, rootRadius = 31.23 and rootOffset = 8.77.
+            // Worked: dl 2, l 30, sl 20, th 90 give tipArcRadius 8, rootArcRadius 12.4,
+            // centreDistance 40, tipRadius = 40 - 8*0.707 = 34.34, tipOffset = 5.66, rootRadius =
+            // 31.23 and rootOffset = 8.77.
             var tipRadius =(float) (centreDistance - tipArcRadius * Math.Cos(halfApexAngle));
             var tipOffset = tipArcRadius * Math.Sin(halfApexAngle);
             var rootRadius = (float) (centreDistance - rootArcRadius * Math.Cos(halfApexAngle));
@@ -733,8 +736,8 @@ namespace _3DPartsDraw
                 En(partsGr, r);
             }
 
-            // faceTwist equals arcAngle*kn/l at arcAngle = halfApexAngle, the angle the rim arcs add at their ends, so
-            // the tooth loops meet those arcs.
+            // faceTwist equals arcAngle*kn/l at arcAngle = halfApexAngle, the angle the rim arcs
+            // add at their ends, so the tooth loops meet those arcs.
             var faceTwist = halfApexAngle * kn / l;
             kh = 2.62f + faceTwist;
             ke = 8.9f + faceTwist;
@@ -802,15 +805,16 @@ namespace _3DPartsDraw
             r = rootArcRadius;
             kh = 2.62f;
             ke = 6.81f;
-            // At arcAngle = halfApexAngle each arc starts at radius rootRadius, height rootOffset*cosIso and angle
-            // toothAngle+faceTwist, the corner the first tooth loop draws. At -halfApexAngle it reaches the
-            // mirrored corner of the second loop, which subtracts faceTwist and uses negated heights.
+            // At arcAngle = halfApexAngle each arc starts at radius rootRadius, height
+            // rootOffset*cosIso and angle toothAngle+faceTwist, the corner the first tooth loop
+            // draws. At -halfApexAngle it reaches the mirrored corner of the second loop, which
+            // subtracts faceTwist and uses negated heights.
             for (var toothAngle = kh; toothAngle <= ke; toothAngle += Math.PI * 2.0 / l)
             {
-                // th must be positive here. With th zero, halfApexAngle and the step 0.1*halfApexAngle are zero
-                // and this loop never ends; with th negative the body never runs. The sweep goes
-                // from halfApexAngle down to about -1.1*halfApexAngle in tenths, 21 or 22 points depending on
-                // rounding.
+                // th must be positive here. With th zero, halfApexAngle and the step
+                // 0.1*halfApexAngle are zero and this loop never ends; with th negative the body
+                // never runs. The sweep goes from halfApexAngle down to about -1.1*halfApexAngle in
+                // tenths, 21 or 22 points depending on rounding.
                 for (var arcAngle = halfApexAngle; arcAngle >= -1.1 * halfApexAngle; arcAngle -= 0.1f * halfApexAngle)
                 {
                     var radius = (float) (centreDistance - r * Math.Cos(arcAngle));
@@ -827,8 +831,8 @@ namespace _3DPartsDraw
             r = tipArcRadius;
             kh = 2.62f + 1.22f / l;
             ke = 6.81f + 1.22f / l;
-            // At arcAngle = halfApexAngle these arcs start at radius tipRadius and height tipOffset*cosIso, with the same
-            // +1.22/l angle offset as the tooth loops.
+            // At arcAngle = halfApexAngle these arcs start at radius tipRadius and height
+            // tipOffset*cosIso, with the same +1.22/l angle offset as the tooth loops.
             for (var toothAngle = kh; toothAngle <= ke; toothAngle += Math.PI * 2.0 / l)
             {
                 for (var arcAngle = halfApexAngle; arcAngle >= -1.1f * halfApexAngle; arcAngle -= 0.1f * halfApexAngle)
