@@ -339,13 +339,13 @@ namespace _3DPartsDraw
             float tipRadius = (float) (dl * l * 0.5 + dl);
             float rootRadius = (float) (tipRadius - 2.25 * dl);
             float boreRadius = (float) (dn * 0.5);
+            var isoAngle = 0.6154090762138367;
             // cos of 0.6154 is 0.8165, so faceHeight is 0.8165*s. Every Y below is scaled by the
             // sine of the same value, 0.5774.
-            double faceHeight = s * Math.Cos(0.6154090762138367);
+            double faceHeight = s * Math.Cos(isoAngle);
             double pitchRadius = dl * l * 0.5;
             float cornerX;
             float cornerY;
-            var isoAngle = 0.6154090762138367;
 
             // This scales the field kn itself, so every call multiplies the stored value by
             // 0.01745 again. The sign tests below see the scaled value, which keeps its sign.
